@@ -1,0 +1,928 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace MelneTia
+{
+    /// <summary>
+    /// Read-only view of one order row fetched at construction; item, prepaid amount and payment
+    /// method are editable only when TeacherID equals userName.
+    /// </summary>
+    public class PayTuitionForTeacher : Form
+    {
+        private DevComponents.DotNetBar.PanelEx panelEx1;
+        private TextBox textBox26_realname;
+        private Label label25;
+        private TextBox textBox25_username;
+        private Label label_city;
+        private TextBox textBox24_teacherrlname;
+        private Label label23;
+        private TextBox textBox23_teacherid;
+        private Label label22;
+        private TextBox textBox22_coursecode;
+        private Label label_deanrealname;
+        private TextBox textBox21_deanrlname;
+        private Label label_deanID;
+        private TextBox textBox20_deanid;
+        private Label label_collegeName;
+        private TextBox textBox19_collegename;
+        private Label label_orderid;
+        private TextBox textBox18_regdate;
+        private Label label_id;
+        private TextBox textBox17_orderno;
+        private TextBox textBox15_realschool;
+        private TextBox textBox14_ID;
+        private TextBox textBox9;
+        private Label label1;
+        private TextBox textBox1;
+        private System.ComponentModel.IContainer components = null;
+        private TextBox textBox27_city;
+        private Label label12;
+        private Label label11;
+        private TextBox textBox2_schoolno;
+        private TextBox textBox_effectto;
+        private TextBox textBox5_effectfrom;
+        private TextBox textBox6_confirmdate;
+        private TextBox textBox_cashplace;
+        private TextBox textBox_income;
+        private TextBox textBox10_businessno;
+        private TextBox textBox12_income;
+        private TextBox textBox16_status;
+        private TextBox textBox28_cashdate;
+        private Label label_unitprice;
+        private Label label3;
+        private Label label_effectto;
+        private Label label_freereason;
+        private Label label6;
+        private Label label_uibeno;
+        private Label label_effectfrom;
+        private Label label_cashtime;
+        private Label label10;
+        private Label label15;
+        private Label label16;
+        private Label label_commodityItem;
+        private Label label_cashdate;
+        private Label label_businessno;
+        private Label label_coursecode;
+        private ComboBox comboBox_preselectedbank;
+        private ComboBox comboBox2_commodityitem;
+        private ComboBox comboBox_chargefreersns;
+        private Label label2_tile;
+        private Label label2;
+        private Button button1;
+        private Button button3;
+        private Label label4;
+        private RichTextBox richTextBox_TeacherMessage;
+        private Label label5;
+        private RichTextBox richTextBox_StuMessage;
+        private TextBox textBox_authorizeto;
+
+        public PayTuitionForTeacher(string orderID,string authorizeto)
+        {
+            InitializeComponent();
+            
+            this.textBox17_orderno.Text = orderID;
+            this.textBox17_orderno.ReadOnly = true;
+            this.textBox_authorizeto.Text = authorizeto;
+            //取出order号的详细信息
+            MelneTia.WebReference.Service1 icservice = new MelneTia.WebReference.Service1();
+            // The hidden authorizeto box is filled first because its trimmed text is the second
+            // argument here; the service call runs synchronously on the UI thread, so the form
+            // does not appear until it returns.
+            DataSet dataset1 = icservice.fxCashBalance_OrderNo(orderID, this.textBox_authorizeto.Text.Trim());
+            // Only the first row of the first table is used; an empty result makes this or the
+            // next line throw, and the exception escapes the constructor so no form is created.
+            DataTable table1 = dataset1.Tables[0];
+            DataRow erow1 = table1.Rows[0];
+
+            // Column 0 is read by position while every other field is read by name, so the column
+            // order of the returned table matters here.
+            this.textBox14_ID.Text = erow1[0].ToString();//ID
+            this.textBox14_ID.ReadOnly = true;
+            this.textBox18_regdate.Text = erow1["regDate"].ToString();//regDate
+            this.textBox18_regdate.ReadOnly = true;
+            this.textBox19_collegename.Text = erow1["CollegeName"].ToString() ;//CollegeName
+            this.textBox19_collegename.ReadOnly = true;
+            this.textBox20_deanid.Text = erow1["DeanID"].ToString() ;//DeanID
+            this.textBox20_deanid.ReadOnly = true;
+            this.textBox21_deanrlname.Text = erow1["DeanRealName"].ToString() ;//DeanRealName
+            this.textBox21_deanrlname.ReadOnly = true;
+            this.textBox22_coursecode.Text = erow1["CourseCode"].ToString() ;//CourseCode
+            this.textBox22_coursecode.ReadOnly = true;
+            this.textBox23_teacherid.Text = erow1["TeacherID"].ToString() ;//TeacherID
+            this.textBox23_teacherid.ReadOnly = true;
+            this.textBox24_teacherrlname.Text = erow1["teacherRealName"].ToString() ;//teacherRealName
+            this.textBox24_teacherrlname.ReadOnly = true;
+            this.textBox25_username.Text = erow1["userName"].ToString() ;//userName
+            this.textBox25_username.ReadOnly = true;
+            this.textBox26_realname.Text = erow1["realName"].ToString() ;//realName
+            this.textBox26_realname.ReadOnly = true;
+            this.textBox27_city.Text = erow1["city"].ToString() ;//city
+            this.textBox27_city.ReadOnly = true;
+            this.textBox15_realschool.Text = erow1["realSchool"].ToString();//realSchool
+            this.textBox15_realschool.ReadOnly = true;
+            this.textBox28_cashdate.Text = erow1["CashinDate"].ToString() ;//CashinDate
+            this.textBox28_cashdate.ReadOnly = true;
+            // Setting Text on an editable combo box keeps values that are not in its Items list,
+            // so stored items outside the preset choices still show.
+            this.comboBox2_commodityitem.Text = erow1["CommodityItem"].ToString() ;//CommodityItem
+            // Teacher and user ids are compared after trimming and case-sensitively; this same
+            // test is repeated for the amount and payment method below, so all three always become
+            // editable together.
+            if (textBox23_teacherid.Text.Trim() == this.textBox25_username.Text.Trim())
+            {
+                this.comboBox2_commodityitem.Enabled = true;
+            }
+            else
+            {
+                this.comboBox2_commodityitem.Enabled = false;
+            }
+            
+            // The prepaid amount box is filled from the unitprice column, while the separate
+            // Income box below shows the received amount.
+            this.textBox12_income.Text = erow1["unitprice"].ToString() ;//预付金额
+            if (textBox23_teacherid.Text.Trim() == this.textBox25_username.Text.Trim())
+            {
+                this.textBox12_income.ReadOnly = false;
+            }
+            else
+            {
+                this.textBox12_income.ReadOnly = true;
+            }
+            // Values not among the three preset payment methods are still shown as stored.
+            this.comboBox_preselectedbank.Text = erow1["preselectedbank"].ToString();
+            if (textBox23_teacherid.Text.Trim() == this.textBox25_username.Text.Trim())
+            {
+                this.comboBox_preselectedbank.Enabled = true;
+            }
+            else
+            {
+                this.comboBox_preselectedbank.Enabled = false;
+            }
+            this.textBox10_businessno.Text = erow1["BusinessNo"].ToString() ;//BusinessNo
+            this.textBox10_businessno.ReadOnly = true;
+            this.textBox_income.Text = erow1["Income"].ToString() ;//Income
+            this.textBox_income.ReadOnly = true;
+            this.textBox_cashplace.Text = erow1["CashinPlace"].ToString() ;//CashinPlace
+            this.textBox_cashplace.ReadOnly = true;
+            this.textBox6_confirmdate.Text = erow1["confirmDate"].ToString() ;//confirmDate
+            this.textBox6_confirmdate.ReadOnly = true;
+            this.textBox5_effectfrom.Text = erow1["EffectFrom"].ToString() ;//EffectFrom
+            this.textBox5_effectfrom.ReadOnly = true;
+            this.textBox_effectto.Text = erow1["EffectTo"].ToString() ;//EffectTo
+            this.textBox_effectto.ReadOnly = true;
+            // This combo stays disabled for everyone, so the free-charge reason is display only.
+            this.comboBox_chargefreersns.Text = erow1["chargeFreersns"].ToString() ;//chargeFreersns
+            this.comboBox_chargefreersns.Enabled = false;
+            this.textBox2_schoolno.Text = erow1["officialSchno"].ToString();//officialSchno
+            this.textBox2_schoolno.ReadOnly = true;
+            this.textBox16_status.Text = erow1["Status"].ToString() ;//Status
+            this.textBox16_status.ReadOnly = true;
+            // The student message box is never set read-only and stays editable, unlike the
+            // teacher message box.
+            this.richTextBox_StuMessage.Text = erow1["StudentMessage"].ToString();//StudentMessage
+            this.richTextBox_TeacherMessage.Text = erow1["TeacherMessage"].ToString();//TeacherMessage
+            this.richTextBox_TeacherMessage.ReadOnly = true;
+            // Only the table and the service proxy are disposed here; the dataset is not.
+            table1.Dispose();
+            icservice.Dispose();
+        }
+
+        /// <summary>
+        /// Cancel only closes the dialog; nothing typed into the editable fields is saved anywhere.
+        /// </summary>
+        private void button3_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Disposes designer-created components before the base form releases its controls.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PayTuitionForTeacher));
+            this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
+            this.richTextBox_TeacherMessage = new System.Windows.Forms.RichTextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.richTextBox_StuMessage = new System.Windows.Forms.RichTextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.button3 = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label2_tile = new System.Windows.Forms.Label();
+            this.comboBox_chargefreersns = new System.Windows.Forms.ComboBox();
+            this.comboBox2_commodityitem = new System.Windows.Forms.ComboBox();
+            this.comboBox_preselectedbank = new System.Windows.Forms.ComboBox();
+            this.label_unitprice = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label_effectto = new System.Windows.Forms.Label();
+            this.label_freereason = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label_uibeno = new System.Windows.Forms.Label();
+            this.label_effectfrom = new System.Windows.Forms.Label();
+            this.label_cashtime = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label_commodityItem = new System.Windows.Forms.Label();
+            this.label_cashdate = new System.Windows.Forms.Label();
+            this.label_businessno = new System.Windows.Forms.Label();
+            this.label_coursecode = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.textBox2_schoolno = new System.Windows.Forms.TextBox();
+            this.textBox_effectto = new System.Windows.Forms.TextBox();
+            this.textBox5_effectfrom = new System.Windows.Forms.TextBox();
+            this.textBox6_confirmdate = new System.Windows.Forms.TextBox();
+            this.textBox_cashplace = new System.Windows.Forms.TextBox();
+            this.textBox_income = new System.Windows.Forms.TextBox();
+            this.textBox10_businessno = new System.Windows.Forms.TextBox();
+            this.textBox12_income = new System.Windows.Forms.TextBox();
+            this.textBox16_status = new System.Windows.Forms.TextBox();
+            this.textBox28_cashdate = new System.Windows.Forms.TextBox();
+            this.textBox27_city = new System.Windows.Forms.TextBox();
+            this.textBox26_realname = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.textBox25_username = new System.Windows.Forms.TextBox();
+            this.label_city = new System.Windows.Forms.Label();
+            this.textBox24_teacherrlname = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.textBox23_teacherid = new System.Windows.Forms.TextBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.textBox22_coursecode = new System.Windows.Forms.TextBox();
+            this.label_deanrealname = new System.Windows.Forms.Label();
+            this.textBox21_deanrlname = new System.Windows.Forms.TextBox();
+            this.label_deanID = new System.Windows.Forms.Label();
+            this.textBox20_deanid = new System.Windows.Forms.TextBox();
+            this.label_collegeName = new System.Windows.Forms.Label();
+            this.textBox19_collegename = new System.Windows.Forms.TextBox();
+            this.label_orderid = new System.Windows.Forms.Label();
+            this.textBox18_regdate = new System.Windows.Forms.TextBox();
+            this.label_id = new System.Windows.Forms.Label();
+            this.textBox17_orderno = new System.Windows.Forms.TextBox();
+            this.textBox15_realschool = new System.Windows.Forms.TextBox();
+            this.textBox14_ID = new System.Windows.Forms.TextBox();
+            this.textBox9 = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBox_authorizeto = new System.Windows.Forms.TextBox();
+            this.panelEx1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelEx1
+            // 
+            this.panelEx1.CanvasColor = System.Drawing.SystemColors.Control;
+            this.panelEx1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.panelEx1.Controls.Add(this.textBox_authorizeto);
+            this.panelEx1.Controls.Add(this.richTextBox_TeacherMessage);
+            this.panelEx1.Controls.Add(this.label5);
+            this.panelEx1.Controls.Add(this.richTextBox_StuMessage);
+            this.panelEx1.Controls.Add(this.label4);
+            this.panelEx1.Controls.Add(this.button3);
+            this.panelEx1.Controls.Add(this.button1);
+            this.panelEx1.Controls.Add(this.label2);
+            this.panelEx1.Controls.Add(this.label2_tile);
+            this.panelEx1.Controls.Add(this.comboBox_chargefreersns);
+            this.panelEx1.Controls.Add(this.comboBox2_commodityitem);
+            this.panelEx1.Controls.Add(this.comboBox_preselectedbank);
+            this.panelEx1.Controls.Add(this.label_unitprice);
+            this.panelEx1.Controls.Add(this.label3);
+            this.panelEx1.Controls.Add(this.label_effectto);
+            this.panelEx1.Controls.Add(this.label_freereason);
+            this.panelEx1.Controls.Add(this.label6);
+            this.panelEx1.Controls.Add(this.label_uibeno);
+            this.panelEx1.Controls.Add(this.label_effectfrom);
+            this.panelEx1.Controls.Add(this.label_cashtime);
+            this.panelEx1.Controls.Add(this.label10);
+            this.panelEx1.Controls.Add(this.label15);
+            this.panelEx1.Controls.Add(this.label16);
+            this.panelEx1.Controls.Add(this.label_commodityItem);
+            this.panelEx1.Controls.Add(this.label_cashdate);
+            this.panelEx1.Controls.Add(this.label_businessno);
+            this.panelEx1.Controls.Add(this.label_coursecode);
+            this.panelEx1.Controls.Add(this.label12);
+            this.panelEx1.Controls.Add(this.label11);
+            this.panelEx1.Controls.Add(this.textBox2_schoolno);
+            this.panelEx1.Controls.Add(this.textBox_effectto);
+            this.panelEx1.Controls.Add(this.textBox5_effectfrom);
+            this.panelEx1.Controls.Add(this.textBox6_confirmdate);
+            this.panelEx1.Controls.Add(this.textBox_cashplace);
+            this.panelEx1.Controls.Add(this.textBox_income);
+            this.panelEx1.Controls.Add(this.textBox10_businessno);
+            this.panelEx1.Controls.Add(this.textBox12_income);
+            this.panelEx1.Controls.Add(this.textBox16_status);
+            this.panelEx1.Controls.Add(this.textBox28_cashdate);
+            this.panelEx1.Controls.Add(this.textBox27_city);
+            this.panelEx1.Controls.Add(this.textBox26_realname);
+            this.panelEx1.Controls.Add(this.label25);
+            this.panelEx1.Controls.Add(this.textBox25_username);
+            this.panelEx1.Controls.Add(this.label_city);
+            this.panelEx1.Controls.Add(this.textBox24_teacherrlname);
+            this.panelEx1.Controls.Add(this.label23);
+            this.panelEx1.Controls.Add(this.textBox23_teacherid);
+            this.panelEx1.Controls.Add(this.label22);
+            this.panelEx1.Controls.Add(this.textBox22_coursecode);
+            this.panelEx1.Controls.Add(this.label_deanrealname);
+            this.panelEx1.Controls.Add(this.textBox21_deanrlname);
+            this.panelEx1.Controls.Add(this.label_deanID);
+            this.panelEx1.Controls.Add(this.textBox20_deanid);
+            this.panelEx1.Controls.Add(this.label_collegeName);
+            this.panelEx1.Controls.Add(this.textBox19_collegename);
+            this.panelEx1.Controls.Add(this.label_orderid);
+            this.panelEx1.Controls.Add(this.textBox18_regdate);
+            this.panelEx1.Controls.Add(this.label_id);
+            this.panelEx1.Controls.Add(this.textBox17_orderno);
+            this.panelEx1.Controls.Add(this.textBox15_realschool);
+            this.panelEx1.Controls.Add(this.textBox14_ID);
+            this.panelEx1.Controls.Add(this.textBox9);
+            this.panelEx1.Controls.Add(this.label1);
+            this.panelEx1.Controls.Add(this.textBox1);
+            this.panelEx1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelEx1.Location = new System.Drawing.Point(0, 0);
+            this.panelEx1.Name = "panelEx1";
+            this.panelEx1.Size = new System.Drawing.Size(689, 405);
+            this.panelEx1.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelEx1.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.panelEx1.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.panelEx1.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelEx1.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.panelEx1.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panelEx1.Style.GradientAngle = 90;
+            this.panelEx1.TabIndex = 0;
+            // 
+            // richTextBox_TeacherMessage
+            // 
+            this.richTextBox_TeacherMessage.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+            this.richTextBox_TeacherMessage.Location = new System.Drawing.Point(503, 212);
+            this.richTextBox_TeacherMessage.Name = "richTextBox_TeacherMessage";
+            this.richTextBox_TeacherMessage.Size = new System.Drawing.Size(174, 130);
+            this.richTextBox_TeacherMessage.TabIndex = 105;
+            this.richTextBox_TeacherMessage.Text = "";
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label5.Location = new System.Drawing.Point(524, 188);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(129, 19);
+            this.label5.TabIndex = 104;
+            this.label5.Text = "系统管理留言";
+            // 
+            // richTextBox_StuMessage
+            // 
+            this.richTextBox_StuMessage.Location = new System.Drawing.Point(503, 44);
+            this.richTextBox_StuMessage.Name = "richTextBox_StuMessage";
+            this.richTextBox_StuMessage.Size = new System.Drawing.Size(174, 133);
+            this.richTextBox_StuMessage.TabIndex = 103;
+            this.richTextBox_StuMessage.Text = "";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label4.Location = new System.Drawing.Point(531, 13);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(89, 19);
+            this.label4.TabIndex = 102;
+            this.label4.Text = "教师留言";
+            // 
+            // button3
+            // 
+            this.button3.Location = new System.Drawing.Point(428, 365);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(75, 23);
+            this.button3.TabIndex = 101;
+            this.button3.Text = "取消";
+            this.button3.UseVisualStyleBackColor = true;
+            this.button3.Click += new System.EventHandler(this.button3_Click);
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(241, 9);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(75, 23);
+            this.button1.TabIndex = 99;
+            this.button1.Text = "统一价格表";
+            this.button1.UseVisualStyleBackColor = true;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label2.Location = new System.Drawing.Point(326, 12);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(129, 19);
+            this.label2.TabIndex = 98;
+            this.label2.Text = "支付信息预填";
+            // 
+            // label2_tile
+            // 
+            this.label2_tile.AutoSize = true;
+            this.label2_tile.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label2_tile.Location = new System.Drawing.Point(81, 12);
+            this.label2_tile.Name = "label2_tile";
+            this.label2_tile.Size = new System.Drawing.Size(149, 19);
+            this.label2_tile.TabIndex = 95;
+            this.label2_tile.Text = "课程信息一览表";
+            // 
+            // comboBox_chargefreersns
+            // 
+            this.comboBox_chargefreersns.FormattingEnabled = true;
+            this.comboBox_chargefreersns.Items.AddRange(new object[] {
+            "我是UIBE在读学生",
+            "我是老师特许的"});
+            this.comboBox_chargefreersns.Location = new System.Drawing.Point(321, 276);
+            this.comboBox_chargefreersns.Name = "comboBox_chargefreersns";
+            this.comboBox_chargefreersns.Size = new System.Drawing.Size(162, 20);
+            this.comboBox_chargefreersns.TabIndex = 94;
+            this.comboBox_chargefreersns.Text = "我是UIBE在读学生";
+            // 
+            // comboBox2_commodityitem
+            // 
+            this.comboBox2_commodityitem.FormattingEnabled = true;
+            this.comboBox2_commodityitem.Items.AddRange(new object[] {
+            "学生基本会费",
+            "教师基本会费",
+            "学生听课费",
+            "其它"});
+            this.comboBox2_commodityitem.Location = new System.Drawing.Point(321, 67);
+            this.comboBox2_commodityitem.Name = "comboBox2_commodityitem";
+            this.comboBox2_commodityitem.Size = new System.Drawing.Size(162, 20);
+            this.comboBox2_commodityitem.TabIndex = 93;
+            this.comboBox2_commodityitem.Tag = "";
+            this.comboBox2_commodityitem.Text = "学生基本会费";
+            // 
+            // comboBox_preselectedbank
+            // 
+            this.comboBox_preselectedbank.FormattingEnabled = true;
+            this.comboBox_preselectedbank.Items.AddRange(new object[] {
+            "中国建行网上支付",
+            "支付宝担保支付",
+            "邮政汇款"});
+            this.comboBox_preselectedbank.Location = new System.Drawing.Point(321, 114);
+            this.comboBox_preselectedbank.Name = "comboBox_preselectedbank";
+            this.comboBox_preselectedbank.Size = new System.Drawing.Size(162, 20);
+            this.comboBox_preselectedbank.TabIndex = 92;
+            this.comboBox_preselectedbank.Text = "中国建行网上银行";
+            // 
+            // label_unitprice
+            // 
+            this.label_unitprice.AutoSize = true;
+            this.label_unitprice.Location = new System.Drawing.Point(244, 94);
+            this.label_unitprice.Name = "label_unitprice";
+            this.label_unitprice.Size = new System.Drawing.Size(53, 12);
+            this.label_unitprice.TabIndex = 91;
+            this.label_unitprice.Text = "预付金额";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(244, 119);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(53, 12);
+            this.label3.TabIndex = 90;
+            this.label3.Text = "支付方式";
+            // 
+            // label_effectto
+            // 
+            this.label_effectto.AutoSize = true;
+            this.label_effectto.Location = new System.Drawing.Point(244, 257);
+            this.label_effectto.Name = "label_effectto";
+            this.label_effectto.Size = new System.Drawing.Size(53, 12);
+            this.label_effectto.TabIndex = 89;
+            this.label_effectto.Text = "有效期至";
+            // 
+            // label_freereason
+            // 
+            this.label_freereason.AutoSize = true;
+            this.label_freereason.Location = new System.Drawing.Point(244, 281);
+            this.label_freereason.Name = "label_freereason";
+            this.label_freereason.Size = new System.Drawing.Size(53, 12);
+            this.label_freereason.TabIndex = 88;
+            this.label_freereason.Text = "申请免费";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(244, 328);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(29, 12);
+            this.label6.TabIndex = 87;
+            this.label6.Text = "状态";
+            // 
+            // label_uibeno
+            // 
+            this.label_uibeno.AutoSize = true;
+            this.label_uibeno.Location = new System.Drawing.Point(244, 304);
+            this.label_uibeno.Name = "label_uibeno";
+            this.label_uibeno.Size = new System.Drawing.Size(53, 12);
+            this.label_uibeno.TabIndex = 86;
+            this.label_uibeno.Text = "有效学号";
+            // 
+            // label_effectfrom
+            // 
+            this.label_effectfrom.AutoSize = true;
+            this.label_effectfrom.Location = new System.Drawing.Point(244, 234);
+            this.label_effectfrom.Name = "label_effectfrom";
+            this.label_effectfrom.Size = new System.Drawing.Size(53, 12);
+            this.label_effectfrom.TabIndex = 85;
+            this.label_effectfrom.Text = "有效期从";
+            // 
+            // label_cashtime
+            // 
+            this.label_cashtime.AutoSize = true;
+            this.label_cashtime.Location = new System.Drawing.Point(244, 212);
+            this.label_cashtime.Name = "label_cashtime";
+            this.label_cashtime.Size = new System.Drawing.Size(53, 12);
+            this.label_cashtime.TabIndex = 84;
+            this.label_cashtime.Text = "确认时间";
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(244, 188);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(77, 12);
+            this.label10.TabIndex = 83;
+            this.label10.Text = "确认汇款银行";
+            // 
+            // label15
+            // 
+            this.label15.AutoSize = true;
+            this.label15.Location = new System.Drawing.Point(244, 165);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(53, 12);
+            this.label15.TabIndex = 82;
+            this.label15.Text = "到账金额";
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(244, 142);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(41, 12);
+            this.label16.TabIndex = 81;
+            this.label16.Text = "流水号";
+            // 
+            // label_commodityItem
+            // 
+            this.label_commodityItem.AutoSize = true;
+            this.label_commodityItem.Location = new System.Drawing.Point(244, 72);
+            this.label_commodityItem.Name = "label_commodityItem";
+            this.label_commodityItem.Size = new System.Drawing.Size(29, 12);
+            this.label_commodityItem.TabIndex = 80;
+            this.label_commodityItem.Text = "项目";
+            // 
+            // label_cashdate
+            // 
+            this.label_cashdate.AutoSize = true;
+            this.label_cashdate.Location = new System.Drawing.Point(244, 48);
+            this.label_cashdate.Name = "label_cashdate";
+            this.label_cashdate.Size = new System.Drawing.Size(53, 12);
+            this.label_cashdate.TabIndex = 79;
+            this.label_cashdate.Text = "交付时间";
+            // 
+            // label_businessno
+            // 
+            this.label_businessno.AutoSize = true;
+            this.label_businessno.Location = new System.Drawing.Point(6, 95);
+            this.label_businessno.Name = "label_businessno";
+            this.label_businessno.Size = new System.Drawing.Size(53, 12);
+            this.label_businessno.TabIndex = 78;
+            this.label_businessno.Text = "创建日期";
+            // 
+            // label_coursecode
+            // 
+            this.label_coursecode.AutoSize = true;
+            this.label_coursecode.Location = new System.Drawing.Point(6, 188);
+            this.label_coursecode.Name = "label_coursecode";
+            this.label_coursecode.Size = new System.Drawing.Size(53, 12);
+            this.label_coursecode.TabIndex = 77;
+            this.label_coursecode.Text = "课程代码";
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(6, 256);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(41, 12);
+            this.label12.TabIndex = 76;
+            this.label12.Text = "学生ID";
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(6, 280);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(53, 12);
+            this.label11.TabIndex = 75;
+            this.label11.Text = "学生实名";
+            // 
+            // textBox2_schoolno
+            // 
+            this.textBox2_schoolno.Location = new System.Drawing.Point(321, 298);
+            this.textBox2_schoolno.Name = "textBox2_schoolno";
+            this.textBox2_schoolno.Size = new System.Drawing.Size(162, 21);
+            this.textBox2_schoolno.TabIndex = 74;
+            // 
+            // textBox_effectto
+            // 
+            this.textBox_effectto.Location = new System.Drawing.Point(321, 252);
+            this.textBox_effectto.Name = "textBox_effectto";
+            this.textBox_effectto.Size = new System.Drawing.Size(162, 21);
+            this.textBox_effectto.TabIndex = 71;
+            // 
+            // textBox5_effectfrom
+            // 
+            this.textBox5_effectfrom.Location = new System.Drawing.Point(321, 229);
+            this.textBox5_effectfrom.Name = "textBox5_effectfrom";
+            this.textBox5_effectfrom.Size = new System.Drawing.Size(162, 21);
+            this.textBox5_effectfrom.TabIndex = 69;
+            // 
+            // textBox6_confirmdate
+            // 
+            this.textBox6_confirmdate.Location = new System.Drawing.Point(321, 206);
+            this.textBox6_confirmdate.Name = "textBox6_confirmdate";
+            this.textBox6_confirmdate.Size = new System.Drawing.Size(162, 21);
+            this.textBox6_confirmdate.TabIndex = 67;
+            // 
+            // textBox_cashplace
+            // 
+            this.textBox_cashplace.Location = new System.Drawing.Point(321, 183);
+            this.textBox_cashplace.Name = "textBox_cashplace";
+            this.textBox_cashplace.Size = new System.Drawing.Size(162, 21);
+            this.textBox_cashplace.TabIndex = 65;
+            // 
+            // textBox_income
+            // 
+            this.textBox_income.Location = new System.Drawing.Point(321, 160);
+            this.textBox_income.Name = "textBox_income";
+            this.textBox_income.Size = new System.Drawing.Size(162, 21);
+            this.textBox_income.TabIndex = 63;
+            // 
+            // textBox10_businessno
+            // 
+            this.textBox10_businessno.Location = new System.Drawing.Point(321, 137);
+            this.textBox10_businessno.Name = "textBox10_businessno";
+            this.textBox10_businessno.Size = new System.Drawing.Size(162, 21);
+            this.textBox10_businessno.TabIndex = 61;
+            // 
+            // textBox12_income
+            // 
+            this.textBox12_income.Location = new System.Drawing.Point(321, 90);
+            this.textBox12_income.Name = "textBox12_income";
+            this.textBox12_income.Size = new System.Drawing.Size(162, 21);
+            this.textBox12_income.TabIndex = 57;
+            // 
+            // textBox16_status
+            // 
+            this.textBox16_status.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox16_status.Location = new System.Drawing.Point(321, 321);
+            this.textBox16_status.Name = "textBox16_status";
+            this.textBox16_status.Size = new System.Drawing.Size(162, 23);
+            this.textBox16_status.TabIndex = 54;
+            // 
+            // textBox28_cashdate
+            // 
+            this.textBox28_cashdate.Location = new System.Drawing.Point(321, 44);
+            this.textBox28_cashdate.Name = "textBox28_cashdate";
+            this.textBox28_cashdate.Size = new System.Drawing.Size(162, 21);
+            this.textBox28_cashdate.TabIndex = 53;
+            // 
+            // textBox27_city
+            // 
+            this.textBox27_city.Location = new System.Drawing.Point(75, 298);
+            this.textBox27_city.Name = "textBox27_city";
+            this.textBox27_city.Size = new System.Drawing.Size(165, 21);
+            this.textBox27_city.TabIndex = 52;
+            // 
+            // textBox26_realname
+            // 
+            this.textBox26_realname.Location = new System.Drawing.Point(75, 275);
+            this.textBox26_realname.Name = "textBox26_realname";
+            this.textBox26_realname.Size = new System.Drawing.Size(165, 21);
+            this.textBox26_realname.TabIndex = 50;
+            // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(6, 327);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(53, 12);
+            this.label25.TabIndex = 49;
+            this.label25.Text = "所在单位";
+            // 
+            // textBox25_username
+            // 
+            this.textBox25_username.Location = new System.Drawing.Point(75, 252);
+            this.textBox25_username.Name = "textBox25_username";
+            this.textBox25_username.Size = new System.Drawing.Size(165, 21);
+            this.textBox25_username.TabIndex = 48;
+            // 
+            // label_city
+            // 
+            this.label_city.AutoSize = true;
+            this.label_city.Location = new System.Drawing.Point(6, 303);
+            this.label_city.Name = "label_city";
+            this.label_city.Size = new System.Drawing.Size(53, 12);
+            this.label_city.TabIndex = 47;
+            this.label_city.Text = "所在城市";
+            // 
+            // textBox24_teacherrlname
+            // 
+            this.textBox24_teacherrlname.Location = new System.Drawing.Point(75, 229);
+            this.textBox24_teacherrlname.Name = "textBox24_teacherrlname";
+            this.textBox24_teacherrlname.Size = new System.Drawing.Size(165, 21);
+            this.textBox24_teacherrlname.TabIndex = 46;
+            // 
+            // label23
+            // 
+            this.label23.AutoSize = true;
+            this.label23.Location = new System.Drawing.Point(6, 233);
+            this.label23.Name = "label23";
+            this.label23.Size = new System.Drawing.Size(53, 12);
+            this.label23.TabIndex = 45;
+            this.label23.Text = "教师实名";
+            // 
+            // textBox23_teacherid
+            // 
+            this.textBox23_teacherid.Location = new System.Drawing.Point(75, 206);
+            this.textBox23_teacherid.Name = "textBox23_teacherid";
+            this.textBox23_teacherid.Size = new System.Drawing.Size(165, 21);
+            this.textBox23_teacherid.TabIndex = 44;
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.Location = new System.Drawing.Point(6, 211);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(41, 12);
+            this.label22.TabIndex = 43;
+            this.label22.Text = "教师ID";
+            // 
+            // textBox22_coursecode
+            // 
+            this.textBox22_coursecode.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox22_coursecode.Location = new System.Drawing.Point(75, 183);
+            this.textBox22_coursecode.Name = "textBox22_coursecode";
+            this.textBox22_coursecode.Size = new System.Drawing.Size(165, 21);
+            this.textBox22_coursecode.TabIndex = 42;
+            // 
+            // label_deanrealname
+            // 
+            this.label_deanrealname.AutoSize = true;
+            this.label_deanrealname.Location = new System.Drawing.Point(6, 165);
+            this.label_deanrealname.Name = "label_deanrealname";
+            this.label_deanrealname.Size = new System.Drawing.Size(53, 12);
+            this.label_deanrealname.TabIndex = 41;
+            this.label_deanrealname.Text = "院长实名";
+            // 
+            // textBox21_deanrlname
+            // 
+            this.textBox21_deanrlname.Location = new System.Drawing.Point(75, 160);
+            this.textBox21_deanrlname.Name = "textBox21_deanrlname";
+            this.textBox21_deanrlname.Size = new System.Drawing.Size(165, 21);
+            this.textBox21_deanrlname.TabIndex = 40;
+            // 
+            // label_deanID
+            // 
+            this.label_deanID.AutoSize = true;
+            this.label_deanID.Location = new System.Drawing.Point(6, 142);
+            this.label_deanID.Name = "label_deanID";
+            this.label_deanID.Size = new System.Drawing.Size(41, 12);
+            this.label_deanID.TabIndex = 39;
+            this.label_deanID.Text = "院长ID";
+            // 
+            // textBox20_deanid
+            // 
+            this.textBox20_deanid.Location = new System.Drawing.Point(75, 137);
+            this.textBox20_deanid.Name = "textBox20_deanid";
+            this.textBox20_deanid.Size = new System.Drawing.Size(165, 21);
+            this.textBox20_deanid.TabIndex = 38;
+            // 
+            // label_collegeName
+            // 
+            this.label_collegeName.AutoSize = true;
+            this.label_collegeName.Location = new System.Drawing.Point(6, 119);
+            this.label_collegeName.Name = "label_collegeName";
+            this.label_collegeName.Size = new System.Drawing.Size(53, 12);
+            this.label_collegeName.TabIndex = 37;
+            this.label_collegeName.Text = "虚拟学院";
+            // 
+            // textBox19_collegename
+            // 
+            this.textBox19_collegename.Location = new System.Drawing.Point(75, 114);
+            this.textBox19_collegename.Name = "textBox19_collegename";
+            this.textBox19_collegename.Size = new System.Drawing.Size(165, 21);
+            this.textBox19_collegename.TabIndex = 36;
+            // 
+            // label_orderid
+            // 
+            this.label_orderid.AutoSize = true;
+            this.label_orderid.Location = new System.Drawing.Point(6, 70);
+            this.label_orderid.Name = "label_orderid";
+            this.label_orderid.Size = new System.Drawing.Size(41, 12);
+            this.label_orderid.TabIndex = 35;
+            this.label_orderid.Text = "订单号";
+            // 
+            // textBox18_regdate
+            // 
+            this.textBox18_regdate.Location = new System.Drawing.Point(75, 90);
+            this.textBox18_regdate.Name = "textBox18_regdate";
+            this.textBox18_regdate.Size = new System.Drawing.Size(165, 21);
+            this.textBox18_regdate.TabIndex = 34;
+            // 
+            // label_id
+            // 
+            this.label_id.AutoSize = true;
+            this.label_id.Location = new System.Drawing.Point(6, 47);
+            this.label_id.Name = "label_id";
+            this.label_id.Size = new System.Drawing.Size(29, 12);
+            this.label_id.TabIndex = 33;
+            this.label_id.Text = "序号";
+            // 
+            // textBox17_orderno
+            // 
+            this.textBox17_orderno.Location = new System.Drawing.Point(75, 67);
+            this.textBox17_orderno.Name = "textBox17_orderno";
+            this.textBox17_orderno.Size = new System.Drawing.Size(165, 21);
+            this.textBox17_orderno.TabIndex = 32;
+            // 
+            // textBox15_realschool
+            // 
+            this.textBox15_realschool.Location = new System.Drawing.Point(75, 321);
+            this.textBox15_realschool.Name = "textBox15_realschool";
+            this.textBox15_realschool.Size = new System.Drawing.Size(165, 21);
+            this.textBox15_realschool.TabIndex = 28;
+            // 
+            // textBox14_ID
+            // 
+            this.textBox14_ID.Location = new System.Drawing.Point(75, 44);
+            this.textBox14_ID.Name = "textBox14_ID";
+            this.textBox14_ID.Size = new System.Drawing.Size(165, 21);
+            this.textBox14_ID.TabIndex = 26;
+            // 
+            // textBox9
+            // 
+            this.textBox9.Location = new System.Drawing.Point(102, -210);
+            this.textBox9.Name = "textBox9";
+            this.textBox9.Size = new System.Drawing.Size(249, 21);
+            this.textBox9.TabIndex = 16;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(-14, -193);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(41, 12);
+            this.label1.TabIndex = 1;
+            this.label1.Text = "label1";
+            // 
+            // textBox1
+            // 
+            this.textBox1.Location = new System.Drawing.Point(75, -202);
+            this.textBox1.Name = "textBox1";
+            this.textBox1.Size = new System.Drawing.Size(249, 21);
+            this.textBox1.TabIndex = 0;
+            // 
+            // textBox_authorizeto
+            // 
+            this.textBox_authorizeto.Location = new System.Drawing.Point(49, 365);
+            this.textBox_authorizeto.Name = "textBox_authorizeto";
+            this.textBox_authorizeto.Size = new System.Drawing.Size(10, 21);
+            this.textBox_authorizeto.TabIndex = 144;
+            this.textBox_authorizeto.Visible = false;
+            // 
+            // PayTuitionForTeacher
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(689, 405);
+            this.Controls.Add(this.panelEx1);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.Name = "PayTuitionForTeacher";
+            this.Text = "确认并补充信息";
+            this.panelEx1.ResumeLayout(false);
+            this.panelEx1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+    }
+}
