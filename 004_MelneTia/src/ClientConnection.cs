@@ -247,7 +247,7 @@ namespace MelneTia
             MSG msg = new MSG();
             msg.msgtype = MSGType.ServerMSG;
             ServerMSG servermsg = new ServerMSG();
-            servermsg.servermsgtype = ServerMSGType.CreateclassRoom;
+            servermsg.servermsgtype = ServerMSGType.CreateClassRoom;
             ClassRoom classRoom = new ClassRoom();
             classRoom.classRoomName = classRoomName;
             classRoom.classRoomPWD = pwd;
@@ -262,7 +262,7 @@ namespace MelneTia
             MSG msg = new MSG();
             msg.msgtype = MSGType.ServerMSG;
             ServerMSG servermsg = new ServerMSG();
-            servermsg.servermsgtype = ServerMSGType.LoginclassRoom;
+            servermsg.servermsgtype = ServerMSGType.LoginClassRoom;
             ClassRoom classRoom = new ClassRoom();
             classRoom.classRoomID = classRoomID;
             classRoom.classRoomPWD = classRoomPWD;
@@ -279,7 +279,7 @@ namespace MelneTia
             MSG msg = new MSG();
             msg.msgtype = MSGType.ServerMSG;
             ServerMSG servermsg = new ServerMSG();
-            servermsg.servermsgtype = ServerMSGType.CancelclassRoom;
+            servermsg.servermsgtype = ServerMSGType.ClassRoomCanceled;
             msg.msgdata = servermsg;
             con.Send(msg);
         }
@@ -290,7 +290,7 @@ namespace MelneTia
             MSG msg = new MSG();
             msg.msgtype = MSGType.ServerMSG;
             ServerMSG servermsg = new ServerMSG();
-            servermsg.servermsgtype = ServerMSGType.LogoutclassRoom;
+            servermsg.servermsgtype = ServerMSGType.LogoutClassRoom;
             msg.msgdata = servermsg;
             con.Send(msg);
         }
@@ -308,35 +308,35 @@ namespace MelneTia
                         On_LoginResult(servermsg.servermsgdata);
                         break;
 
-                    case ServerMSGType.AddNewclassRoomToClient:
+                    case ServerMSGType.ClassRoomOnline:
                         On_classRoomOnline(servermsg.servermsgdata);
                         break;
 
-                    case ServerMSGType.DelclassRoomToClient:
+                    case ServerMSGType.ClassRoomOffline:
                         On_classRoomOffline(servermsg.servermsgdata);
                         break;
                     
-                    case ServerMSGType.CreateclassRoomSuccessful:
+                    case ServerMSGType.CreateClassRoomSuccessful:
                         On_CreateclassRoomSuccessful(servermsg.servermsgdata);
                         break;
 
-                    case ServerMSGType.CreateclassRoomUnsuccessful:
+                    case ServerMSGType.CreateClassRoomUnsuccessful:
                         On_CreateclassRoomUnsuccessful();
                         break;
 
-                    case ServerMSGType.LoginclassRoomSuccessful:
+                    case ServerMSGType.LoginClassRoomSuccessful:
                         On_LoginclassRoomSuccessful(servermsg.servermsgdata);
                         break;
 
-                    case ServerMSGType.LoginclassRoomUnsuccessful:
+                    case ServerMSGType.LoginClassRoomUnsuccessful:
                         On_LoginclassRoomUnsuccessful();
                         break;
 
-                    case ServerMSGType.UserLoginclassRoom:
+                    case ServerMSGType.UserLoginClassRoom:
                         On_UserLoginclassRoom(servermsg.servermsgdata);
                         break;
 
-                    case ServerMSGType.UserLogoutclassRoom:
+                    case ServerMSGType.UserLogoutClassRoom:
                         On_UserLogoutclassRoom(servermsg.servermsgdata);
                         break;
 
@@ -344,7 +344,7 @@ namespace MelneTia
                         On_GetPara(servermsg.servermsgdata);
                         break;
 
-                    case ServerMSGType.GetMediaList:
+                    case ServerMSGType.GetMedia:
                         On_GetMedia(servermsg.servermsgdata);
                         break;
                 }
@@ -542,7 +542,7 @@ namespace MelneTia
             {
                 switch (result.result)
                 {
-                    case ResultType.Success:
+                    case ResultType.Yes:
                         // The UDP registration is sent to the server only after a successful
                         // login, so the server can learn this client's UDP endpoint. this.user is
                         // still the object passed to Connect at this point, so its userID must
@@ -561,7 +561,7 @@ namespace MelneTia
                         refreshOnlineUsers_In(result.user.userName);
                         break;
 
-                    case ResultType.False:
+                    case ResultType.No:
                         LoginResult(false, "");
                         break;
                 }
@@ -655,7 +655,7 @@ namespace MelneTia
             MSG msg = new MSG();
             msg.msgtype = MSGType.ServerMSG;
             ServerMSG servermsg = new ServerMSG();
-            servermsg.servermsgtype = ServerMSGType.GetOnlineclassRooms;
+            servermsg.servermsgtype = ServerMSGType.GetOnlineClassRooms;
             msg.msgdata = servermsg;
             con.Send(msg);
         }
@@ -674,7 +674,7 @@ namespace MelneTia
             MSG msg = new MSG();
             msg.msgtype = MSGType.ServerMSG;
             ServerMSG servermsg = new ServerMSG();
-            servermsg.servermsgtype = ServerMSGType.GetUsersInclassRoom;
+            servermsg.servermsgtype = ServerMSGType.GetUsersInClassRoom;
             msg.msgdata = servermsg;
             con.Send(msg);
         }
@@ -683,7 +683,7 @@ namespace MelneTia
             MSG msg = new MSG();
             msg.msgtype = MSGType.ServerMSG;
             ServerMSG servermsg = new ServerMSG();
-            servermsg.servermsgtype = ServerMSGType.GetMediaList;
+            servermsg.servermsgtype = ServerMSGType.GetMedia;
             msg.msgdata = servermsg;
             con.Send(msg);
         }
@@ -707,44 +707,44 @@ namespace MelneTia
             {
                 switch (classRoomMSG.classRoommsgtype)
                 {
-                    case ClassRoomMSGType.ChatMSG:
+                    case ClassRoomMSGType.Chat:
                         On_Chat(classRoomMSG.classRoommsgdata);
                         break;
 
-                    case ClassRoomMSGType.TextLecMSG:
+                    case ClassRoomMSGType.TextLec:
                         On_TextLec(classRoomMSG.classRoommsgdata);
                         break;
 
-                    case ClassRoomMSGType.SendUserInfoMSG:
+                    case ClassRoomMSGType.SendUserInfo:
                         On_SendUserInfo(classRoomMSG.classRoommsgdata);
                         break;
 
-                    case ClassRoomMSGType.WBMSG:
+                    case ClassRoomMSGType.Whiteboard:
                         On_Whiteboard(classRoomMSG.classRoommsgdata);
                         break;
 
-                    case ClassRoomMSGType.UrlMSG:
+                    case ClassRoomMSGType.HtmlUrl:
                         On_HtmlUrl(classRoomMSG.classRoommsgdata);
                         break;
 
-                    case ClassRoomMSGType.ShareDocMSG:
+                    case ClassRoomMSGType.ShareDoc:
                         On_ShareDoc(classRoomMSG.classRoommsgdata);
                         break;
 
-                    case ClassRoomMSGType.AudioMSG:
+                    case ClassRoomMSGType.Audio:
                         On_Audio(classRoomMSG.classRoommsgdata);
                         break;
 
-                    case ClassRoomMSGType.VideoMSG:
+                    case ClassRoomMSGType.Video:
                         On_Video(classRoomMSG.classRoommsgdata);
                         break;
-                    case ClassRoomMSGType.MediaMSG:
+                    case ClassRoomMSGType.Media:
                         On_Media(classRoomMSG.classRoommsgdata);
                         break;
                     case ClassRoomMSGType.ApplySpeak:
                         On_ApplySpeak(classRoomMSG);
                         break;
-                    case ClassRoomMSGType.PhotoMSG:
+                    case ClassRoomMSGType.SendPhoto:
                         On_SendPhoto(classRoomMSG.classRoommsgdata);
                         break;
                 }
@@ -916,7 +916,7 @@ namespace MelneTia
             chat.text = text;
 
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.ChatMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Chat;
             classRoomMSG.classRoommsgdata = chat;
 
             MSG msg = new MSG();
@@ -941,7 +941,7 @@ namespace MelneTia
             tlec.text = text;
 
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.TextLecMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.TextLec;
             classRoomMSG.classRoommsgdata = tlec;
 
             MSG msg = new MSG();
@@ -965,7 +965,7 @@ namespace MelneTia
             senduserinfo.type = type;
 
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.SendUserInfoMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.SendUserInfo;
             classRoomMSG.classRoommsgdata = senduserinfo;
 
             MSG msg = new MSG();
@@ -983,7 +983,7 @@ namespace MelneTia
         public void SendPhotoMSG(System.Drawing.Bitmap photo)
         {
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.PhotoMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.SendPhoto;
             classRoomMSG.classRoommsgdata = photo;
 
             MSG msg = new MSG();
@@ -997,7 +997,7 @@ namespace MelneTia
         public void SendUrlMSG(string url)
         {
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.UrlMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.HtmlUrl;
             classRoomMSG.classRoommsgdata = url;
 
             MSG msg = new MSG();
@@ -1020,7 +1020,7 @@ namespace MelneTia
             av.data = data;
 
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.AudioMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Audio;
             classRoomMSG.classRoommsgdata = av;
 
             MSG msg = new MSG();
@@ -1046,7 +1046,7 @@ namespace MelneTia
             av.privateData = privateData;
 
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.VideoMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Video;
             classRoomMSG.classRoommsgdata = av;
 
             MSG msg = new MSG();
@@ -1097,7 +1097,7 @@ namespace MelneTia
         public void SendWBMSG(DrawObjectMsg wbmsg)
         {
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.WBMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Whiteboard;
             classRoomMSG.classRoommsgdata = wbmsg;
 
 
@@ -1132,7 +1132,7 @@ namespace MelneTia
                 //post to all except user   senderID当前登录用户所用名
                 ShareDocMsg msg = new ShareDocMsg(user.userName, d.Name, httpUrl+"/"+classRoom.classRoomName + "/" + time, len+"byte");
                 ClassRoomMSG c = new ClassRoomMSG();
-                c.classRoommsgtype = ClassRoomMSGType.ShareDocMSG;
+                c.classRoommsgtype = ClassRoomMSGType.ShareDoc;
                 c.classRoommsgdata = msg;
                 MSG m = new MSG();
                 m.msgtype = MSGType.ClassRoomMSG;
@@ -1147,7 +1147,7 @@ namespace MelneTia
             media.mediaControlType = MediaControlType.Open;
             media.fileName = fileName;
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.MediaMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Media;
             classRoomMSG.classRoommsgdata = media;
 
             MSG msg = new MSG();
@@ -1162,7 +1162,7 @@ namespace MelneTia
             Media media = new Media();
             media.mediaControlType = MediaControlType.Play;
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.MediaMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Media;
             classRoomMSG.classRoommsgdata = media;
 
             MSG msg = new MSG();
@@ -1177,7 +1177,7 @@ namespace MelneTia
             Media media = new Media();
             media.mediaControlType = MediaControlType.Pause;
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.MediaMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Media;
             classRoomMSG.classRoommsgdata = media;
 
             MSG msg = new MSG();
@@ -1192,7 +1192,7 @@ namespace MelneTia
             Media media = new Media();
             media.mediaControlType = MediaControlType.Stop;
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.MediaMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Media;
             classRoomMSG.classRoommsgdata = media;
 
             MSG msg = new MSG();
@@ -1208,7 +1208,7 @@ namespace MelneTia
             media.mediaControlType = MediaControlType.SetTime;
             media.time = time;
             ClassRoomMSG classRoomMSG = new ClassRoomMSG();
-            classRoomMSG.classRoommsgtype = ClassRoomMSGType.MediaMSG;
+            classRoomMSG.classRoommsgtype = ClassRoomMSGType.Media;
             classRoomMSG.classRoommsgdata = media;
 
             MSG msg = new MSG();
@@ -1245,23 +1245,23 @@ namespace MelneTia
                         On_SendVideo(clientMSG);
                         break;
 
-                    case ClientMSGType.OutControl:
+                    case ClientMSGType.OutContrl:
                         On_OutContrl();
                         break;
 
-                    case ClientMSGType.P2PChatMSG:
+                    case ClientMSGType.P2PChatPMSG:
                         On_P2PChatPMSG(clientMSG);
                         break;
 
-                    case ClientMSGType.P2POutsideChatMSG:
+                    case ClientMSGType.P2PChatOutsideMSG:
                         On_P2PChatOutsideMSG(clientMSG);
                         break;
 
-                    case ClientMSGType.P2POutsideAudioMSG:
+                    case ClientMSGType.P2PChatOutsidAudio:
                         On_P2PChatOutsidAudio(clientMSG);
                         break;
 
-                    case ClientMSGType.P2POutsideVideoMSG:
+                    case ClientMSGType.P2PChatOutsidVideo:
                         On_P2PChatOutsidVideo(clientMSG);
                         break;
                 }
@@ -1362,7 +1362,7 @@ namespace MelneTia
         public void OutControlMSG(int userID)
         {
             ClientMSG c = new ClientMSG();
-            c.clientmsgtype = ClientMSGType.OutControl;
+            c.clientmsgtype = ClientMSGType.OutContrl;
             c.to = userID;
 
             MSG m = new MSG();
@@ -1375,7 +1375,7 @@ namespace MelneTia
         public void SendP2PChatMSG(int to, Chat chatMSG)
         {
             ClientMSG c = new ClientMSG();
-            c.clientmsgtype = ClientMSGType.P2PChatMSG;
+            c.clientmsgtype = ClientMSGType.P2PChatPMSG;
             c.to = to;
             c.clientmsgdata = chatMSG;
 
@@ -1389,7 +1389,7 @@ namespace MelneTia
         public void SendP2POutsideChatMSG(string to, Chat chatMSG)
         {
             ClientMSG c = new ClientMSG();
-            c.clientmsgtype = ClientMSGType.P2POutsideChatMSG;
+            c.clientmsgtype = ClientMSGType.P2PChatOutsideMSG;
             c.userTo = to;
             c.clientmsgdata = chatMSG;
 
@@ -1403,7 +1403,7 @@ namespace MelneTia
         public void SendP2POutsideAudioMSG(string to, byte[] data)
         {
             ClientMSG c = new ClientMSG();
-            c.clientmsgtype = ClientMSGType.P2POutsideAudioMSG;
+            c.clientmsgtype = ClientMSGType.P2PChatOutsidAudio;
             c.userTo = to;
             c.clientmsgdata = data;
 
@@ -1421,7 +1421,7 @@ namespace MelneTia
             av.privateData = privateData;
 
             ClientMSG c = new ClientMSG();
-            c.clientmsgtype = ClientMSGType.P2POutsideVideoMSG;
+            c.clientmsgtype = ClientMSGType.P2PChatOutsidVideo;
             c.userTo = to;
             c.clientmsgdata = av;
 
