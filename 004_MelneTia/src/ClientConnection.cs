@@ -395,8 +395,6 @@ namespace MelneTia
                                 // is used again. If the break is removed, the ArrayList enumerator
                                 // throws InvalidOperationException.
                                 userInClassRoom.Remove(u);
-                                //更新好友-在线退出
-                                refreshOnlineUsers_Out(u.userName);
                             }
                             break;
                         }

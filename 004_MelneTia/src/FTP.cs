@@ -80,6 +80,10 @@ class FTP
             FtpWebResponse ftpresponse = (FtpWebResponse)ftp.GetResponse();
             ftpresponse.Close();
         }
+        catch (WebException ex) when ((ex.Response as FtpWebResponse)?.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
+        {
+            //文件夹已存在（每次上传前都会建一次）
+        }
         catch (Exception ex)
         {
             MessageBox.Show(ex.Message, "创建文件夹错误");
