@@ -22,6 +22,22 @@ namespace Multimedia
     }
 
     /// <summary>
+    /// BITMAPINFO 的头部；没有代码读写它的字段。
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct BITMAPINFOHEADER
+    {
+    }
+
+    /// <summary>
+    /// waveProc 回调的波形缓冲头；没有代码读写它的字段。
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct WAVEHDR
+    {
+    }
+
+    /// <summary>
     /// http://msdn.microsoft.com/library/default.asp?url=/library/en-us/graphics/hh/graphics/wingdi_2692.asp
     /// </summary>
     [StructLayout(LayoutKind.Sequential)]
@@ -302,8 +318,7 @@ namespace Multimedia
     public delegate int capErrorCallback(IntPtr hWnd, int nID, string lpsz);
 
     /// <summary>
-    /// The fourth argument is passed by ref as a WAVEHDR, which must be declared elsewhere with the
-    /// native layout.
+    /// The fourth argument is passed by ref as a WAVEHDR.
     /// </summary>
     public delegate void waveProc(IntPtr hwi, int uMsg, int dwInstance, ref WAVEHDR hdr, int dwParam2);
 
