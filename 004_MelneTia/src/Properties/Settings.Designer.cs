@@ -15,5 +15,15 @@ namespace MelneTia.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/Service1.asmx")]
+        public string MelneTia_WebReference_Service1 {
+            get {
+                return ((string)(this["MelneTia_WebReference_Service1"]));
+            }
+        }
     }
 }

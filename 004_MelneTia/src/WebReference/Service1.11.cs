@@ -1,10 +1,31 @@
 namespace MelneTia.WebReference {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.10/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private materials4Downloading4C_checkCompletedEventHandler lf;
+        private fxCashBalanceAllCompletedEventHandler lg;
+        private fxCashBalanceAllUpdateCompletedEventHandler lh;
+        private fxCashBalanceOrderNoCompletedEventHandler li;
+        private ICPriceListCheckItemsCompletedEventHandler lj;
+        private ICPriceListDisplay_courseCodeCompletedEventHandler lk;
+        private ICPriceListAddNewCompletedEventHandler ll;
+        private ICPriceListAddNewUpdateCompletedEventHandler lm;
+        private ICPriceList_IDCompletedEventHandler ln;
+        private ICPriceList_IDUpdateCompletedEventHandler lo;
+        private UserPaymentDetailAddNewCompletedEventHandler lp;
+        private UserPaymentDetailAddNewUpdateCompletedEventHandler lq;
+        private CheckUserPaymentDetailCompletedEventHandler lr;
+        private CheckUserPaymentDetail4TCompletedEventHandler ls;
+        private fxCashBalanceForTeacherCompletedEventHandler lt;
+        private fxCashBalance_IDCompletedEventHandler lu;
+        private fxCashBalance_IDUpdateCompletedEventHandler lv;
+        private fxCashBalanceDetailNewCompletedEventHandler lw;
+        private fxCashBalanceDetailNewUpdateCompletedEventHandler lx;
+        private materials4Downloading4C_FileNameCompletedEventHandler ly;
+        private fxCashBalanceDetailCompletedEventHandler lz;
+        private fxCashBalanceDetailUpdateCompletedEventHandler ma;
+        private fxCashBalanceDetailUserNameCompletedEventHandler mb;
+        private fxCashBalanceDetail_AccountIDCompletedEventHandler mc;
+        private fxCashBalanceDetail_AccountIDUpdateCompletedEventHandler md;
 
         /// <remarks/>
         public event materials4Downloading4C_checkCompletedEventHandler materials4Downloading4C_checkCompleted {

@@ -5,6 +5,31 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private fxCashBalanceDetail_4TeacherCompletedEventHandler mf;
+        private fxCashBalanceDetail_4DeanCompletedEventHandler mg;
+        private fxCashBalanceDetail_4OrganCompletedEventHandler mh;
+        private fxCashBalanceDetail_userNameCompletedEventHandler mi;
+        private fxCashBalance_OrderNoCompletedEventHandler mj;
+        private fxCashBalance_OrderNoUpdateCompletedEventHandler mk;
+        private TeachingPlanAllCompletedEventHandler ml;
+        private TeachingPlanAllUpdateCompletedEventHandler mm;
+        private AllDiscountCodesCompletedEventHandler mn;
+        private AllDiscountCodesUpdateCompletedEventHandler mo;
+        private AddDiscountCodeIDCompletedEventHandler mp;
+        private AddDiscountCodeIDUpdateCompletedEventHandler mq;
+        private AddDiscountCodeCompletedEventHandler mr;
+        private AddDiscountCodeUpdateCompletedEventHandler ms;
+        private discountCodeCompletedEventHandler mt;
+        private ICServerInfo_representiveCompletedEventHandler mu;
+        private Invitationlist_OnlineAllCompletedEventHandler mv;
+        private Invitationlist_OnlineAllUpdateCompletedEventHandler mw;
+        private Invitationlist_OnlineAll4ServerCompletedEventHandler mx;
+        private Invitationlist_OnlineAllUpdate4ServerCompletedEventHandler my;
+        private UserInfo_alumniCompletedEventHandler mz;
+        private UserInfo_InviteeCompletedEventHandler na;
+        private UserInvitationCompletedEventHandler nb;
+        private Invitationlist_isOnlineAllFalseCompletedEventHandler nc;
+        private Invitationlist_isOnlineAllFalseUpdatedCompletedEventHandler nd;
         
         /// <remarks/>
         public event fxCashBalanceDetail_4TeacherCompletedEventHandler fxCashBalanceDetail_4TeacherCompleted {

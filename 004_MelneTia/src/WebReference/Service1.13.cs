@@ -4,6 +4,32 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private UserInfo_AllteachersCompletedEventHandler ne;
+        private UserInfo_Allteachers4ServerCompletedEventHandler nf;
+        private UserInfo_AllstudentsCompletedEventHandler ng;
+        private UserInfo_Allstudents4ServerCompletedEventHandler nh;
+        private UserInfo_gettheTeacherCompletedEventHandler ni;
+        private UserInfo_gettheTeacher4ServerCompletedEventHandler nj;
+        private UserInfo_gettheStudentCompletedEventHandler nk;
+        private UserInfo_gettheStudent4ServerCompletedEventHandler nl;
+        private UserInfo_searchEmailCompletedEventHandler nm;
+        private UserInfo_searchNameCompletedEventHandler nn;
+        private UserInfo_searchRealNameCompletedEventHandler no;
+        private UserInvitation_NoticeCompletedEventHandler np;
+        private UserInvitation_NameCompletedEventHandler nq;
+        private UserInvitation_NameUpdateCompletedEventHandler nr;
+        private UserInvitation_Name4ServerCompletedEventHandler ns;
+        private UserInvitation_Name4ServerUpdateCompletedEventHandler nt;
+        private UserImageFromUPImageCompletedEventHandler nu;
+        private UserInvitation_guidCompletedEventHandler nv;
+        private UserInvitation_acceptCompletedEventHandler nw;
+        private UserInfo_isRTCInvitedCompletedEventHandler nx;
+        private UserInfo_TConferenceCompletedEventHandler ny;
+        private Invitationlist_isOnlineCompletedEventHandler nz;
+        private Invitationlist_isOnlineUpdateCompletedEventHandler oa;
+        private Invitationlist_IDCompletedEventHandler ob;
+        private Invitationlist_IDUpdateCompletedEventHandler oc;
+        private FAQ_AllCompletedEventHandler od;
         
         /// <remarks/>
         public event UserInfo_AllteachersCompletedEventHandler UserInfo_AllteachersCompleted {

@@ -1,29 +1,30 @@
 namespace MelneTia.WebReference {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.74/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private static void AddCompletedHandler<T>(ref T handlerField, T value) where T : class {
-            T current = handlerField;
-            T previous;
-            do {
-                previous = current;
-                T combined = (T)(object)System.Delegate.Combine((System.Delegate)(object)previous, (System.Delegate)(object)value);
-                current = System.Threading.Interlocked.CompareExchange<T>(ref handlerField, combined, previous);
-            } while ((object)current != (object)previous);
-        }
-
-        private static void RemoveCompletedHandler<T>(ref T handlerField, T value) where T : class {
-            T current = handlerField;
-            T previous;
-            do {
-                previous = current;
-                T remaining = (T)(object)System.Delegate.Remove((System.Delegate)(object)previous, (System.Delegate)(object)value);
-                current = System.Threading.Interlocked.CompareExchange<T>(ref handlerField, remaining, previous);
-            } while ((object)current != (object)previous);
-        }
-
+        private picCourses_AddNewUpdateCompletedEventHandler pi;
+        private picCourses_IDCompletedEventHandler pj;
+        private picCourses_IDUpdateCompletedEventHandler pk;
+        private realtimeClassInfo_allCompletedEventHandler pl;
+        private realtimeClassInfoTop20CompletedEventHandler pm;
+        private realtimeClassInfoTop50CompletedEventHandler pn;
+        private realtimeClassInfo_allUpdateCompletedEventHandler po;
+        private realtimeClassInfoCourseNamesCompletedEventHandler pp;
+        private realtimeClassInfo_AddNewCompletedEventHandler pq;
+        private realtimeClassInfo_AddNewUpdateCompletedEventHandler pr;
+        private RTClassTypeAllCompletedEventHandler ps;
+        private RTClassTypeAddCompletedEventHandler pt;
+        private RTClassTypeAddUpdateCompletedEventHandler pu;
+        private realtimeClassInfo_thisCourseCompletedEventHandler pv;
+        private realtimeClassInfo_thisCourseUpdaeCompletedEventHandler pw;
+        private realtimeClassInfo_OutdatedCompletedEventHandler px;
+        private realtimeClassInfo_DelOutdatedCompletedEventHandler py;
+        private RTClassType_IDCompletedEventHandler pz;
+        private RTClassType_IDUpdatedCompletedEventHandler qa;
+        private realtimeClassInfo_IDCompletedEventHandler qb;
+        private realtimeClassInfo_IDUpdatedCompletedEventHandler qc;
+        private RTClassInfo_coursenameCompletedEventHandler qd;
+        private TeachingPlan_EditCompletedEventHandler qe;
+        private examDatabase_unpublishedCompletedEventHandler qf;
+        private examDatabase_typingAssistantCompletedEventHandler qg;
         public event picCourses_AddNewUpdateCompletedEventHandler picCourses_AddNewUpdateCompleted {
             add { AddCompletedHandler(ref pi, value); }
             remove { RemoveCompletedHandler(ref pi, value); }

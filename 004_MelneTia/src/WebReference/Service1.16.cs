@@ -5,6 +5,32 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private examDatabase_thisSubjectCompletedEventHandler qh;
+        private examDatabase_thisSubject4stuCompletedEventHandler qi;
+        private examDatabase_thisSubjectUpdateCompletedEventHandler qj;
+        private examDatabase_tempCompletedEventHandler qk;
+        private examDatabase_tempUpdateCompletedEventHandler ql;
+        private examDatabase_addnewCompletedEventHandler qm;
+        private examDatabase_addnewUpdateCompletedEventHandler qn;
+        private examDatabase_customizedAllCompletedEventHandler qo;
+        private examDatabase_customizedAllUpdateCompletedEventHandler qp;
+        private examDatabase_paperGuidCompletedEventHandler qq;
+        private examDatabase_paperGuidUpdateCompletedEventHandler qr;
+        private examDatabase_Delete_PaperGuidCompletedEventHandler qs;
+        private examDatabase_Delete_PaperIDCompletedEventHandler qt;
+        private TeachingPlan_searchCompletedEventHandler qu;
+        private TeachingPlan_subjectCompletedEventHandler qv;
+        private exam_TermScoreListCompletedEventHandler qw;
+        private exam_checkStuScoreCompletedEventHandler qx;
+        private examDatabase_zhishidianCompletedEventHandler qy;
+        private examDatabase_listZhishidianCompletedEventHandler qz;
+        private examDatabase_listZhishidian4stuCompletedEventHandler ra;
+        private examDatabase_testZhishidianCompletedEventHandler rb;
+        private tikutypeTongjiCompletedEventHandler rc;
+        private tikutypetongjiUpdateCompletedEventHandler rd;
+        private tikutongji_custom_deleteCompletedEventHandler re;
+        private tikutongji_zhishidian_deleteCompletedEventHandler rf;
+        private examdatabase_custom_deleteCompletedEventHandler rg;
         
         /// <remarks/>
         public event examDatabase_thisSubjectCompletedEventHandler examDatabase_thisSubjectCompleted {

@@ -1,5 +1,31 @@
 namespace MelneTia.WebReference {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private examdatabase_customSubjectCompletedEventHandler rh;
+        private examdatabase_customSubjectUpdateCompletedEventHandler ri;
+        private tikutypeTongji_customCompletedEventHandler rj;
+        private tikutypeTongji_zhishidianCompletedEventHandler rk;
+        private tikutypeTongji_customUpdateCompletedEventHandler rl;
+        private tikutypeTongji_customAllCompletedEventHandler rm;
+        private tikutypeTongji_zhishidianAddNewCompletedEventHandler rn;
+        private tikutypeTongji_zhishidianAddNewUpdateCompletedEventHandler ro;
+        private tikutypeTongji_customAllUpdateCompletedEventHandler rp;
+        private tikutype_zhishidianCompletedEventHandler rq;
+        private tikutype_fromUnitCompletedEventHandler rr;
+        private tikutongji_fromUnitCompletedEventHandler rs;
+        private ICEduData_teacherRealNameCompletedEventHandler rt;
+        private userInfo_byIDCardCompletedEventHandler ru;
+        private userInfo_byIDCardUpdateCompletedEventHandler rv;
+        private userInfo_byAgentCompletedEventHandler rw;
+        private userInfo_byAgentUpdateCompletedEventHandler rx;
+        private AgentAccountCompletedEventHandler ry;
+        private AgentAccountUpdateCompletedEventHandler rz;
+        private AgentAccount4UserNameCompletedEventHandler sa;
+        private AgentAccount4UserNameUpdateCompletedEventHandler sb;
+        private exam_database_courseCompletedEventHandler sc;
+        private exam_database_courseUpdateCompletedEventHandler sd;
+        private examDatabase_SubAndTypeCompletedEventHandler se;
+        private ICEduData_TeacherInfoCompletedEventHandler sf;
+        private exam_database_wordpaperCompletedEventHandler sg;
         /// <summary>
         /// Subscribing and unsubscribing here never takes a lock. Each accessor reads the current
         /// handler list, builds a new list, and publishes it with one compare-and-swap. If another

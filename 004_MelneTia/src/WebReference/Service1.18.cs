@@ -5,6 +5,32 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private exam_databaseSavepapersCompletedEventHandler sh;
+        private exampaperTempCompletedEventHandler so;
+        private exam_databaseSavepapersUpdateCompletedEventHandler si;
+        private exam_databasePaperAllCompletedEventHandler sj;
+        private exam_databasePaper4courseCodeCompletedEventHandler sk;
+        private exam_databasePaper4courseCodeUpdateCompletedEventHandler sl;
+        private exam_databasePaperbyPaperGuidCompletedEventHandler sm;
+        private exam_databasePaperbyPaperGuidUpdateCompletedEventHandler sn;
+        private exam_databasePaperbyPaperIDCompletedEventHandler sp;
+        private exam_databasePaperbyPaperIDUpdateCompletedEventHandler sq;
+        private exam_database_isSelectedCompletedEventHandler sr;
+        private exam_database_typeSelectedCompletedEventHandler ss;
+        private exam_database_ispaper1CompletedEventHandler st;
+        private exam_database_typePaper4CompletedEventHandler ta;
+        private exam_database_typePaper1CompletedEventHandler su;
+        private exam_database_ispaper2CompletedEventHandler sv;
+        private exam_database_typePaper2CompletedEventHandler sw;
+        private exam_database_ispaper3CompletedEventHandler sx;
+        private exam_database_typePaper3CompletedEventHandler sy;
+        private exam_database_ispaper4CompletedEventHandler sz;
+        private exam_database_checkTypeCompletedEventHandler tb;
+        private clozeandreadingPapersByITypeCompletedEventHandler tc;
+        private clozeandreadingBypaperGuidCompletedEventHandler tg;
+        private clozeandreadingPapersByITypeUpdateCompletedEventHandler td;
+        private clozeandreadingAddnewCompletedEventHandler te;
+        private clozeandreadingAddnewUpdateCompletedEventHandler tf;
         
         /// <remarks/>
         public event exam_databaseSavepapersCompletedEventHandler exam_databaseSavepapersCompleted {

@@ -6,10 +6,6 @@ namespace MelneTia.WebReference {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.74/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event clozeandreadingBypaperGuidUpdateCompletedEventHandler clozeandreadingBypaperGuidUpdateCompleted;

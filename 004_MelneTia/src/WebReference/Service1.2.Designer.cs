@@ -1,9 +1,5 @@
 namespace MelneTia.WebReference {
     /// <remarks/>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.10/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         
@@ -18,9 +14,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scoreOperationCompleted(object arg) {
-            if ((this.exam_scoreCompleted != null)) {
+            if ((this.wd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.exam_scoreCompleted(this, new exam_scoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wd(this, new exam_scoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -49,9 +45,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scorepaperGuidOperationCompleted(object arg) {
-            if ((this.exam_scorepaperGuidCompleted != null)) {
+            if ((this.we != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.exam_scorepaperGuidCompleted(this, new exam_scorepaperGuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.we(this, new exam_scorepaperGuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +74,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnmyTestScoreOperationCompleted(object arg) {
-            if ((this.myTestScoreCompleted != null)) {
+            if ((this.wf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.myTestScoreCompleted(this, new myTestScoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wf(this, new myTestScoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +105,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnmyTestScoreUpdateOperationCompleted(object arg) {
-            if ((this.myTestScoreUpdateCompleted != null)) {
+            if ((this.wg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.myTestScoreUpdateCompleted(this, new myTestScoreUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wg(this, new myTestScoreUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,9 +134,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperiencethiscourseOperationCompleted(object arg) {
-            if ((this.testingExperiencethiscourseCompleted != null)) {
+            if ((this.wh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testingExperiencethiscourseCompleted(this, new testingExperiencethiscourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wh(this, new testingExperiencethiscourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +165,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperiencethiscourseUpdateOperationCompleted(object arg) {
-            if ((this.testingExperiencethiscourseUpdateCompleted != null)) {
+            if ((this.wi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testingExperiencethiscourseUpdateCompleted(this, new testingExperiencethiscourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wi(this, new testingExperiencethiscourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +196,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceOperationCompleted(object arg) {
-            if ((this.testingExperienceCompleted != null)) {
+            if ((this.wj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testingExperienceCompleted(this, new testingExperienceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wj(this, new testingExperienceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +229,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceUpdateOperationCompleted(object arg) {
-            if ((this.testingExperienceUpdateCompleted != null)) {
+            if ((this.wk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testingExperienceUpdateCompleted(this, new testingExperienceUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wk(this, new testingExperienceUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +260,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnTeyuekaoshiOperationCompleted(object arg) {
-            if ((this.TeyuekaoshiCompleted != null)) {
+            if ((this.wl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TeyuekaoshiCompleted(this, new TeyuekaoshiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wl(this, new TeyuekaoshiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +293,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnTeyuekaoshiUpdateOperationCompleted(object arg) {
-            if ((this.TeyuekaoshiUpdateCompleted != null)) {
+            if ((this.wm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TeyuekaoshiUpdateCompleted(this, new TeyuekaoshiUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wm(this, new TeyuekaoshiUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +320,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceAllOperationCompleted(object arg) {
-            if ((this.testingExperienceAllCompleted != null)) {
+            if ((this.wn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testingExperienceAllCompleted(this, new testingExperienceAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wn(this, new testingExperienceAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +349,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceAllUpdateOperationCompleted(object arg) {
-            if ((this.testingExperienceAllUpdateCompleted != null)) {
+            if ((this.wo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testingExperienceAllUpdateCompleted(this, new testingExperienceAllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wo(this, new testingExperienceAllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +378,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceIDOperationCompleted(object arg) {
-            if ((this.testingExperienceIDCompleted != null)) {
+            if ((this.wp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testingExperienceIDCompleted(this, new testingExperienceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wp(this, new testingExperienceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +409,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceIDUpdateOperationCompleted(object arg) {
-            if ((this.testingExperienceIDUpdateCompleted != null)) {
+            if ((this.wq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testingExperienceIDUpdateCompleted(this, new testingExperienceIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wq(this, new testingExperienceIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +438,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scoreEditOperationCompleted(object arg) {
-            if ((this.exam_scoreEditCompleted != null)) {
+            if ((this.wr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.exam_scoreEditCompleted(this, new exam_scoreEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wr(this, new exam_scoreEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +469,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scoreEditUpdateOperationCompleted(object arg) {
-            if ((this.exam_scoreEditUpdateCompleted != null)) {
+            if ((this.ws != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.exam_scoreEditUpdateCompleted(this, new exam_scoreEditUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ws(this, new exam_scoreEditUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +502,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scoreSearchOperationCompleted(object arg) {
-            if ((this.exam_scoreSearchCompleted != null)) {
+            if ((this.wt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.exam_scoreSearchCompleted(this, new exam_scoreSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wt(this, new exam_scoreSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,9 +533,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnTeachingPlanOperationCompleted(object arg) {
-            if ((this.TeachingPlanCompleted != null)) {
+            if ((this.wu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TeachingPlanCompleted(this, new TeachingPlanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wu(this, new TeachingPlanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,6 +553,25 @@ namespace MelneTia.WebReference {
         /// <remarks/>
         public void OrderUserServiceAsync(int UserID, string courseCode, string servicetype, string OrderState) {
             this.OrderUserServiceAsync(UserID, courseCode, servicetype, OrderState, null);
+        }
+        
+        /// <remarks/>
+        public void OrderUserServiceAsync(int UserID, string courseCode, string servicetype, string OrderState, object userState) {
+            if ((this.OrderUserServiceOperationCompleted == null)) {
+                this.OrderUserServiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnOrderUserServiceOperationCompleted);
+            }
+            this.InvokeAsync("OrderUserService", new object[] {
+                        UserID,
+                        courseCode,
+                        servicetype,
+                        OrderState}, this.OrderUserServiceOperationCompleted, userState);
+        }
+        
+        private void OnOrderUserServiceOperationCompleted(object arg) {
+            if ((this.wv != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.wv(this, new OrderUserServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -6,11 +6,33 @@ namespace MelneTia.WebReference {
     using System.Web.Services;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.74/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private questionaireResultAddCompletedEventHandler ao;
+        private questionaireResultAddUpdateCompletedEventHandler ap;
+        private questionaireResultCheckCompletedEventHandler aq;
+        private QResultCheckCompletedEventHandler at;
+        private QResultCheckUpdateCompletedEventHandler au;
+        private taobaoCourseAllCompletedEventHandler av;
+        private taobaoCourseAllUpdateCompletedEventHandler aw;
+        private taobaoteacherCheckCompletedEventHandler ax;
+        private taobaoCourseCheckCompletedEventHandler ay;
+        private taobaoCourseCheckUpdateCompletedEventHandler az;
+        private marketingSpaceAllCompletedEventHandler ba;
+        private marketingSpaceAllUpdateCompletedEventHandler bb;
+        private marketingSpaceAddnewCompletedEventHandler bc;
+        private marketingSpaceAddnewUpdateCompletedEventHandler bd;
+        private marketingSpace_directorCompletedEventHandler be;
+        private marketingSpace_directorUpdateCompletedEventHandler bf;
+        private marketingSpace_IDCompletedEventHandler bg;
+        private marketingSpace_IDUpdateCompletedEventHandler bh;
+        private centersInfoAllCompletedEventHandler bi;
+        private centersInfoAllUpdateCompletedEventHandler bj;
+        private centersInfoAddnewCompletedEventHandler bk;
+        private centersInfoAddnewUpdateCompletedEventHandler bl;
+        private centersInfo_directorCompletedEventHandler bm;
+        private centersInfo_directorUpdateCompletedEventHandler bn;
+        private centersInfo_IDCompletedEventHandler bo;
+        private centersInfo_IDUpdateCompletedEventHandler bp;
         
         /// <remarks/>
         public Service1() {
@@ -46,6 +68,19 @@ namespace MelneTia.WebReference {
                 base.UseDefaultCredentials = value;
                 this.useDefaultCredentialsSetExplicitly = true;
             }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
 
         /// <remarks/>

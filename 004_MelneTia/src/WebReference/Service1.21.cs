@@ -1,5 +1,32 @@
 namespace MelneTia.WebReference {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private examDatabase_materialsTypeCompletedEventHandler vm;
+        private examDatabase_ITypesCompletedEventHandler vn;
+        private examDatabase_ITypethisCompletedEventHandler vo;
+        private examDatabase_types4stuCompletedEventHandler vp;
+        private examDatabase_materialNameCompletedEventHandler vq;
+        private examDatabase_checkmaterialNameCompletedEventHandler vr;
+        private examDatabaseICCertSearchCompletedEventHandler vs;
+        private examDatabaseSearchTOP50CompletedEventHandler vt;
+        private examDatabase_searchAnyCompletedEventHandler vu;
+        private examDatabase_searchAllCompletedEventHandler vv;
+        private examDatabase_searchAny4stuCompletedEventHandler vw;
+        private examDatabase_DeleteNullCompletedEventHandler vx;
+        private examDatabase_DeleteNullUpdateCompletedEventHandler vy;
+        private examDatabase_IDCompletedEventHandler vz;
+        private TeyuekaoshiUpdateCompletedEventHandler wm;
+        private examDatabase_IDUpdateCompletedEventHandler wa;
+        private examDatabase_allrecordsCompletedEventHandler wb;
+        private examDatabase_allrecordsUpdateCompletedEventHandler wc;
+        private exam_scoreCompletedEventHandler wd;
+        private exam_scorepaperGuidCompletedEventHandler we;
+        private myTestScoreCompletedEventHandler wf;
+        private myTestScoreUpdateCompletedEventHandler wg;
+        private testingExperiencethiscourseCompletedEventHandler wh;
+        private testingExperiencethiscourseUpdateCompletedEventHandler wi;
+        private testingExperienceCompletedEventHandler wj;
+        private testingExperienceUpdateCompletedEventHandler wk;
+        private TeyuekaoshiCompletedEventHandler wl;
         
         /// <summary>
         /// Every event here keeps its subscribers through explicit add and remove accessors, one

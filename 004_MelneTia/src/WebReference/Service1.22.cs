@@ -5,11 +5,35 @@ namespace MelneTia.WebReference {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.74/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private testingExperienceAllCompletedEventHandler wn;
+        private testingExperienceAllUpdateCompletedEventHandler wo;
+        private testingExperienceIDCompletedEventHandler wp;
+        private testingExperienceIDUpdateCompletedEventHandler wq;
+        private exam_scoreEditCompletedEventHandler wr;
+        private exam_scoreEditUpdateCompletedEventHandler ws;
+        private exam_scoreSearchCompletedEventHandler wt;
+        private TeachingPlanCompletedEventHandler wu;
+        private OrderUserServiceCompletedEventHandler wv;
+        private OrderUserServiceUpdateCompletedEventHandler ww;
+        private OrderExecusionGuidCompletedEventHandler wx;
+        private OrderExecusionGuidUpdateCompletedEventHandler wy;
+        private ProductAllCompletedEventHandler wz;
+        private ProductAdditionIDCompletedEventHandler xa;
+        private ProductAdditionIDUpdateCompletedEventHandler xb;
+        private ProductSortIDCompletedEventHandler xc;
+        private ProductSortNameCompletedEventHandler xd;
+        private ProductSortCompletedEventHandler xe;
+        private ProductAdditionCompletedEventHandler xf;
+        private ProductAdditionUpdateCompletedEventHandler xg;
+        private courseList4AgentCompletedEventHandler xh;
+        private courseList4AgentUpdateCompletedEventHandler xi;
+        private Product4TeacherIDCompletedEventHandler xj;
+        private Product4TeacherIDUpdateCompletedEventHandler xk;
+        private Product1SortIDCompletedEventHandler xl;
+        private Product1SortIDUpdateCompletedEventHandler xm;
+        private teacherStudentsCompletedEventHandler xn;
+        private checkIncomeCompletedEventHandler xo;
         
         public event testingExperienceAllCompletedEventHandler testingExperienceAllCompleted {
             add { this.wn += value; }

@@ -5,6 +5,31 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private checkIncome4teacherCompletedEventHandler xp;
+        private checkLastOrderCompletedEventHandler xq;
+        private checkOrderInfoCompletedEventHandler xr;
+        private checkUserIDCompletedEventHandler xs;
+        private chenckOrderInfoUpdateCompletedEventHandler xt;
+        private donateICCardCompletedEventHandler xu;
+        private donateICCardUpdateCompletedEventHandler xv;
+        private CourseSelectionListPub_allcoursesCompletedEventHandler xw;
+        private CourseSelectionListPub_allcourses_updateCompletedEventHandler xx;
+        private CourseSelectionListPub_IDCompletedEventHandler xy;
+        private CourseSelectionListPub_ID_updateCompletedEventHandler xz;
+        private CourseSelection_IDCompletedEventHandler ya;
+        private CourseSelection_ID_updateCompletedEventHandler yb;
+        private CourseSelectionListPub_courseCodeCompletedEventHandler yc;
+        private CourseSelectionListPub_courseCode_updateCompletedEventHandler yd;
+        private CourseSelectionListPub_authorizeANDcategoryCompletedEventHandler ye;
+        private CourseSelectionListPub_authANDcategAndCollegeCompletedEventHandler yf;
+        private CourseSelectionListPub_checkMajorCompletedEventHandler yg;
+        private CourseSelectionListPub_CourseDescCompletedEventHandler yh;
+        private CourseSelectionListPub_CheckCourseDescCompletedEventHandler yi;
+        private CourseSelectionListPub_deanIDCompletedEventHandler yj;
+        private CourseSelectionListPub_schoolCompletedEventHandler yk;
+        private CourseSelectionListPub_teacherCompletedEventHandler yl;
+        private CourseSelectionListPub_TreeViewCompletedEventHandler ym;
+        private CourseSelectionListPub_rootCompletedEventHandler yn;
         
         /// <remarks/>
         public event checkIncome4teacherCompletedEventHandler checkIncome4teacherCompleted {

@@ -6,6 +6,31 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private CourseSelectionListPub_rootUpdateCompletedEventHandler yo;
+        private testbankcountingCompletedEventHandler yp;
+        private testbankcountingUpdateCompletedEventHandler yq;
+        private tikutongjiCompletedEventHandler yr;
+        private tikutongji_IDCompletedEventHandler ys;
+        private tikutongji_IDUpdateCompletedEventHandler yt;
+        private tiku_CustomizePaperCompletedEventHandler yu;
+        private tiku_CustomizePaperUpdateCompletedEventHandler yv;
+        private tiku_ZSDPaperCompletedEventHandler yw;
+        private tiku_ZSDPaperUpdateCompletedEventHandler yx;
+        private tiku_ByTestpaperIDCompletedEventHandler yy;
+        private tiku_ByTestpaperIDUpdateCompletedEventHandler yz;
+        private tiku_shoudongpaperIDCompletedEventHandler za;
+        private tiku_shoudongpaperIDUpdateCompletedEventHandler zb;
+        private tiku_zsdTestpaperIDCompletedEventHandler zc;
+        private tiku_zsdTestpaperIDUpdateCompletedEventHandler zd;
+        private tiku_shoudTestpaperIDCompletedEventHandler ze;
+        private tiku_shoudTestpaperIDUpdateCompletedEventHandler zf;
+        private tiku_CustomizePaperAllCompletedEventHandler zg;
+        private tiku_CustomizePaperAllUpdateCompletedEventHandler zh;
+        private tiku_CustomizethisCourseCompletedEventHandler zi;
+        private tiku_CustomizethisCourseUpdateCompletedEventHandler zj;
+        private tiku_CustomizeShoudongCompletedEventHandler zk;
+        private tiku_CustomizeShoudongUpdateCompletedEventHandler zl;
+        private tiku_CustomizeShoudongPaperIDCompletedEventHandler zm;
 
         /// <remarks/>
         public event CourseSelectionListPub_rootUpdateCompletedEventHandler CourseSelectionListPub_rootUpdateCompleted {

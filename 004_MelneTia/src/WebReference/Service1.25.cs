@@ -8,6 +8,31 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private tiku_CustomizeShoudongPaperIDUpdateCompletedEventHandler zn;
+        private tiku_CustomizePaperAddNewCompletedEventHandler zo;
+        private tiku_CustomizePaperAllNewUpdateCompletedEventHandler zp;
+        private tiku_zsdPapersAddNewCompletedEventHandler zq;
+        private tiku_zsdPapersAddNewUpdateCompletedEventHandler zr;
+        private tiku_zsdPapersthisCourseCompletedEventHandler zs;
+        private tiku_zsdPapersthisCourseUpdateCompletedEventHandler zt;
+        private tikutongji_deleteCompletedEventHandler zu;
+        private tikutongjiUpdateCompletedEventHandler zv;
+        private CourseSelectionListPub_categoriesCompletedEventHandler zw;
+        private CourseSelectionListPub_selectCollegesCompletedEventHandler zx;
+        private CourseSelectionListPub_searchCompletedEventHandler zy;
+        private examResultPapers_searchResultCompletedEventHandler zz;
+        private examResultPapers_CurrentCourseCompletedEventHandler aaa;
+        private examResultPapers_CurrentCourseUpdateCompletedEventHandler aab;
+        private courses_courseNameCompletedEventHandler aac;
+        private courses_courseNameUpdateCompletedEventHandler aad;
+        private teachers_allCompletedEventHandler aae;
+        private teachers_allUpdateCompletedEventHandler aaf;
+        private teachers_teacherNameCompletedEventHandler aag;
+        private teachers_teacherNameUpdateCompletedEventHandler aah;
+        private majors_collegeIDCompletedEventHandler aai;
+        private courses_majorIDCompletedEventHandler aaj;
+        private teachers_parentcourseIDCompletedEventHandler aak;
+        private CourseSelectionListPub_AllinthisIPCompletedEventHandler aal;
         
         /// <summary>
         /// Each event uses an explicit add/remove pair that forwards to its own private delegate

@@ -1,9 +1,5 @@
 namespace MelneTia.WebReference {
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.74/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event AllEmployeesCompletedEventHandler AllEmployeesCompleted;

@@ -5,6 +5,33 @@ namespace MelneTia.WebReference {
 	
 	
 	public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private newsCompletedEventHandler bq;
+        private newsCheckCompletedEventHandler br;
+        private centerPhotosCompletedEventHandler bs;
+        private centersAllPhotosCompletedEventHandler bt;
+        private centersAllPhotosUpdateCompletedEventHandler bu;
+        private UploadFile1CompletedEventHandler bv;
+        private deleteInvalidCompletedEventHandler bw;
+        private deleteInvalidUpdateCompletedEventHandler bx;
+        private fcaeanewsAllCompletedEventHandler bz;
+        private fcaeanewsAddCompletedEventHandler ca;
+        private fcaeanewsAddUpdateCompletedEventHandler cb;
+        private fcaeanewsByTypeTOPXCompletedEventHandler cc;
+        private fcaeanewsByTypeCompletedEventHandler cd;
+        private fcaeanewsByTypeUpdateCompletedEventHandler ce;
+        private fcaeanewsByTopmostCompletedEventHandler cf;
+        private fcaeanewsIDCompletedEventHandler cg;
+        private fcaeanewsIDIDUpdateCompletedEventHandler ch;
+        private fcaeanewsSearchCompletedEventHandler ci;
+        private fcaeaTypesCompletedEventHandler cj;
+        private fcaeaTypesByIDCompletedEventHandler ck;
+        private fcaeanewsGuidCompletedEventHandler cl;
+        private fcaeanewsGuidUpdateCompletedEventHandler cm;
+        private ICAVCenter_classNameCompletedEventHandler cn;
+        private ICAVCenter_AVMngCompletedEventHandler co;
+        private ICAVCenter_RootCompletedEventHandler cp;
+        private ICAVCenter_1stClassCompletedEventHandler cq;
+        private ICAVCenter_2ndClassCompletedEventHandler cr;
 		
 		/// <summary>
 		/// Each event below keeps its handlers through explicit add and remove accessors, so every

@@ -9,11 +9,34 @@ namespace MelneTia.WebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.74/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private deanTeachersCompletedEventHandler aep;
+        private UserInfo_ViewAllCompletedEventHandler aeq;
+        private UserInfo_PostCompletedEventHandler aer;
+        private UserInfo_allCompletedEventHandler aes;
+        private UserInfo_all_updateCompletedEventHandler aet;
+        private UserInfo_IDCompletedEventHandler aeu;
+        private UserInfo_emailCompletedEventHandler aev;
+        private UserInfo_emailUpdateCompletedEventHandler aew;
+        private UserInfo_qqCompletedEventHandler aex;
+        private UserInfo_qqUpdateCompletedEventHandler aey;
+        private verifyemailCompletedEventHandler aez;
+        private verifyemailUpdateCompletedEventHandler afa;
+        private UserInfo_ID_updateCompletedEventHandler afb;
+        private ServerSettingInfoCompletedEventHandler afc;
+        private UserInfo_ICComputerGUIDCompletedEventHandler afd;
+        private UserInfo_ICComputerGUIDUpdatgeCompletedEventHandler afe;
+        private functionTypeCompletedEventHandler aff;
+        private functionTypeUpdateCompletedEventHandler afg;
+        private SearchVIPTeachersCompletedEventHandler afh;
+        private UserInfo_isTDataPubCompletedEventHandler afi;
+        private UserInfo_isTDataPub4HitmsCompletedEventHandler afj;
+        private UserInfo_isTDataPubUpdateCompletedEventHandler afk;
+        private UserInfo_isStaffCompletedEventHandler afl;
+        private UserInfo_adduserCompletedEventHandler afm;
+        private UserInfo_adduserUpdateCompletedEventHandler afn;
+        private UserInfo_userNameCompletedEventHandler afo;
+        private UserInfo_userName_updateCompletedEventHandler afp;
 
         /// <remarks/>
         public event deanTeachersCompletedEventHandler deanTeachersCompleted {

@@ -7,6 +7,32 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private UserCourseInfo_searchCompletedEventHandler afq;
+        private UserInfo_searchAllCompletedEventHandler afr;
+        private UserInfo_searchCompletedEventHandler afs;
+        private Commodity_searchCompletedEventHandler aft;
+        private UserInfo_search4HitmsCompletedEventHandler afu;
+        private webarticle_columnsCompletedEventHandler afv;
+        private webarticle_allcolumnsCompletedEventHandler afw;
+        private webarticle_allCompletedEventHandler afx;
+        private webarticle_addNewCompletedEventHandler afy;
+        private webarticle_addNewUpdateCompletedEventHandler afz;
+        private webarticle_IDCompletedEventHandler aga;
+        private webarticle_IDUpdateCompletedEventHandler agb;
+        private webarticle_checkFilenameCompletedEventHandler agc;
+        private webarticle_administratorCompletedEventHandler agd;
+        private opiniopollCompletedEventHandler age;
+        private webarticle_Article_cidCompletedEventHandler agf;
+        private colleges_allCompletedEventHandler agg;
+        private colleges_allUpdateCompletedEventHandler agh;
+        private colleges_collegeNameCompletedEventHandler agi;
+        private colleges_collegeNameUpdateCompletedEventHandler agj;
+        private majors_allCompletedEventHandler agk;
+        private majors_allUpdateCompletedEventHandler agl;
+        private majors_majorNameCompletedEventHandler agm;
+        private majors_majorNameUpdateCompletedEventHandler agn;
+        private courses_allCompletedEventHandler ago;
+        private courses_allUpdateCompletedEventHandler agp;
 
         /// <remarks/>
         public event UserCourseInfo_searchCompletedEventHandler UserCourseInfo_searchCompleted {
@@ -239,6 +265,13 @@ namespace MelneTia.WebReference {
             }
             this.InvokeAsync("questionaireResultAddUpdate", new object[] {
                         ds}, this.questionaireResultAddUpdateOperationCompleted, userState);
+        }
+        
+        private void OnquestionaireResultAddUpdateOperationCompleted(object arg) {
+            if ((this.ap != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ap(this, new questionaireResultAddUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -48,13 +48,13 @@ namespace MelneTia.WebReference {
         /// error or cancellation. Attach the handler before starting the call.
         /// </summary>
         private void OnfxCashBalance_UserNameOperationCompleted(object arg) {
-            if ((this.fxCashBalance_UserNameCompleted != null)) {
+            if ((this.jr != null)) {
                 // The base class always hands the callback this argument type, so the cast holds
                 // for any reply it raises.
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged, so a failed call
                 // reaches the handler as an event with Error set rather than as an exception.
-                this.fxCashBalance_UserNameCompleted(this, new fxCashBalance_UserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jr(this, new fxCashBalance_UserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace MelneTia.WebReference {
         /// Without a subscriber, the balance for the course and any error are discarded.
         /// </summary>
         private void OnfxCashBalance_CurrentCourseOperationCompleted(object arg) {
-            if ((this.fxCashBalance_CurrentCourseCompleted != null)) {
+            if ((this.js != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalance_CurrentCourseCompleted(this, new fxCashBalance_CurrentCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.js(this, new fxCashBalance_CurrentCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace MelneTia.WebReference {
         /// is no way to learn whether the save succeeded.
         /// </summary>
         private void OnfxCashBalance_CurrentCourseUpdateOperationCompleted(object arg) {
-            if ((this.fxCashBalance_CurrentCourseUpdateCompleted != null)) {
+            if ((this.jt != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalance_CurrentCourseUpdateCompleted(this, new fxCashBalance_CurrentCourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jt(this, new fxCashBalance_CurrentCourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace MelneTia.WebReference {
                         authorizeto}, this.materials4Downloading4C_adOnwebpageOperationCompleted, userState);
         }
         private void Onmaterials4Downloading4C_adOnwebpageOperationCompleted(object arg) {
-            if ((this.materials4Downloading4C_adOnwebpageCompleted != null)) {
+            if ((this.ju != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.materials4Downloading4C_adOnwebpageCompleted(this, new materials4Downloading4C_adOnwebpageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ju(this, new materials4Downloading4C_adOnwebpageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace MelneTia.WebReference {
                         authorizeto}, this.materials4Downloading4C_adOnwebpageUpdateOperationCompleted, userState);
         }
         private void Onmaterials4Downloading4C_adOnwebpageUpdateOperationCompleted(object arg) {
-            if ((this.materials4Downloading4C_adOnwebpageUpdateCompleted != null)) {
+            if ((this.jv != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.materials4Downloading4C_adOnwebpageUpdateCompleted(this, new materials4Downloading4C_adOnwebpageUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jv(this, new materials4Downloading4C_adOnwebpageUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace MelneTia.WebReference {
         /// With no handler attached, the returned DataSet is lost.
         /// </summary>
         private void OncommudityInfoAddNewOperationCompleted(object arg) {
-            if ((this.commudityInfoAddNewCompleted != null)) {
+            if ((this.jw != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commudityInfoAddNewCompleted(this, new commudityInfoAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jw(this, new commudityInfoAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace MelneTia.WebReference {
                         ds}, this.commudityInfoAddNewUpdateOperationCompleted, userState);
         }
         private void OncommudityInfoAddNewUpdateOperationCompleted(object arg) {
-            if ((this.commudityInfoAddNewUpdateCompleted != null)) {
+            if ((this.jx != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commudityInfoAddNewUpdateCompleted(this, new commudityInfoAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jx(this, new commudityInfoAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace MelneTia.WebReference {
             this.InvokeAsync("commudityDownloadAddNew", new object[0], this.commudityDownloadAddNewOperationCompleted, userState);
         }
         private void OncommudityDownloadAddNewOperationCompleted(object arg) {
-            if ((this.commudityDownloadAddNewCompleted != null)) {
+            if ((this.jy != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commudityDownloadAddNewCompleted(this, new commudityDownloadAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jy(this, new commudityDownloadAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace MelneTia.WebReference {
                         ds}, this.commudityDownloadAddNewUpdateOperationCompleted, userState);
         }
         private void OncommudityDownloadAddNewUpdateOperationCompleted(object arg) {
-            if ((this.commudityDownloadAddNewUpdateCompleted != null)) {
+            if ((this.jz != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commudityDownloadAddNewUpdateCompleted(this, new commudityDownloadAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jz(this, new commudityDownloadAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace MelneTia.WebReference {
                         SortID}, this.commudityInfoCodeSortIDOperationCompleted, userState);
         }
         private void OncommudityInfoCodeSortIDOperationCompleted(object arg) {
-            if ((this.commudityInfoCodeSortIDCompleted != null)) {
+            if ((this.ka != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commudityInfoCodeSortIDCompleted(this, new commudityInfoCodeSortIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ka(this, new commudityInfoCodeSortIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +399,9 @@ namespace MelneTia.WebReference {
                         SortID}, this.commudityInfoCodeSortIDUpdateOperationCompleted, userState);
         }
         private void OncommudityInfoCodeSortIDUpdateOperationCompleted(object arg) {
-            if ((this.commudityInfoCodeSortIDUpdateCompleted != null)) {
+            if ((this.kb != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commudityInfoCodeSortIDUpdateCompleted(this, new commudityInfoCodeSortIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kb(this, new commudityInfoCodeSortIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace MelneTia.WebReference {
                         CommodityID}, this.commudityInfoIDandCodeOperationCompleted, userState);
         }
         private void OncommudityInfoIDandCodeOperationCompleted(object arg) {
-            if ((this.commudityInfoIDandCodeCompleted != null)) {
+            if ((this.kc != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commudityInfoIDandCodeCompleted(this, new commudityInfoIDandCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kc(this, new commudityInfoIDandCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace MelneTia.WebReference {
                         CommodityID}, this.commudityInfoIDandCodeUpdateOperationCompleted, userState);
         }
         private void OncommudityInfoIDandCodeUpdateOperationCompleted(object arg) {
-            if ((this.commudityInfoIDandCodeUpdateCompleted != null)) {
+            if ((this.kd != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commudityInfoIDandCodeUpdateCompleted(this, new commudityInfoIDandCodeUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kd(this, new commudityInfoIDandCodeUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace MelneTia.WebReference {
                         authorizeto}, this.commodityInfo4studentOperationCompleted, userState);
         }
         private void OncommodityInfo4studentOperationCompleted(object arg) {
-            if ((this.commodityInfo4studentCompleted != null)) {
+            if ((this.ke != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commodityInfo4studentCompleted(this, new commodityInfo4studentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ke(this, new commodityInfo4studentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace MelneTia.WebReference {
                         userName}, this.commodityInfo4studentUpdateOperationCompleted, userState);
         }
         private void OncommodityInfo4studentUpdateOperationCompleted(object arg) {
-            if ((this.commodityInfo4studentUpdateCompleted != null)) {
+            if ((this.kf != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commodityInfo4studentUpdateCompleted(this, new commodityInfo4studentUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kf(this, new commodityInfo4studentUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,9 +564,9 @@ namespace MelneTia.WebReference {
                         TeacherID}, this.commodityInfo4teacherOperationCompleted, userState);
         }
         private void OncommodityInfo4teacherOperationCompleted(object arg) {
-            if ((this.commodityInfo4teacherCompleted != null)) {
+            if ((this.commodityInfo4teacherCompletedEvent != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commodityInfo4teacherCompleted(this, new commodityInfo4teacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commodityInfo4teacherCompletedEvent(this, new commodityInfo4teacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,9 +594,9 @@ namespace MelneTia.WebReference {
         /// With no handler attached, the DataSet and any error are dropped.
         /// </summary>
         private void OncommodityInfo4DownloadingOperationCompleted(object arg) {
-            if ((this.commodityInfo4DownloadingCompleted != null)) {
+            if ((this.commodityInfo4DownloadingCompletedEvent != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.commodityInfo4DownloadingCompleted(this, new commodityInfo4DownloadingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commodityInfo4DownloadingCompletedEvent(this, new commodityInfo4DownloadingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,9 +1,12 @@
 namespace MelneTia.WebReference {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.74/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.74/materials4Downloading4C_ID", RequestNamespace="http://203.0.113.74/", ResponseNamespace="http://203.0.113.74/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet materials4Downloading4C_ID(int ID) {
+            object[] results = this.Invoke("materials4Downloading4C_ID", new object[] {
+                        ID});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
         public void materials4Downloading4C_IDAsync(int ID) {
             this.materials4Downloading4C_IDAsync(ID, null);
         }
@@ -17,9 +20,9 @@ namespace MelneTia.WebReference {
         }
 
         private void Onmaterials4Downloading4C_IDOperationCompleted(object arg) {
-            if ((this.materials4Downloading4C_IDCompleted != null)) {
+            if ((this.materials4Downloading4C_IDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.materials4Downloading4C_IDCompleted(this, new materials4Downloading4C_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.materials4Downloading4C_IDCompletedEvent(this, new materials4Downloading4C_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,9 +48,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onmaterials4Downloading4C_ID_UpdatedOperationCompleted(object arg) {
-            if ((this.materials4Downloading4C_ID_UpdatedCompleted != null)) {
+            if ((this.materials4Downloading4C_ID_UpdatedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.materials4Downloading4C_ID_UpdatedCompleted(this, new materials4Downloading4C_ID_UpdatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.materials4Downloading4C_ID_UpdatedCompletedEvent(this, new materials4Downloading4C_ID_UpdatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +78,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceForSubjectOperationCompleted(object arg) {
-            if ((this.fxCashBalanceForSubjectCompleted != null)) {
+            if ((this.fxCashBalanceForSubjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceForSubjectCompleted(this, new fxCashBalanceForSubjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceForSubjectCompletedEvent(this, new fxCashBalanceForSubjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +110,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceForSubjectUpdateOperationCompleted(object arg) {
-            if ((this.fxCashBalanceForSubjectUpdateCompleted != null)) {
+            if ((this.fxCashBalanceForSubjectUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceForSubjectUpdateCompleted(this, new fxCashBalanceForSubjectUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceForSubjectUpdateCompletedEvent(this, new fxCashBalanceForSubjectUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +138,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceForAdviserOperationCompleted(object arg) {
-            if ((this.fxCashBalanceForAdviserCompleted != null)) {
+            if ((this.fxCashBalanceForAdviserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceForAdviserCompleted(this, new fxCashBalanceForAdviserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceForAdviserCompletedEvent(this, new fxCashBalanceForAdviserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +166,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceForDeanOperationCompleted(object arg) {
-            if ((this.fxCashBalanceForDeanCompleted != null)) {
+            if ((this.fxCashBalanceForDeanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceForDeanCompleted(this, new fxCashBalanceForDeanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceForDeanCompletedEvent(this, new fxCashBalanceForDeanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +196,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onmaterials4Downloading4C_checkOperationCompleted(object arg) {
-            if ((this.materials4Downloading4C_checkCompleted != null)) {
+            if ((this.lf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.materials4Downloading4C_checkCompleted(this, new materials4Downloading4C_checkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lf(this, new materials4Downloading4C_checkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +222,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceAllOperationCompleted(object arg) {
-            if ((this.fxCashBalanceAllCompleted != null)) {
+            if ((this.lg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceAllCompleted(this, new fxCashBalanceAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lg(this, new fxCashBalanceAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,9 +250,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceAllUpdateOperationCompleted(object arg) {
-            if ((this.fxCashBalanceAllUpdateCompleted != null)) {
+            if ((this.lh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceAllUpdateCompleted(this, new fxCashBalanceAllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lh(this, new fxCashBalanceAllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,9 +278,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceOrderNoOperationCompleted(object arg) {
-            if ((this.fxCashBalanceOrderNoCompleted != null)) {
+            if ((this.li != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceOrderNoCompleted(this, new fxCashBalanceOrderNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.li(this, new fxCashBalanceOrderNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +310,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceListCheckItemsOperationCompleted(object arg) {
-            if ((this.ICPriceListCheckItemsCompleted != null)) {
+            if ((this.lj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ICPriceListCheckItemsCompleted(this, new ICPriceListCheckItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lj(this, new ICPriceListCheckItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +340,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceListDisplay_courseCodeOperationCompleted(object arg) {
-            if ((this.ICPriceListDisplay_courseCodeCompleted != null)) {
+            if ((this.lk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ICPriceListDisplay_courseCodeCompleted(this, new ICPriceListDisplay_courseCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lk(this, new ICPriceListDisplay_courseCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +366,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceListAddNewOperationCompleted(object arg) {
-            if ((this.ICPriceListAddNewCompleted != null)) {
+            if ((this.ll != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ICPriceListAddNewCompleted(this, new ICPriceListAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ll(this, new ICPriceListAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +394,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceListAddNewUpdateOperationCompleted(object arg) {
-            if ((this.ICPriceListAddNewUpdateCompleted != null)) {
+            if ((this.lm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ICPriceListAddNewUpdateCompleted(this, new ICPriceListAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lm(this, new ICPriceListAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +420,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceList_IDOperationCompleted(object arg) {
-            if ((this.ICPriceList_IDCompleted != null)) {
+            if ((this.ln != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ICPriceList_IDCompleted(this, new ICPriceList_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ln(this, new ICPriceList_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +448,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceList_IDUpdateOperationCompleted(object arg) {
-            if ((this.ICPriceList_IDUpdateCompleted != null)) {
+            if ((this.lo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ICPriceList_IDUpdateCompleted(this, new ICPriceList_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lo(this, new ICPriceList_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +474,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnUserPaymentDetailAddNewOperationCompleted(object arg) {
-            if ((this.UserPaymentDetailAddNewCompleted != null)) {
+            if ((this.lp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserPaymentDetailAddNewCompleted(this, new UserPaymentDetailAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lp(this, new UserPaymentDetailAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -56,13 +56,13 @@ namespace MelneTia.WebReference {
         private void OnUserPaymentDetailAddNewUpdateOperationCompleted(object arg) {
             // If nothing is subscribed, the outcome is dropped without notice, including any error
             // or cancellation.
-            if ((this.UserPaymentDetailAddNewUpdateCompleted != null)) {
+            if ((this.lq != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so the cast holds
                 // for every callback it posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded as received. A handler should check
                 // Error and Cancelled before reading the result.
-                this.UserPaymentDetailAddNewUpdateCompleted(this, new UserPaymentDetailAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lq(this, new UserPaymentDetailAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -108,9 +108,9 @@ namespace MelneTia.WebReference {
         /// This handler runs on the captured context, as the other completion handlers do.
         /// </summary>
         private void OnCheckUserPaymentDetailOperationCompleted(object arg) {
-            if ((this.CheckUserPaymentDetailCompleted != null)) {
+            if ((this.lr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckUserPaymentDetailCompleted(this, new CheckUserPaymentDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lr(this, new CheckUserPaymentDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -145,9 +145,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnCheckUserPaymentDetail4TOperationCompleted(object arg) {
-            if ((this.CheckUserPaymentDetail4TCompleted != null)) {
+            if ((this.ls != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckUserPaymentDetail4TCompleted(this, new CheckUserPaymentDetail4TCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ls(this, new CheckUserPaymentDetail4TCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -180,9 +180,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceForTeacherOperationCompleted(object arg) {
-            if ((this.fxCashBalanceForTeacherCompleted != null)) {
+            if ((this.lt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceForTeacherCompleted(this, new fxCashBalanceForTeacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lt(this, new fxCashBalanceForTeacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -213,9 +213,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalance_IDOperationCompleted(object arg) {
-            if ((this.fxCashBalance_IDCompleted != null)) {
+            if ((this.lu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalance_IDCompleted(this, new fxCashBalance_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lu(this, new fxCashBalance_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -254,9 +254,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalance_IDUpdateOperationCompleted(object arg) {
-            if ((this.fxCashBalance_IDUpdateCompleted != null)) {
+            if ((this.lv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalance_IDUpdateCompleted(this, new fxCashBalance_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lv(this, new fxCashBalance_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -283,9 +283,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailNewOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetailNewCompleted != null)) {
+            if ((this.lw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetailNewCompleted(this, new fxCashBalanceDetailNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lw(this, new fxCashBalanceDetailNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailNewUpdateOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetailNewUpdateCompleted != null)) {
+            if ((this.lx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetailNewUpdateCompleted(this, new fxCashBalanceDetailNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lx(this, new fxCashBalanceDetailNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onmaterials4Downloading4C_FileNameOperationCompleted(object arg) {
-            if ((this.materials4Downloading4C_FileNameCompleted != null)) {
+            if ((this.ly != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.materials4Downloading4C_FileNameCompleted(this, new materials4Downloading4C_FileNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ly(this, new materials4Downloading4C_FileNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetailCompleted != null)) {
+            if ((this.lz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetailCompleted(this, new fxCashBalanceDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lz(this, new fxCashBalanceDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -419,9 +419,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailUpdateOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetailUpdateCompleted != null)) {
+            if ((this.ma != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetailUpdateCompleted(this, new fxCashBalanceDetailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ma(this, new fxCashBalanceDetailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -451,9 +451,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailUserNameOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetailUserNameCompleted != null)) {
+            if ((this.mb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetailUserNameCompleted(this, new fxCashBalanceDetailUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mb(this, new fxCashBalanceDetailUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -483,9 +483,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_AccountIDOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetail_AccountIDCompleted != null)) {
+            if ((this.mc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetail_AccountIDCompleted(this, new fxCashBalanceDetail_AccountIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mc(this, new fxCashBalanceDetail_AccountIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -520,9 +520,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_AccountIDUpdateOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetail_AccountIDUpdateCompleted != null)) {
+            if ((this.md != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetail_AccountIDUpdateCompleted(this, new fxCashBalanceDetail_AccountIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.md(this, new fxCashBalanceDetail_AccountIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -552,9 +552,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_4TeacherOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetail_4TeacherCompleted != null)) {
+            if ((this.mf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetail_4TeacherCompleted(this, new fxCashBalanceDetail_4TeacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mf(this, new fxCashBalanceDetail_4TeacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -584,9 +584,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_4DeanOperationCompleted(object arg) {
-            if ((this.fxCashBalanceDetail_4DeanCompleted != null)) {
+            if ((this.mg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fxCashBalanceDetail_4DeanCompleted(this, new fxCashBalanceDetail_4DeanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mg(this, new fxCashBalanceDetail_4DeanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -608,6 +608,22 @@ namespace MelneTia.WebReference {
         /// </summary>
         public void fxCashBalanceDetail_4OrganAsync(string authorizeto) {
             this.fxCashBalanceDetail_4OrganAsync(authorizeto, null);
+        }
+
+        /// <remarks/>
+        public void fxCashBalanceDetail_4OrganAsync(string authorizeto, object userState) {
+            if ((this.fxCashBalanceDetail_4OrganOperationCompleted == null)) {
+                this.fxCashBalanceDetail_4OrganOperationCompleted = new System.Threading.SendOrPostCallback(this.OnfxCashBalanceDetail_4OrganOperationCompleted);
+            }
+            this.InvokeAsync("fxCashBalanceDetail_4Organ", new object[] {
+                        authorizeto}, this.fxCashBalanceDetail_4OrganOperationCompleted, userState);
+        }
+        
+        private void OnfxCashBalanceDetail_4OrganOperationCompleted(object arg) {
+            if ((this.mh != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.mh(this, new fxCashBalanceDetail_4OrganCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -9,56 +9,27 @@ namespace MelneTia.WebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.10/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback examTypesDescription_IDUpdateOperationCompleted;
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/examTypesDescription_ID", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet examTypesDescription_ID(int ID) {
+            object[] results = this.Invoke("examTypesDescription_ID", new object[] {
+                        ID});
+            return ((System.Data.DataSet)(results[0]));
+        }
         
-        private System.Threading.SendOrPostCallback examTypesDescription_courseTypeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback examTypesDescription_GUIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback examTypesDescription_GUIDUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback examTypesDescription_AllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback examTypesDescription_AllUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback upImage_AllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback upImage_AllUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback upImage_NewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback upImage_NewUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback upImage_userNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback upImage_userNameUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback upImage_IDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback upImage_updateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback picCourses_AllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback picCourses_AllUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback picCourses_sharedByfiletypeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback picCourses_sharedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback picCourses_thisCourseOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback picCourses_thisCourseUpdateOperationCompleted;
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/examTypesDescription_IDUpdate", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool examTypesDescription_IDUpdate(System.Data.DataSet ds, int ID) {
+            object[] results = this.Invoke("examTypesDescription_IDUpdate", new object[] {
+                        ds,
+                        ID});
+            return ((bool)(results[0]));
+        }
         
         private void OnexamTypesDescription_IDUpdateOperationCompleted(object arg) {
-            if ((this.examTypesDescription_IDUpdateCompleted != null)) {
+            if ((this.examTypesDescription_IDUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.examTypesDescription_IDUpdateCompleted(this, new examTypesDescription_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.examTypesDescription_IDUpdateCompletedEvent(this, new examTypesDescription_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +57,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnexamTypesDescription_courseTypeOperationCompleted(object arg) {
-            if ((this.examTypesDescription_courseTypeCompleted != null)) {
+            if ((this.examTypesDescription_courseTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.examTypesDescription_courseTypeCompleted(this, new examTypesDescription_courseTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.examTypesDescription_courseTypeCompletedEvent(this, new examTypesDescription_courseTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +87,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnexamTypesDescription_GUIDOperationCompleted(object arg) {
-            if ((this.examTypesDescription_GUIDCompleted != null)) {
+            if ((this.examTypesDescription_GUIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.examTypesDescription_GUIDCompleted(this, new examTypesDescription_GUIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.examTypesDescription_GUIDCompletedEvent(this, new examTypesDescription_GUIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +119,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnexamTypesDescription_GUIDUpdateOperationCompleted(object arg) {
-            if ((this.examTypesDescription_GUIDUpdateCompleted != null)) {
+            if ((this.examTypesDescription_GUIDUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.examTypesDescription_GUIDUpdateCompleted(this, new examTypesDescription_GUIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.examTypesDescription_GUIDUpdateCompletedEvent(this, new examTypesDescription_GUIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +147,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnexamTypesDescription_AllOperationCompleted(object arg) {
-            if ((this.examTypesDescription_AllCompleted != null)) {
+            if ((this.examTypesDescription_AllCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.examTypesDescription_AllCompleted(this, new examTypesDescription_AllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.examTypesDescription_AllCompletedEvent(this, new examTypesDescription_AllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +177,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnexamTypesDescription_AllUpdateOperationCompleted(object arg) {
-            if ((this.examTypesDescription_AllUpdateCompleted != null)) {
+            if ((this.examTypesDescription_AllUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.examTypesDescription_AllUpdateCompleted(this, new examTypesDescription_AllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.examTypesDescription_AllUpdateCompletedEvent(this, new examTypesDescription_AllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +205,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnupImage_AllOperationCompleted(object arg) {
-            if ((this.upImage_AllCompleted != null)) {
+            if ((this.upImage_AllCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.upImage_AllCompleted(this, new upImage_AllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upImage_AllCompletedEvent(this, new upImage_AllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +235,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnupImage_AllUpdateOperationCompleted(object arg) {
-            if ((this.upImage_AllUpdateCompleted != null)) {
+            if ((this.upImage_AllUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.upImage_AllUpdateCompleted(this, new upImage_AllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upImage_AllUpdateCompletedEvent(this, new upImage_AllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,9 +263,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnupImage_NewOperationCompleted(object arg) {
-            if ((this.upImage_NewCompleted != null)) {
+            if ((this.upImage_NewCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.upImage_NewCompleted(this, new upImage_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upImage_NewCompletedEvent(this, new upImage_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +293,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnupImage_NewUpdateOperationCompleted(object arg) {
-            if ((this.upImage_NewUpdateCompleted != null)) {
+            if ((this.upImage_NewUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.upImage_NewUpdateCompleted(this, new upImage_NewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upImage_NewUpdateCompletedEvent(this, new upImage_NewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +323,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnupImage_userNameOperationCompleted(object arg) {
-            if ((this.upImage_userNameCompleted != null)) {
+            if ((this.upImage_userNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.upImage_userNameCompleted(this, new upImage_userNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upImage_userNameCompletedEvent(this, new upImage_userNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +355,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnupImage_userNameUpdateOperationCompleted(object arg) {
-            if ((this.upImage_userNameUpdateCompleted != null)) {
+            if ((this.upImage_userNameUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.upImage_userNameUpdateCompleted(this, new upImage_userNameUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upImage_userNameUpdateCompletedEvent(this, new upImage_userNameUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +385,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnupImage_IDOperationCompleted(object arg) {
-            if ((this.upImage_IDCompleted != null)) {
+            if ((this.upImage_IDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.upImage_IDCompleted(this, new upImage_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upImage_IDCompletedEvent(this, new upImage_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +415,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnupImage_updateOperationCompleted(object arg) {
-            if ((this.upImage_updateCompleted != null)) {
+            if ((this.upImage_updateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.upImage_updateCompleted(this, new upImage_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upImage_updateCompletedEvent(this, new upImage_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +445,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnpicCourses_AllOperationCompleted(object arg) {
-            if ((this.picCourses_AllCompleted != null)) {
+            if ((this.picCourses_AllCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.picCourses_AllCompleted(this, new picCourses_AllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.picCourses_AllCompletedEvent(this, new picCourses_AllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +477,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnpicCourses_AllUpdateOperationCompleted(object arg) {
-            if ((this.picCourses_AllUpdateCompleted != null)) {
+            if ((this.picCourses_AllUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.picCourses_AllUpdateCompleted(this, new picCourses_AllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.picCourses_AllUpdateCompletedEvent(this, new picCourses_AllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -536,9 +507,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnpicCourses_sharedByfiletypeOperationCompleted(object arg) {
-            if ((this.picCourses_sharedByfiletypeCompleted != null)) {
+            if ((this.picCourses_sharedByfiletypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.picCourses_sharedByfiletypeCompleted(this, new picCourses_sharedByfiletypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.picCourses_sharedByfiletypeCompletedEvent(this, new picCourses_sharedByfiletypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,9 +535,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnpicCourses_sharedOperationCompleted(object arg) {
-            if ((this.picCourses_sharedCompleted != null)) {
+            if ((this.picCourses_sharedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.picCourses_sharedCompleted(this, new picCourses_sharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.picCourses_sharedCompletedEvent(this, new picCourses_sharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,9 +567,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnpicCourses_thisCourseOperationCompleted(object arg) {
-            if ((this.picCourses_thisCourseCompleted != null)) {
+            if ((this.picCourses_thisCourseCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.picCourses_thisCourseCompleted(this, new picCourses_thisCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.picCourses_thisCourseCompletedEvent(this, new picCourses_thisCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +601,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnpicCourses_thisCourseUpdateOperationCompleted(object arg) {
-            if ((this.picCourses_thisCourseUpdateCompleted != null)) {
+            if ((this.picCourses_thisCourseUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.picCourses_thisCourseUpdateCompleted(this, new picCourses_thisCourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.picCourses_thisCourseUpdateCompletedEvent(this, new picCourses_thisCourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

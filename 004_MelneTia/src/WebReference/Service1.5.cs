@@ -5,6 +5,34 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private Skymap_AllCompletedEventHandler dx;
+        private Skymap_AllUpdateCompletedEventHandler dy;
+        private skymapData_IDCompletedEventHandler dz;
+        private skymapData_IDUpdateCompletedEventHandler ea;
+        private skymapData_AddnewCompletedEventHandler eb;
+        private skymapData_AddnewUpdateCompletedEventHandler ec;
+        private skymapData_searchCompletedEventHandler ed;
+        private skymapData_AllCompletedEventHandler ee;
+        private skymapData_AllUpdateCompletedEventHandler ef;
+        private taskmanagementAddnewCompletedEventHandler eg;
+        private taskmanagementAddnewUpdateCompletedEventHandler eh;
+        private emailBankAddnewCompletedEventHandler ei;
+        private emailBankAddnewUpdateCompletedEventHandler ej;
+        private emailBankAllCompletedEventHandler ek;
+        private emailBankIDCompletedEventHandler el;
+        private emailBankIDUpdateCompletedEventHandler em;
+        private emailBankqqCompletedEventHandler en;
+        private emailBankqqUpdateCompletedEventHandler eo;
+        private emailBankInputByCompletedEventHandler ep;
+        private emailBankInputByUpdateCompletedEventHandler eq;
+        private taskmanagementEditCompletedEventHandler er;
+        private taskmanagementEditUpdateCompletedEventHandler es;
+        private taskFatheridCompletedEventHandler et;
+        private taskFatheridUpdateCompletedEventHandler eu;
+        private task4directorCompletedEventHandler ev;
+        private task4directorUpdateCompletedEventHandler ew;
+        private taskmanagementAllCompletedEventHandler ex;
+        private taskmanagementTasksubjectsCompletedEventHandler ey;
 
         /// <summary>
         /// Each event stores its handlers in its own delegate field rather than a

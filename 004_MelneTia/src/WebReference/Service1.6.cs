@@ -4,6 +4,33 @@ namespace MelneTia.WebReference {
     using System.Threading;
     
     public partial class Service1 : global::System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private webcounterLast100CompletedEventHandler ez;
+        private wwebcounterLast100UpdateCompletedEventHandler fa;
+        private webcounterAllCompletedEventHandler fb;
+        private webcounterAllUpdateCompletedEventHandler fc;
+        private webcounterAddCompletedEventHandler fd;
+        private webcounterAddUpdateCompletedEventHandler fe;
+        private webcounterbyIDCompletedEventHandler ff;
+        private webcounterbyIDUpdateCompletedEventHandler fg;
+        private webcounter_ipcounterCompletedEventHandler fh;
+        private webcounter_ipcounterUpdateCompletedEventHandler fi;
+        private webcounter_IPAddressCompletedEventHandler fj;
+        private webcounter_IPAddressUpdateCompletedEventHandler fk;
+        private webcounter_usersumCompletedEventHandler fl;
+        private authorizedOrgCompletedEventHandler fm;
+        private OrganizationInfoCompletedEventHandler fn;
+        private OrganizationInfoUpdateCompletedEventHandler fo;
+        private usersOnlineAddCompletedEventHandler fp;
+        private usersOnlineAddUpdateCompletedEventHandler fq;
+        private usersOnline_userCompletedEventHandler fr;
+        private usersOnline_userUpdateCompletedEventHandler ft;
+        private usersOnline_userIDCompletedEventHandler fu;
+        private usersOnline_userIDUpdateCompletedEventHandler fv;
+        private userInfo_teachers4ServerCompletedEventHandler fw;
+        private userInfo_teachersCompletedEventHandler fx;
+        private userInfo_studentsCompletedEventHandler fy;
+        private discountCodeUpdateCompletedEventHandler fz;
+        private discountCodeUsernameCompletedEventHandler ga;
         
         /// <summary>
         /// Each event must use its own field. Sharing one field between two handler types would

@@ -4,6 +4,33 @@ namespace MelneTia.WebReference {
     using System.Web.Services.Protocols;
 
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private t_article_IDUpdateCompletedEventHandler hc;
+        private t_article_2ndClassCompletedEventHandler hd;
+        private t_article_2ndClassSharedCompletedEventHandler he;
+        private t_article_addRoots4thisCourseCompletedEventHandler hf;
+        private t_article_addRootsForSharedCompletedEventHandler hg;
+        private t_article_addRootsForSharedUpdateCompletedEventHandler hh;
+        private t_articleCompletedEventHandler hi;
+        private Article_hitCompletedEventHandler hj;
+        private Article_hitUpdateCompletedEventHandler hk;
+        private t_articleNullCompletedEventHandler hl;
+        private t_article_viewRootsCompletedEventHandler hm;
+        private t_article_viewRoots_sharedCompletedEventHandler hn;
+        private t_article_viewRoots_sharedUpdateCompletedEventHandler ho;
+        private t_article_1stClassCompletedEventHandler hp;
+        private t_article_1stClassSharedCompletedEventHandler hq;
+        private t_article_MediaFileCompletedEventHandler hr;
+        private Article_audioCompletedEventHandler hs;
+        private t_article_AVMngCompletedEventHandler ht;
+        private t_article_isRootExistCompletedEventHandler hu;
+        private t_article_isLevel1ExistCompletedEventHandler hv;
+        private t_article_isLevel2ExistCompletedEventHandler hw;
+        private t_article_AddNewRootCompletedEventHandler hx;
+        private t_article_AddNewRootUpdateCompletedEventHandler hy;
+        private t_article_2ClassAllCompletedEventHandler hz;
+        private t_article_2ClassAllSharedCompletedEventHandler ia;
+        private t_article_allCompletedEventHandler ib;
+        private t_article_AllUpdateCompletedEventHandler ie;
 
         /// <remarks/>
         public event t_article_IDUpdateCompletedEventHandler t_article_IDUpdateCompleted

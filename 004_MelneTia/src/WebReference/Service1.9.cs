@@ -6,6 +6,30 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private ICAVCenter_NClassCompletedEventHandler ji;
+        private ICAVCenter_NClassTeacherCompletedEventHandler jj;
+        private ICAVCenter_FilenameAndCourseCodeCompletedEventHandler jk;
+        private ICAVCenter_FilenameAndCourseCodeUpdateCompletedEventHandler jl;
+        private RTClassInfo_coursenameUpdatedCompletedEventHandler jm;
+        private realtimeClassInfo_CommodityIDCompletedEventHandler jn;
+        private realtimeClassInfo_CommodityIDUpdatedCompletedEventHandler jo;
+        private realtimeClassInfo_roomIDCompletedEventHandler jp;
+        private realtimeClassInfo_courseNameCompletedEventHandler jq;
+        private fxCashBalance_UserNameCompletedEventHandler jr;
+        private fxCashBalance_CurrentCourseCompletedEventHandler js;
+        private fxCashBalance_CurrentCourseUpdateCompletedEventHandler jt;
+        private materials4Downloading4C_adOnwebpageCompletedEventHandler ju;
+        private materials4Downloading4C_adOnwebpageUpdateCompletedEventHandler jv;
+        private commudityInfoAddNewCompletedEventHandler jw;
+        private commudityInfoAddNewUpdateCompletedEventHandler jx;
+        private commudityDownloadAddNewCompletedEventHandler jy;
+        private commudityDownloadAddNewUpdateCompletedEventHandler jz;
+        private commudityInfoCodeSortIDCompletedEventHandler ka;
+        private commudityInfoCodeSortIDUpdateCompletedEventHandler kb;
+        private commudityInfoIDandCodeCompletedEventHandler kc;
+        private commudityInfoIDandCodeUpdateCompletedEventHandler kd;
+        private commodityInfo4studentCompletedEventHandler ke;
+        private commodityInfo4studentUpdateCompletedEventHandler kf;
 
         /// <remarks/>
         public event ICAVCenter_NClassCompletedEventHandler ICAVCenter_NClassCompleted {

@@ -9,47 +9,7 @@ namespace MelneTia.WebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://203.0.113.10/")]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback examQipingScoreListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ICArticles_RankAndParentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_RankAndParentIDSharedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ICArticles_ThisCourseOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_addRootsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_addRootsUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_ContentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_IDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_IDUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_2ndClassOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_2ndClassSharedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_addRoots4thisCourseOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_addRootsForSharedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_article_addRootsForSharedUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_articleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Article_hitOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Article_hitUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback t_articleNullOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/examQipingScoreList", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -334,9 +294,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_IDUpdateOperationCompleted(object arg) {
-            if ((this.t_article_IDUpdateCompleted != null)) {
+            if ((this.hc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t_article_IDUpdateCompleted(this, new t_article_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hc(this, new t_article_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +325,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_2ndClassOperationCompleted(object arg) {
-            if ((this.t_article_2ndClassCompleted != null)) {
+            if ((this.hd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t_article_2ndClassCompleted(this, new t_article_2ndClassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hd(this, new t_article_2ndClassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +356,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_2ndClassSharedOperationCompleted(object arg) {
-            if ((this.t_article_2ndClassSharedCompleted != null)) {
+            if ((this.he != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t_article_2ndClassSharedCompleted(this, new t_article_2ndClassSharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.he(this, new t_article_2ndClassSharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +387,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_addRoots4thisCourseOperationCompleted(object arg) {
-            if ((this.t_article_addRoots4thisCourseCompleted != null)) {
+            if ((this.hf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t_article_addRoots4thisCourseCompleted(this, new t_article_addRoots4thisCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hf(this, new t_article_addRoots4thisCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +416,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_addRootsForSharedOperationCompleted(object arg) {
-            if ((this.t_article_addRootsForSharedCompleted != null)) {
+            if ((this.hg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t_article_addRootsForSharedCompleted(this, new t_article_addRootsForSharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hg(this, new t_article_addRootsForSharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +447,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_addRootsForSharedUpdateOperationCompleted(object arg) {
-            if ((this.t_article_addRootsForSharedUpdateCompleted != null)) {
+            if ((this.hh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t_article_addRootsForSharedUpdateCompleted(this, new t_article_addRootsForSharedUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hh(this, new t_article_addRootsForSharedUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -518,9 +478,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_articleOperationCompleted(object arg) {
-            if ((this.t_articleCompleted != null)) {
+            if ((this.hi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t_articleCompleted(this, new t_articleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hi(this, new t_articleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +507,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnArticle_hitOperationCompleted(object arg) {
-            if ((this.Article_hitCompleted != null)) {
+            if ((this.hj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Article_hitCompleted(this, new Article_hitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hj(this, new Article_hitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -578,9 +538,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnArticle_hitUpdateOperationCompleted(object arg) {
-            if ((this.Article_hitUpdateCompleted != null)) {
+            if ((this.hk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Article_hitUpdateCompleted(this, new Article_hitUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hk(this, new Article_hitUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +565,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_articleNullOperationCompleted(object arg) {
-            if ((this.t_articleNullCompleted != null)) {
+            if ((this.hl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t_articleNullCompleted(this, new t_articleNullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hl(this, new t_articleNullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

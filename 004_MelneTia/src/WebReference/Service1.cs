@@ -9,10 +9,6 @@ namespace MelneTia.WebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://www.tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -61,17 +57,6 @@ namespace MelneTia.WebReference {
         }
         
         /// <remarks/>
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.tempuri.org/CheckUserPaymentDetail", RequestNamespace="http://www.tempuri.org/", ResponseNamespace="http://www.tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet CheckUserPaymentDetail(int AccountID, string userName, string authorizeto) {
-            object[] results = this.Invoke("CheckUserPaymentDetail", new object[] {
-                        AccountID,
-                        userName,
-                        authorizeto});
-            return ((System.Data.DataSet)(results[0]));
-        }
-        
-        /// <remarks/>
         public System.IAsyncResult BeginCheckUserPaymentDetail(int AccountID, string userName, string authorizeto, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("CheckUserPaymentDetail", new object[] {
                         AccountID,
@@ -82,16 +67,6 @@ namespace MelneTia.WebReference {
         /// <remarks/>
         public System.Data.DataSet EndCheckUserPaymentDetail(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((System.Data.DataSet)(results[0]));
-        }
-        
-        /// <remarks/>
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.tempuri.org/fxCashBalanceDetail_AccountID", RequestNamespace="http://www.tempuri.org/", ResponseNamespace="http://www.tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet fxCashBalanceDetail_AccountID(int AccountID, string authorizeto) {
-            object[] results = this.Invoke("fxCashBalanceDetail_AccountID", new object[] {
-                        AccountID,
-                        authorizeto});
             return ((System.Data.DataSet)(results[0]));
         }
         

@@ -9,10 +9,6 @@ using System.Web.Services.Protocols;
 
 namespace MelneTia.WebReference
 {
-    [WebServiceBinding(Name = "Service1Soap", Namespace = "http://203.0.113.10/")]
-    [DesignerCategory("code")]
-    [GeneratedCode("System.Web.Services", "4.0.30319.17929")]
-    [DebuggerStepThrough]
     public partial class Service1 : SoapHttpClientProtocol
     {
         #region 邀请相关服务
@@ -179,10 +175,10 @@ namespace MelneTia.WebReference
 
         private void OndeanTeachersOperationCompleted(object arg)
         {
-            if (this.deanTeachersCompleted != null)
+            if (this.aep != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.deanTeachersCompleted(this, new deanTeachersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aep(this, new deanTeachersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         #endregion
@@ -209,10 +205,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_ViewAllOperationCompleted(object arg)
         {
-            if (this.UserInfo_ViewAllCompleted != null)
+            if (this.aeq != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_ViewAllCompleted(this, new UserInfo_ViewAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeq(this, new UserInfo_ViewAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -237,10 +233,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_PostOperationCompleted(object arg)
         {
-            if (this.UserInfo_PostCompleted != null)
+            if (this.aer != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_PostCompleted(this, new UserInfo_PostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aer(this, new UserInfo_PostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -265,10 +261,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_allOperationCompleted(object arg)
         {
-            if (this.UserInfo_allCompleted != null)
+            if (this.aes != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_allCompleted(this, new UserInfo_allCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aes(this, new UserInfo_allCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -293,10 +289,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_all_updateOperationCompleted(object arg)
         {
-            if (this.UserInfo_all_updateCompleted != null)
+            if (this.aet != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_all_updateCompleted(this, new UserInfo_all_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aet(this, new UserInfo_all_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -321,10 +317,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_IDOperationCompleted(object arg)
         {
-            if (this.UserInfo_IDCompleted != null)
+            if (this.aeu != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_IDCompleted(this, new UserInfo_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeu(this, new UserInfo_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -349,10 +345,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_emailOperationCompleted(object arg)
         {
-            if (this.UserInfo_emailCompleted != null)
+            if (this.aev != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_emailCompleted(this, new UserInfo_emailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aev(this, new UserInfo_emailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -377,10 +373,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_emailUpdateOperationCompleted(object arg)
         {
-            if (this.UserInfo_emailUpdateCompleted != null)
+            if (this.aew != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_emailUpdateCompleted(this, new UserInfo_emailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aew(this, new UserInfo_emailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -405,10 +401,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_qqOperationCompleted(object arg)
         {
-            if (this.UserInfo_qqCompleted != null)
+            if (this.aex != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_qqCompleted(this, new UserInfo_qqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aex(this, new UserInfo_qqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -433,10 +429,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_qqUpdateOperationCompleted(object arg)
         {
-            if (this.UserInfo_qqUpdateCompleted != null)
+            if (this.aey != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_qqUpdateCompleted(this, new UserInfo_qqUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aey(this, new UserInfo_qqUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -461,10 +457,10 @@ namespace MelneTia.WebReference
 
         private void OnverifyemailOperationCompleted(object arg)
         {
-            if (this.verifyemailCompleted != null)
+            if (this.aez != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.verifyemailCompleted(this, new verifyemailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aez(this, new verifyemailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -489,10 +485,10 @@ namespace MelneTia.WebReference
 
         private void OnverifyemailUpdateOperationCompleted(object arg)
         {
-            if (this.verifyemailUpdateCompleted != null)
+            if (this.afa != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.verifyemailUpdateCompleted(this, new verifyemailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afa(this, new verifyemailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -517,10 +513,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_ID_updateOperationCompleted(object arg)
         {
-            if (this.UserInfo_ID_updateCompleted != null)
+            if (this.afb != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.UserInfo_ID_updateCompleted(this, new UserInfo_ID_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afb(this, new UserInfo_ID_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         #endregion
