@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using MelneTia.WebReference;
+using Xunit;
+
+namespace MelneTia.Tests
+{
+    // The web-service stand-in (stubs/WebService, built beside the tests) on a free port, working on
+    // a temporary copy of its seed data.
+    public sealed class WebServiceFixture : IDisposable
+    {
+        readonly Process server;
+        readonly string dir = Path.Combine(Path.GetTempPath(), "webservice-" + Guid.NewGuid().ToString("N"));
+        public readonly string Url;
+
+        public WebServiceFixture()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Directory.CreateDirectory(dir);
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WebService.exe");
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + Path.Combine(dir, "data.xml") + "\" \"" + Path.Combine(dir, "files") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            server.BeginOutputReadLine();
+            Url = "http://127.0.0.1:" + port + "/Service1.asmx";
+            for (int i = 0; i < 100; i++, Thread.Sleep(100))
+                try { new TcpClient("127.0.0.1", port).Close(); return; } catch (SocketException) { }
+        }
+
+        public void Dispose()
+        {
+            server.Kill();
+            server.WaitForExit();
+            Directory.Delete(dir, true);
+        }
+    }
+
+    public class WebServiceTests : IClassFixture<WebServiceFixture>
+    {
+        readonly WebServiceFixture fixture;
+        public WebServiceTests(WebServiceFixture fixture) { this.fixture = fixture; }
+
+        Service1 Service() { return new Service1 { Url = fixture.Url }; }
+
+        [Fact]
+        public void CourseListReturnsTheSeededCourses()
+        {
+            DataTable table = Service().CourseSelectionListPub_all("school.example").Tables[0];
+            Assert.Equal(8, table.Rows.Count);
+            DataRow course = Service().CourseSelectionListPub_courseCode("ENG101").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("teacher1", course["teacherName"].ToString());
+            Assert.Equal("False", course["isEncrypted"].ToString());
+        }
+
+        [Fact]
+        public void DiscountCodeAddedThroughItsUpdateIsListedNext()
+        {
+            // as Curriculum.8 adds one: a row on the template read, then the update
+            Service1 s = Service();
+            DataSet ds = s.AddDiscountCode("school.example");
+            DataRow row = ds.Tables[0].NewRow();
+            row["discountCode"] = "D80-test";
+            row["isused"] = "False";
+            ds.Tables[0].Rows.Add(row);
+            s.AddDiscountCodeUpdate(ds, "school.example");
+
+            var codes = Service().discountCodeIsNotUsed("school.example").Tables[0].Rows.Cast<DataRow>().ToList();
+            Assert.Contains(codes, r => r["discountCode"].ToString() == "D80-test");
+            Assert.Equal(codes.Count, codes.Select(r => r["ID"]).Distinct().Count());
+        }
+
+        [Fact]
+        public void TaskDeletedThroughItsUpdateIsGoneNext()
+        {
+            // as Curriculum.8 deletes one: the row read by ID, Delete(), then the update
+            Service1 s = Service();
+            DataSet ds = s.taskmanagementEdit(1);
+            ds.Tables[0].Rows[0].Delete();
+            s.taskmanagementEditUpdate(ds, 1);
+
+            Assert.Equal(0, Service().taskmanagementEdit(1).Tables[0].Rows.Count);
+            Assert.DoesNotContain(Service().taskmanagementAll("school.example").Tables[0].Rows.Cast<DataRow>(), r => (int)r["ID"] == 1);
+        }
+
+        [Fact]
+        public void LoginCallsGiveWhatCurriculumReads()
+        {
+            // Curriculum: no update is forced when the version matches its own
+            DataRow version = Service().LoginVerification("school.example").Tables[0].Rows[0];
+            Assert.Equal(new Version("2013.1.1.83").ToString(), version["version"].ToString());
+
+            DataRow user = Service().UserInfo_userName("teacher1").Tables[0].Rows[0];
+            Assert.Equal("123456", user["Password"].ToString());
+            Assert.Equal("Teacher", user["Post"].ToString());
+            Assert.Equal(0, Service().UserInfo_userName("nobody").Tables[0].Rows.Count);
+
+            DataRow org = Service().OrganizationInfo(user["authorizeto"].ToString()).Tables[0].Rows[0];
+            Assert.Equal("127.0.0.1", org["ICUrl"].ToString());
+            Assert.Equal(8500, Convert.ToInt32(org["Port"].ToString()));
+        }
+    }
+}
