@@ -49,7 +49,7 @@ namespace DrawTools
                 // gives a 98x28 box at X+1, Y+1.
                 drawArea.RichTextBox.Location = new Point(Rectangle.Location.X + 1, Rectangle.Location.Y + 1);
                 drawArea.RichTextBox.Size = new Size(Rectangle.Width - 2, Rectangle.Height - 2);
-                drawArea.RichTextBox.Font = new Font("Arial", 12.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+                drawArea.RichTextBox.Font = new Font("Arial", 12.0f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
                 drawArea.RichTextBox.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 drawArea.RichTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RichTextBox_KeyDown);
                 drawArea.RichTextBox.Focus();
@@ -58,7 +58,7 @@ namespace DrawTools
             }
             else
             {
-                Font MyFont = new Font("Arial", 12.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+                Font MyFont = new Font("Arial", 12.0f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
                 SolidBrush drawBrush = new SolidBrush(Color);
                 g.DrawString(innerText, MyFont, drawBrush, Rectangle);
             }

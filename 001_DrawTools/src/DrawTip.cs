@@ -79,7 +79,7 @@ namespace DrawTools
                 // gives a 114x57 box at (3,32).
                 drawArea.RichTextBox.Location = new Point(normalizedRect.X + 3, normalizedRect.Y + 2);
                 drawArea.RichTextBox.Size = new Size(normalizedRect.Width-6, normalizedRect.Height-3);
-                drawArea.RichTextBox.Font = new Font("Arial", 12.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+                drawArea.RichTextBox.Font = new Font("Arial", 12.0f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
                 drawArea.RichTextBox.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 drawArea.RichTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RichTextBox_KeyDown);
                 drawArea.RichTextBox.Focus();
