@@ -54,8 +54,8 @@ namespace DrawTools
                 drawArea.RichTextBox.Size = new Size(r.Width - 2, r.Height - 2);
                 drawArea.RichTextBox.Font = new Font("Arial", 12, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((Byte)(134)));
                 drawArea.RichTextBox.ImeMode = ImeMode.NoControl;
+                drawArea.RichTextBox.KeyDown -= RichTextBox_KeyDown;
                 drawArea.RichTextBox.KeyDown += RichTextBox_KeyDown;
-                drawArea.RichTextBox.Focus();
                 drawArea.RichTextBox.Visible = true;
                 drawArea.RichTextBox.Tag = ID;
             }

@@ -77,8 +77,8 @@ namespace DrawTools
                 drawArea.RichTextBox.Size = new Size(Rectangle.Width - 5, Rectangle.Height - 3);
                 drawArea.RichTextBox.Font = new Font("Arial", 12, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((Byte)(134)));
                 drawArea.RichTextBox.ImeMode = ImeMode.NoControl;
+                drawArea.RichTextBox.KeyDown -= RichTextBox_KeyDown;
                 drawArea.RichTextBox.KeyDown += RichTextBox_KeyDown;
-                drawArea.RichTextBox.Focus();
                 drawArea.RichTextBox.Visible = true;
                 drawArea.RichTextBox.Tag = ID;
             }

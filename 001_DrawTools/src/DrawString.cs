@@ -51,8 +51,8 @@ namespace DrawTools
                 drawArea.RichTextBox.Size = new Size(Rectangle.Width - 2, Rectangle.Height - 2);
                 drawArea.RichTextBox.Font = new Font("Arial", 12.0f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
                 drawArea.RichTextBox.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+                drawArea.RichTextBox.KeyDown -= new System.Windows.Forms.KeyEventHandler(this.RichTextBox_KeyDown);
                 drawArea.RichTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RichTextBox_KeyDown);
-                drawArea.RichTextBox.Focus();
                 drawArea.RichTextBox.Visible = true;
                 drawArea.RichTextBox.Tag = ID;
             }
