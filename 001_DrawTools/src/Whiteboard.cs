@@ -523,7 +523,7 @@ namespace DrawTools
                     Bitmap bmp = this.ResizeImageFile(new Bitmap(filename), new System.Drawing.Size(750, 400));
                     if (bmp != null)
                         this.drawArea.Bitmap[this.drawArea.GraphicsListID]=bmp;
-                    this.SetBackgroundBitmap(0,new Bitmap((Image)bmp));
+                    this.SetBackgroundBitmap(this.drawArea.GraphicsListID,new Bitmap((Image)bmp));
                     
                 }
                 catch (Exception ex)
@@ -551,6 +551,7 @@ namespace DrawTools
         public void SetBackgroundBitmap(int index,Bitmap bitmap)
         {
             this.drawArea.Bitmap[index] = bitmap;
+            this.drawArea.Invalidate();
 
             DrawObjectMsg msg = new DrawObjectMsg(DrawType.BackImage, (DObject)new DBackImage(bitmap, index));
             this.drawArea.Send(msg);
@@ -559,6 +560,7 @@ namespace DrawTools
         public void SetBackgroundBitmap(Bitmap bitmap)
         {
             this.drawArea.Bitmap[this.drawArea.GraphicsListID] = bitmap;
+            this.drawArea.Invalidate();
 
             DrawObjectMsg msg = new DrawObjectMsg(DrawType.BackImage, (DObject)new DBackImage(bitmap, this.drawArea.GraphicsListID));
             this.drawArea.Send(msg);
@@ -568,6 +570,7 @@ namespace DrawTools
         public void SetBackgroundBitmap4Students(Bitmap bitmap)
         {
             this.drawArea.Bitmap[this.drawArea.GraphicsListID] = bitmap;
+            this.drawArea.Invalidate();
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)
