@@ -218,6 +218,8 @@ namespace updateSystem
             }
             xmlTextReader.Close();
             fileStream.Close();
+            this.textBox1.Text = "http://203.0.113.10/updateRTC_fenneto/updateRTC_fenneto.rar";
+            this.textBox2.Text = this.textBox_path.Text.Trim() + @"\updateRTC_fenneto.rar";
 
             this.client = new WebClient();
             // 判断已有文件是否存在
@@ -255,13 +257,27 @@ namespace updateSystem
             label_message.Text = "您即将下载更新文件...\n\r(IC System Version " + this.textBox_version.Text.Trim() + ")";
         }
 
+        // 主程序内下载文件(如IP数据库)并解压到程序目录, 不结束MelneTia
+        public downloadRARFiles(string remoteFilePath, string localFilePath)
+        {
+            InitializeComponent();
+            this.textBox1.Text = remoteFilePath;
+            this.textBox2.Text = localFilePath;
+            this.textBox_path.Text = System.Windows.Forms.Application.StartupPath;
+            this.isSelfUpdate = false;
+            this.client = new WebClient();
+            this.client.DownloadFileCompleted += new AsyncCompletedEventHandler(client_DownloadFileCompleted);
+            this.client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(client_DownloadProgressChanged);
+            label_message.Text = "您即将下载更新文件...";
+        }
+
         private void client_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             Process[] localByName = Process.GetProcesses();
             for (int i = 0; i < localByName.Length; i++)
             {
                 Process process = localByName[i];
-                if (process.ProcessName == "MelneTia")
+                if (isSelfUpdate && process.ProcessName == "MelneTia")
                 {
                     process.Kill();
                 }
@@ -274,9 +290,9 @@ namespace updateSystem
             {
                 string path = System.Windows.Forms.Application.StartupPath + @"\temp\";
                 string path2 = this.textBox_path.Text;
-                string text = path2 + "\\" + "updateRTC_fenneto.rar";
+                string text = this.textBox2.Text;
                 string text2 = Path.Combine(path, Path.GetFileNameWithoutExtension(text));
-                string arguments = string.Format("x -o+ \"{0}\" \"{1}\\\"", text, text2);
+                string arguments = string.Format("x -o+ \"{0}\" \"{1}\\\\\"", text, text2);
                 using (Process process2 = new Process())
                 {
                     process2.StartInfo.FileName = "rar.exe";
@@ -287,7 +303,7 @@ namespace updateSystem
                     process2.Close();
                 }
                 DirectoryInfo directoryInfo = new DirectoryInfo(text2);
-                string[] files = Directory.GetFiles(path + @"updateRTC_fenneto\");
+                string[] files = Directory.GetFiles(text2);
                 string[] array = files;
                 for (int i = 0; i < array.Length; i++)
                 {
@@ -305,7 +321,7 @@ namespace updateSystem
                     }
                 }
 
-                string[] files2 = Directory.GetFiles(path + "updateRTC_fenneto");
+                string[] files2 = Directory.GetFiles(text2);
                 for (int i = 0; i < files2.Length; i++)
                 {
                     string text3 = files2[i];
@@ -317,10 +333,10 @@ namespace updateSystem
             else
             {
                 MessageBox.Show("下载未完成: " + e.Error.Message);
-                string text = this.textBox_path.Text.Trim();
-                if (File.Exists(text + @"\updateRTC_fenneto.rar"))
+                string text = this.textBox2.Text.Trim();
+                if (File.Exists(text))
                 {
-                    File.Delete(text + @"\updateRTC_fenneto.rar");
+                    File.Delete(text);
                 }
             }
         }
@@ -333,6 +349,7 @@ namespace updateSystem
         }
 
         private bool isBusy;
+        private bool isSelfUpdate = true;
         private System.Net.WebClient client;
         private TextBox textBox_version;
         private Label label_pro;
@@ -353,11 +370,11 @@ namespace updateSystem
                 try
                 {
                     string path = this.textBox_path.Text.Trim();
-                    Uri address = new Uri("http://203.0.113.10/updateRTC_fenneto/updateRTC_fenneto.rar");
+                    Uri address = new Uri(this.textBox1.Text);
                     progressBar1.Value = 0;
                     FileAttributes fileAtt = System.IO.File.GetAttributes(path);
                     System.IO.File.SetAttributes(path, fileAtt | FileAttributes.Archive);
-                    client.DownloadFileAsync(address, path + @"\updateRTC_fenneto.rar");
+                    client.DownloadFileAsync(address, this.textBox2.Text);
                     this.downloadButton.Visible = false;
                     this.button_cancel.Visible = true;
                     isBusy = true;
