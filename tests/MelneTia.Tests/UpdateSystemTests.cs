@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Concurrent;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using updateSystem;
@@ -13,11 +11,6 @@ using Xunit;
 
 namespace MelneTia.Tests
 {
-    // Runs alone: MessageBoxes of forms tested at the same time would be taken for this form's.
-    [CollectionDefinition("UpdateSystem", DisableParallelization = true)]
-    public class UpdateSystemCollection { }
-
-    [Collection("UpdateSystem")]
     public class UpdateSystemTests
     {
         static UpdateSystemTests()
@@ -25,14 +18,6 @@ namespace MelneTia.Tests
             // rar.exe, which the form runs, is the stand-in in stubs/bin
             string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/bin"));
             Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
-        }
-
-        // Mono's WinForms posts every callback (here WebClient's) to the thread that made the process's
-        // first control, which may be another test's: the form's own thread takes its posts instead.
-        class Posts : SynchronizationContext
-        {
-            public readonly ConcurrentQueue<Action> Queue = new ConcurrentQueue<Action>();
-            public override void Post(SendOrPostCallback d, object state) { Queue.Enqueue(() => d(state)); }
         }
 
         static int FreePort()
@@ -44,55 +29,22 @@ namespace MelneTia.Tests
             return port;
         }
 
-        // Opens the form as the main window does (Curriculum.7.cs), clicks 确认下载 and pumps messages
-        // until it says it is done or shows a MessageBox, which is read and closed.
+        // Opens the form as the main window does (Curriculum.7.cs), clicks 确认下载 and waits until it
+        // says it is done or shows a MessageBox, which is read and closed.
         static (string label, string close, int progress, string box) Download(string url, string localPath)
         {
-            string label = null, close = null, box = null;
-            int progress = -1;
-            Exception error = null;
-            var ui = new Thread(() =>
+            var form = Ui.Run(() => { var f = new downloadRARFiles(url, localPath); f.Show(); return f; });
+            Ui.Run(() => ((Button)form.Controls["downloadButton"]).PerformClick());
+            var cancel = form.Controls["button_cancel"];
+            string box = null;
+            Ui.WaitFor(() => (box = Ui.MessageBoxText()) != null || cancel.Text == "关闭", 30000);
+            if (box != null) Ui.CloseMessageBox();
+            return Ui.Run(() =>
             {
-                try
-                {
-                    var form = new downloadRARFiles(url, localPath);
-                    form.Show();
-                    var posts = new Posts();
-                    SynchronizationContext.SetSynchronizationContext(posts);
-                    var closer = new System.Windows.Forms.Timer { Interval = 100 };
-                    closer.Tick += (s, e) =>
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray())
-                        {
-                            // Mono's MessageBox form keeps its message in a string field of its own
-                            box = string.Join("|", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                                .Where(fi => fi.FieldType == typeof(string)).Select(fi => (string)fi.GetValue(f)));
-                            f.Close();
-                        }
-                    };
-                    closer.Start();
-                    ((Button)form.Controls["downloadButton"]).PerformClick();
-                    var cancel = form.Controls["button_cancel"];
-                    var until = DateTime.Now.AddSeconds(30);
-                    while (box == null && cancel.Text != "关闭" && DateTime.Now < until)
-                    {
-                        while (posts.Queue.TryDequeue(out Action posted)) posted();
-                        Application.DoEvents();
-                        Thread.Sleep(10);
-                    }
-                    closer.Stop();
-                    label = form.Controls["label_message"].Text;
-                    close = cancel.Text;
-                    progress = ((ProgressBar)form.Controls["progressBar1"]).Value;
-                    form.Close();
-                }
-                catch (Exception ex) { error = ex; }
+                var r = (form.Controls["label_message"].Text, cancel.Text, ((ProgressBar)form.Controls["progressBar1"]).Value, box);
+                form.Close();
+                return r;
             });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            ui.Join();
-            if (error != null) throw new Exception("form thread", error);
-            return (label, close, progress, box);
         }
 
         [Fact]

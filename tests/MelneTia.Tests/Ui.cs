@@ -1,0 +1,78 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
+}
+
+namespace MelneTia.Tests
+{
+    // The one WinForms thread of the test run. Mono hands WinForms callbacks (BackgroundWorker,
+    // WebClient, Invoke from a worker) to the thread that made the process's first control, so this
+    // thread is started before any test, makes that control, and runs a message loop; tests build
+    // and drive their forms on it, as the program's main thread does.
+    public static class Ui
+    {
+        static Control host;
+
+        [ModuleInitializer]
+        internal static void Start()
+        {
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                host = new Control();
+                host.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true, Name = "UI" };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+        }
+
+        // Runs f on the UI thread and waits for it.
+        public static T Run<T>(Func<T> f) => (T)host.Invoke(f);
+        public static void Run(Action a) => host.Invoke(a);
+
+        // Starts a on the UI thread without waiting (for what opens a modal dialog).
+        public static void Post(Action a) => host.BeginInvoke(a);
+
+        // Waits until condition (checked on the UI thread) holds, at most ms.
+        public static bool WaitFor(Func<bool> condition, int ms = 15000)
+        {
+            var until = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < until)
+            {
+                if (Run(condition)) return true;
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        // The text of an open MessageBox (Mono keeps it in a string field of its form), or null.
+        public static string MessageBoxText() => Run(() => MessageBoxTextHere());
+
+        // Waits for a MessageBox, closes it and returns its text (null if none came).
+        public static string CloseMessageBox(int ms = 15000)
+        {
+            string text = null;
+            WaitFor(() => (text = MessageBoxTextHere()) != null, ms);
+            if (text != null) Run(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.Close(); });
+            return text;
+        }
+
+        static string MessageBoxTextHere()
+        {
+            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+            return box == null ? null : string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                .Where(fi => fi.FieldType == typeof(string)).Select(fi => (string)fi.GetValue(box)));
+        }
+    }
+}
