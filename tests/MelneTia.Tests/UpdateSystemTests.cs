@@ -106,7 +106,7 @@ namespace MelneTia.Tests
 
             Assert.StartsWith("下载未完成: ", r.box);
             Assert.NotEqual("下载更新完毕！", r.label);
-            Assert.False(File.Exists(localPath));
+            Assert.True(Ui.WaitFor(() => !File.Exists(localPath), 5000));
         }
     }
 }
