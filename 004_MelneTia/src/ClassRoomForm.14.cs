@@ -5,18 +5,14 @@ using Aga.Controls.Tree;
 using Aga.Controls.Tree.NodeControls;
 using System.Security.Permissions;
 using System.Threading;
-using DevComponents.DotNetBar.Rendering;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Http;
-using MSG;
 using Multimedia;
 using System.Net.Sockets;
 using System.Diagnostics;
 using System.IO.Pipes;
 using System.Data;
-using Microsoft.Office.Interop.Excel;
-using yeti.mmedia.mp3;
 namespace MelneTia
 {
     public partial class ClassRoomForm : Form

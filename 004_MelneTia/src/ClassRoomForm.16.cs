@@ -13,17 +13,13 @@ using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using Aga.Controls.Tree.NodeControls;
 using Aga.Controls.Tree;
-using DevComponents.AdvTree;
 using AForge.Video.DirectShow;
 using AForge.Video;
 using System.Threading;
-using MelneTia.ZallanoLive;
 using System.Timers;
-using yeti.mp3;
 using Multimedia;
 using Image = System.Drawing.Image;
 using System.Xml.Serialization;
-using Microsoft.Office.Interop;
 using Color = System.Drawing.Color;
 using Timer = System.Windows.Forms.Timer;
 

@@ -2,16 +2,12 @@ namespace MelneTia
 {
     using AForge.Video.DirectShow;
     using CNPOPSOFT.Controls;
-    using CNPOPSOFT.Controls.DataGridViewControls;
     using DevComponents.DotNetBar;
     using MelneTia.Properties;
     using MelneTia.WebReference;
     using Khendys.Controls;
-    using MSG;
     using Multimedia;
     using Net;
-    using record;
-    using StatusBarPanel;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
@@ -26,8 +22,6 @@ namespace MelneTia
     using System.Web.Services;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using yeti.mmedia;
-    using yeti.mmedia.mp3;
 
     public partial class ClassRoomForm : Form
     {

@@ -9,12 +9,8 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Media;
 using AForge.Video.DirectShow;
-using yeti.MMedia;
-using yeti.MMedia.Mp3;
-using DirectX.Capture;
 using System.Timers;
 using Timer = System.Timers.Timer;
-using QPlayerDemo;
 using MelneTia.Properties;
 
 namespace MelneTia

@@ -9,11 +9,9 @@ using System.Windows.Forms;
 using System.IO;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
 using Microsoft.DirectX.DirectSound;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MelneTia
 {

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using NetMSG;
 using Multimedia;
 using AudioCodec;
-using yeti.mmedia;
 using System.Diagnostics;
 using System.Collections.Generic;
 using CNPOPSOFT;

@@ -10,26 +10,9 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using MelneTia.Gaining;
-using MelneTia.Net;
-using MelneTia.Net.SmartClient;
 using MelneTia.WebReference;
-using IpLocator;
 using DrawTools;
-using MSG;
-using MelneTia.Controller;
-using MelneTia.Controller.Message.TestingData;
-using MelneTia.Controller.WB;
-using MelneTia.Controller.DataBase;
-using MelneTia.Controller.Message;
-using MelneTia.Net.Packets.MessagePacket;
-using MelneTia.Controller.LocalDataBase;
 using AudioCodec;
-using MelneTia.common;
-using MelneTia.MsgPoint;
-using MelneTia.Passion;
-using MelneTia.Controller.Passion;
-using MelneTia.Controller.Control.PPTShow;
 
 using System.Runtime.CompilerServices;
 using AxWMPLib;

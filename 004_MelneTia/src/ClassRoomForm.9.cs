@@ -9,7 +9,6 @@ using DevComponents.DotNetBar.Controls;
 using Aga.Controls.Tree;
 using DrawTools;
 using Khendys.Controls;
-using MSG;
 using Application = System.Windows.Forms.Application;
 
 namespace MelneTia

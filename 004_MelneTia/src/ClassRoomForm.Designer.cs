@@ -10,7 +10,6 @@ using System.Security.Permissions;
 using System.Resources;
 using DrawTools;
 using Khendys.Controls;
-using Excel=Microsoft.Office.Interop.Excel;
 using System.Data;
 using System.IO;
 using AgentObjects;

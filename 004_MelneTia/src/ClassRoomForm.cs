@@ -15,8 +15,6 @@ using System.Collections.Generic;
 using System.Web.Services.Protocols;
 using DrawTools;
 using Net;
-using ZSoftDesk;
-using ConsoleApplication1;
 using System.Drawing.Drawing2D;
 
 using AgentObjects;
@@ -25,7 +23,6 @@ using System.Security.Cryptography;
 using jmail;
 using Khendys.Controls;
 using System.Xml.Serialization;
-using MelneTia.Register;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using MelneTia.WebReference;

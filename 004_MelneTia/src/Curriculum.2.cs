@@ -17,11 +17,7 @@ using System.IO;
 using System.Xml;
 using System.Security.Cryptography;
 using System.Management;
-using MotionDetectionCS;
 using Message = jmail.Message;
-using Attachments = jmail.Attachments;
-using Attachment = jmail.Attachment;
-using yeti.mmedia.mp3;
 using MelneTia.WebReference;
 namespace MelneTia
 {

@@ -1,6 +1,5 @@
 namespace MelneTia
 {
-    using DevComponents.AdvTree;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using MelneTia.WebReference;

@@ -13,15 +13,11 @@ namespace MelneTia
     using System.Runtime.InteropServices;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.Rendering;
     using Microsoft.Win32;
-    using HTMLConverter;
 
     using System.Web;
    
-	using Excel = Microsoft.Office.Interop.Excel; 
 
-    using AppControl;
 
 
     public partial class Curriculum : Form

@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MelneTia.controls;
-using MelneTia.bankInformation;
 using System.Text.RegularExpressions;
 
 namespace MelneTia

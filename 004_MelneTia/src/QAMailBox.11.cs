@@ -13,17 +13,9 @@ using Khendys.Controls;     //富文本控件RICHTEXTBOX
 using AudioCodec;
 using System.Collections.Generic;
 using CNPOPSOFT.Controls;
-using yeti.MMedia;
-using yeti.MMedia.Mp3;
 using DrawTools;
-using MSG;
-using Record;
-using NetCenter;
 using AxWMPLib;
-using TweenForm;
 using System.Runtime.Serialization.Formatters.Binary;
-using MelneTia.QABox;
-using ScreenShot;
 
 namespace MelneTia
 {

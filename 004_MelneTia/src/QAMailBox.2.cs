@@ -10,7 +10,6 @@ using System.Text;
 using System.Threading;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using DirectShowLib;
 using System.Management;
 
 namespace MelneTia

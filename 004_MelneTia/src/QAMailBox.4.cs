@@ -4,11 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using NetSocket;
 using NetMSG;
 using MelneTia.WebReference;
-using DSCode.Main;
-using MyDrawTools;
 using System.Security.Permissions;
 using AgentObjects;
 

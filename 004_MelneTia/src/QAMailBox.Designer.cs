@@ -12,11 +12,7 @@ namespace MelneTia
     using System.Data;
     using System.Diagnostics;
     using System.IO;
-    using yeti.mmedia;
-    using yeti.mmedia.mp3;
-    using GDIDraw.Tools;
     using AxWMPLib;
-    using WebRecord;
 
     public partial class QAMailBox : Form
     {

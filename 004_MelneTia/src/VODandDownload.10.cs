@@ -7,9 +7,7 @@ using System.Security.Permissions;
 using AxWMPLib;
 using WMPLib;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 using MelneTia.WebReference;
-using Excel = Microsoft.Office.Interop.Excel;
 
 #endregion
 

@@ -8,7 +8,6 @@ using System.Web.Services;
 using System.Data;
 
 using NetMSG;
-using NetMSG.Common;
 using Khendys.Controls;
 using System.Media;
 using System.Data.SqlClient;

@@ -11,7 +11,6 @@ using System.Diagnostics;
 using System.Text;
 using System.IO;
 using Multimedia;
-using MSG;
 using Aga.Controls.Tree;
 using MelneTia.Properties;
 using MelneTia.WebReference;

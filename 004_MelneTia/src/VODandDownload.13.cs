@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Data.SqlClient;
-using MSG;
 
 namespace MelneTia
 {

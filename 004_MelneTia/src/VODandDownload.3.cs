@@ -8,8 +8,6 @@ using System.Diagnostics;
 using NetMSG;
 using System.IO;
 using System.Xml.Serialization;
-using common;
-using yeti.mmedia;
 using Khendys.Controls;
 
 namespace MelneTia

@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using System.Net.Sockets;
 using System.Diagnostics;
 using DevComponents.DotNetBar;
-using DirectShowLib;
 using WMPLib;
 using MelneTia.WebReference;
 using NetMSG;
@@ -16,12 +15,8 @@ using System.Drawing;
 using System.Data;
 
 using Microsoft.DirectX.DirectSound;
-using Microsoft.DirectX.AudioVideoPlayback;
 
-using WindowsMediaLib;
-using captureVideo;
 
-using MSComDlg;
 using System.Data.OleDb;
 using AudioCodec;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Security.Permissions;
-using MSG;
 using System.Net.Security;
 using System.Runtime.Serialization.Json;
 using System.Web;

@@ -11,7 +11,6 @@ using System.Diagnostics;
 using System.Collections;
 using System.Management;
 using NetMSG;
-using DevComponents.AdvTree;
 using Khendys.Controls;
 using System.Resources;
 

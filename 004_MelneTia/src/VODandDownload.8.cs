@@ -11,12 +11,10 @@ using System.Management;
 using Aga.Controls.Tree;
 using Aga.Controls.Tree.NodeControls;
 using DevComponents.DotNetBar;
-using mshtml;
 using System.Runtime;
 using DrawTools;
 using System.Linq;
 using Net;
-using DevComponents.DotNetBar.Metro;
 
 namespace MelneTia
 {

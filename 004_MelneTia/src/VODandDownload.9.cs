@@ -4,11 +4,9 @@ using System.Net.Mail;
 using System.Net.NetworkInformation;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using CNPopSoft;
 using MelneTia.Properties;
 using DevComponents.DotNetBar;
 using MelneTia.WebReference;
-using MelneTia.ServerUtilityByLanberen;
 
 
 namespace MelneTia

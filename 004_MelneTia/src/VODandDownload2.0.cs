@@ -11,21 +11,14 @@ using Microsoft.Win32;
 using System.Management;
 using NetMSG;
 using System.Security.Cryptography;
-using mshtml;
 using Multimedia;
 using Khendys.Controls;
-using CNPOPSOFT.Controls.Resources;//后推按钮文字
 using System.Xml.Serialization;
 
 using AForge;
 using AForge.Video;
 using AForge.Video.DirectShow;
-using yeti.MMedia;
-using yeti.MMedia.Mp3;
-using yeti.MMedia.Vfw;
 using System.Runtime.InteropServices.ComTypes;
-using DevComponents.SuperGrid;
-using DevComponents.AdvTree;
 using System.Web;
 using CNPOPSOFT.Controls;
 using DevComponents.DotNetBar;

@@ -3,20 +3,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ICControl;
 using DevComponents.DotNetBar;
-using MelneTia.BLL.RC.AVCenter;
 using System.IO;
 using System.Diagnostics;
 using System.Net.Sockets;
 using System.Threading;
-using CNPOPSOFT.Controls.PopControls;
-using MelneTia.BLL;
-using MelneTia.Router;
-using MelneTia.Model;
 using System.Security.Permissions;
 using Microsoft.Win32;
-using CNPOPSOFT.Audio;
 
 namespace MelneTia
 {

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Khendys.Controls.ExRichTextBox;
 using System.Timers;
 using Microsoft.DirectX.DirectSound;
 using AxWMPLib;
@@ -16,7 +15,6 @@ using AxWMPLib;
 using Aga.Controls.Tree;
 using Aga.Controls.Tree.NodeControls;
 
-using mshtml;
 
 using System.IO.Pipes;
 

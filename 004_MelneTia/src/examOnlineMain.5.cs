@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using System.Net.Sockets;
-using yeti.MMedia;
-using yeti.MMedia.Mp3;
 
 namespace MelneTia
 {

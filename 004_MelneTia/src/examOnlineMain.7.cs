@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using MelneTia;
 using NetMSG;
 using System.Data;
-using Microsoft.Office.Interop;
 using System.Timers;
 
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Text;
 using System.Runtime.InteropServices;
-using Excel_ = Microsoft.Office.Interop.Excel;
 
 namespace MelneTia
 {
