@@ -26,8 +26,6 @@ using System.Data;
 
 namespace MelneTia
 {
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    [ComVisible(true)]
     public partial class ClassRoomForm : Form
     {
         private void dataGridView6_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -18,9 +18,7 @@ namespace MelneTia
     /// <summary>
     /// 类表示主窗体的集合
     /// </summary>
-        [ComVisible(true)]
 
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class ClassRoomForm : Form
     {
         //设置答疑标题

@@ -22,8 +22,6 @@ namespace MelneTia
     /// <summary>  
     /// 答疑信箱
     /// </summary>
-    [ComVisibleAttribute(true)]
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class QAMailBox : Form
     {
         /// <summary>
