@@ -434,7 +434,7 @@ namespace MelneTia
 
             #region ini配置文件操作
             //初始化配置
-            ClassRoomForm.IniFile ini = new ClassRoomForm.IniFile(Dir + "\\sys.ini");
+            IniFile ini = new IniFile(Dir + "\\sys.ini");
             if (ini.IniReadValue("System", "JmailReg").ToString() != "1")
             {
                 ProcessStartInfo processStartInfo = new ProcessStartInfo("regsvr32");

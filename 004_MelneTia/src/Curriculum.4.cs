@@ -503,7 +503,7 @@ namespace MelneTia
         private void buttonItem9_Click(object sender, EventArgs e)
         {
             this.tabControl_Office.SelectedTab = this.tabItem30;
-            if (this.user.usertype == NetMSG.UserType.教师)
+            if (this.user.usertype == NetMSG.UserType.Teacher)
             {
                 string text1 = "ICSysBBS09";
                 string text2 = "Teacher";
@@ -528,7 +528,7 @@ namespace MelneTia
         private void buttonItem10_Click(object sender, EventArgs e)
         {
             this.tabControl_Office.SelectedTab = this.tabItem30;
-            if (this.user.usertype == NetMSG.UserType.教师)
+            if (this.user.usertype == NetMSG.UserType.Teacher)
             {
                 string text1 = "ICSysBBS09";
                 string text2 = "Teacher";

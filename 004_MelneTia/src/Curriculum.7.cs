@@ -16,6 +16,7 @@ namespace MelneTia
     using Microsoft.Win32;
 
     using System.Web;
+    using updateSystem;
    
 
 

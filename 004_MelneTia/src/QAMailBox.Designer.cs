@@ -236,7 +236,7 @@ namespace MelneTia
             //调用组件注册 regsvr32之前要运行以管理员身份运行  
 
             string local = Application.StartupPath;
-            QAMailBox.IniFile ini = new QAMailBox.IniFile(local + "\\sys.ini");
+            IniFile ini = new IniFile(local + "\\sys.ini");
 
             if (ini.IniReadValue("System", "JmailReg").ToString() != "1")
             {

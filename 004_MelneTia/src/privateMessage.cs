@@ -530,11 +530,11 @@ namespace MelneTia
             }
 
 
-            if (examOnline.chatFormList != null)
+            if (examOnlineMain.chatFormList != null)
             {
-                if (examOnline.chatFormList.ContainsKey(tabItem_chatwith.Text))
+                if (examOnlineMain.chatFormList.ContainsKey(tabItem_chatwith.Text))
                 {
-                    examOnline.chatFormList.Remove(tabItem_chatwith.Text);
+                    examOnlineMain.chatFormList.Remove(tabItem_chatwith.Text);
                 }
 
             }

@@ -435,4 +435,7 @@ namespace MelneTia
 
         #endregion
     }
+
+    // the sys.ini reader above, under the plain name the other forms use
+    public class IniFile : sendtoFENVAFENcon.IniFile { public IniFile(string path) : base(path) { } }
 }
