@@ -429,6 +429,7 @@ namespace MelneTia
 		}
 	}
 
+	public delegate void GEmotionListItemEventHandler(object sender,GEmotionListItemEventArgs e);
 	public class GEmotionListItemEventArgs:EventArgs
 	{
 		public Emotion Emotion;

@@ -1,0 +1,7 @@
+namespace MelneTia
+{
+    class ClassRoomObject
+    {
+        public static ClassRoomForm frm = null;
+    }
+}

@@ -1,0 +1,7 @@
+namespace MelneTia
+{
+    class ClassRoomObjectOutside
+    {
+        public static MessageOutside frm = null;
+    }
+}

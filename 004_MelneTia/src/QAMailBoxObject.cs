@@ -1,0 +1,7 @@
+namespace MelneTia
+{
+    class QAMailBoxObject
+    {
+        public static QAMailBox frm = null;
+    }
+}

@@ -1,0 +1,7 @@
+namespace MelneTia
+{
+    class VODandDownloadObject
+    {
+        public static VODandDownload frm = null;
+    }
+}
