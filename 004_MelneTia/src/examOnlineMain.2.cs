@@ -19,6 +19,8 @@ namespace MelneTia
 {
 	public partial class examOnlineMain : Form
 	{
+		bool Encoder = false;
+
 		#region 
 		#region Video
 		private void InitializeVideo()
@@ -206,6 +208,42 @@ namespace MelneTia
 				ribbonControl1.Expanded=false;
 				toolStripMenuItem2.Checked=true;
 			}
+		}
+
+		//定义退室函数（同 ClassRoomForm 的 refreshOnlineUsers_Out）
+		private void refreshOnlineUsers_Out()
+		{
+			string userName = textBox_userName.Text.Trim();
+			if (userName != "" && userName != null)
+			{
+				MelneTia.WebReference.Service1 wsEx = new MelneTia.WebReference.Service1();
+				System.Data.DataSet ds = wsEx.Invitationlist_isOnline(userName);
+				System.Data.DataTable dt = ds.Tables[0];
+				if (dt.Rows.Count > 0)
+				{
+					for (int i = 0; i < dt.Rows.Count; i++)
+					{
+						dt.Rows[i]["isOnline"] = 0;
+					}
+					wsEx.Invitationlist_isOnlineUpdate(ds, userName);
+				}
+				dt.Dispose();
+				ds.Dispose();
+				wsEx.Dispose();
+				GC.Collect();
+			}
+		}
+
+		//是否装有 Flash Player ActiveX（没有时提示下载插件）
+		private bool checkAdobeReader()
+		{
+			Microsoft.Win32.RegistryKey flash = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("ShockwaveFlash.ShockwaveFlash");
+			if (flash == null)
+			{
+				return false;
+			}
+			flash.Close();
+			return true;
 		}
 	}
 } 
