@@ -1,4 +1,3 @@
-using LinkBand;
 using System;
 using System.Net.Sockets;
 using System.Collections;
@@ -6,29 +5,19 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Media;
-using DirectShowLib;
 using AForge.Video.DirectShow;
 using System.Runtime.InteropServices;
 using System.Management;
-using SHDocVw;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Web.Services;
 using DevComponents.DotNetBar;
 using AudioCodec;
 using System.Web;
-using Tangibility.Neuron.Controls;
 using System.Runtime.InteropServices.ComTypes;
 using System.Timers;
-using DevComponents.AdvTree;
 using WMPLib;
 using System.Runtime.InteropServices;
-using Microsoft.Office.Core;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop;
-using AppControl;
-using Cnpopsoft.Mail;
-using yeticentmail;
 using DevComponents.DotNetBar.Controls;
 using System.Security.Cryptography;
 using CNPOPSOFT.Controls;
@@ -37,8 +26,6 @@ using System.Data;
 
 namespace MelneTia
 {
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    [ComVisible(true)]
     public partial class ClassRoomForm : Form
     {
         private void dataGridView6_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -9,12 +9,8 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Media;
 using AForge.Video.DirectShow;
-using yeti.MMedia;
-using yeti.MMedia.Mp3;
-using DirectX.Capture;
 using System.Timers;
 using Timer = System.Timers.Timer;
-using QPlayerDemo;
 using MelneTia.Properties;
 
 namespace MelneTia
@@ -438,7 +434,7 @@ namespace MelneTia
 
             #region ini配置文件操作
             //初始化配置
-            ClassRoomForm.IniFile ini = new ClassRoomForm.IniFile(Dir + "\\sys.ini");
+            IniFile ini = new IniFile(Dir + "\\sys.ini");
             if (ini.IniReadValue("System", "JmailReg").ToString() != "1")
             {
                 ProcessStartInfo processStartInfo = new ProcessStartInfo("regsvr32");

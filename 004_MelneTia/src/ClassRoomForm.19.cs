@@ -9,20 +9,16 @@ using System.Windows.Forms;
 using System.IO;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
 using Microsoft.DirectX.DirectSound;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MelneTia
 {
     /// <summary>
     /// 类表示主窗体的集合
     /// </summary>
-        [ComVisible(true)]
 
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class ClassRoomForm : Form
     {
         //设置答疑标题

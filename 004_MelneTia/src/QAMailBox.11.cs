@@ -13,25 +13,15 @@ using Khendys.Controls;     //富文本控件RICHTEXTBOX
 using AudioCodec;
 using System.Collections.Generic;
 using CNPOPSOFT.Controls;
-using yeti.MMedia;
-using yeti.MMedia.Mp3;
 using DrawTools;
-using MSG;
-using Record;
-using NetCenter;
 using AxWMPLib;
-using TweenForm;
 using System.Runtime.Serialization.Formatters.Binary;
-using MelneTia.QABox;
-using ScreenShot;
 
 namespace MelneTia
 {
     /// <summary>  
     /// 答疑信箱
     /// </summary>
-    [ComVisibleAttribute(true)]
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class QAMailBox : Form
     {
         /// <summary>

@@ -12,11 +12,7 @@ namespace MelneTia
     using System.Data;
     using System.Diagnostics;
     using System.IO;
-    using yeti.mmedia;
-    using yeti.mmedia.mp3;
-    using GDIDraw.Tools;
     using AxWMPLib;
-    using WebRecord;
 
     public partial class QAMailBox : Form
     {
@@ -240,7 +236,7 @@ namespace MelneTia
             //调用组件注册 regsvr32之前要运行以管理员身份运行  
 
             string local = Application.StartupPath;
-            QAMailBox.IniFile ini = new QAMailBox.IniFile(local + "\\sys.ini");
+            IniFile ini = new IniFile(local + "\\sys.ini");
 
             if (ini.IniReadValue("System", "JmailReg").ToString() != "1")
             {
