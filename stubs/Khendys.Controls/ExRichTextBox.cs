@@ -1,0 +1,131 @@
+// Stand-in for Khendys.Controls.ExRichTextBox: a RichTextBox that appends RTF at its end and
+// inserts an image at the caret (as an RTF picture, PNG data). Its Rtf writes the text run by run
+// (font, style, size, colour) with other than ASCII characters as \u escapes, and AppendRtf adds
+// the text of an RTF document run by run: Mono's RichTextBox writes Chinese characters in a form
+// it cannot read back and loses the paragraph breaks of RTF it inserts.
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace Khendys.Controls
+{
+    public enum RtfColor
+    {
+        Black,
+        White
+    }
+
+    public class ExRichTextBox : RichTextBox
+    {
+        public RtfColor TextColor { get; set; }
+        public RtfColor HiglightColor { get; set; } = RtfColor.White;
+
+        public string RtfText
+        {
+            get { return Rtf; }
+        }
+
+        public new string Rtf
+        {
+            get
+            {
+                int selectionStart = SelectionStart, selectionLength = SelectionLength;
+                string text = Text;
+                List<string> fonts = new List<string>();
+                List<Color> colors = new List<Color>();
+                StringBuilder body = new StringBuilder();
+                for (int start = 0, end; start < text.Length; start = end)
+                {
+                    Font font;
+                    Color color;
+                    end = RunEnd(this, text, start, out font, out color);
+                    if (!fonts.Contains(font.Name)) fonts.Add(font.Name);
+                    if (!colors.Contains(color)) colors.Add(color);
+                    body.Append(@"\f").Append(fonts.IndexOf(font.Name)).Append(@"\cf").Append(colors.IndexOf(color) + 1)
+                        .Append(font.Bold ? @"\b" : @"\b0").Append(font.Italic ? @"\i" : @"\i0").Append(font.Underline ? @"\ul" : @"\ulnone")
+                        .Append(@"\fs").Append((int)(font.SizeInPoints * 2)).Append(' ');
+                    Escape(body, text.Substring(start, end - start));
+                }
+                Select(selectionStart, selectionLength);
+                StringBuilder rtf = new StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl");
+                for (int i = 0; i < fonts.Count; i++)
+                {
+                    rtf.Append(@"{\f").Append(i).Append(@"\fnil ");
+                    Escape(rtf, fonts[i]);
+                    rtf.Append(";}");
+                }
+                rtf.Append(@"}{\colortbl ;");
+                foreach (Color color in colors)
+                    rtf.Append(@"\red").Append(color.R).Append(@"\green").Append(color.G).Append(@"\blue").Append(color.B).Append(';');
+                return rtf.Append(@"}\uc1\pard").Append(body).Append(@"\par}").ToString();
+            }
+            set { base.Rtf = value; }
+        }
+
+        private static void Escape(StringBuilder rtf, string text)
+        {
+            foreach (char c in text)
+            {
+                if (c == '\n') rtf.Append(@"\par ");
+                else if (c == '\\' || c == '{' || c == '}') rtf.Append('\\').Append(c);
+                else if (c > 127) rtf.Append(@"\u").Append((int)(short)c).Append('?');
+                else rtf.Append(c);
+            }
+        }
+
+        /// <summary>Where the run of one font and colour that begins at start ends.</summary>
+        private static int RunEnd(RichTextBox box, string text, int start, out Font font, out Color color)
+        {
+            box.Select(start, 1);
+            font = box.SelectionFont;
+            color = box.SelectionColor;
+            int end = start + 1;
+            for (; end < text.Length; end++)
+            {
+                box.Select(end, 1);
+                if (!Equals(box.SelectionFont, font) || box.SelectionColor != color) break;
+            }
+            return end;
+        }
+
+        public void AppendRtf(string rtf)
+        {
+            using (RichTextBox source = new RichTextBox())
+            {
+                source.Rtf = rtf;
+                string text = source.Text;
+                for (int start = 0, end; start < text.Length; start = end)
+                {
+                    Font font;
+                    Color color;
+                    end = RunEnd(source, text, start, out font, out color);
+                    int at = TextLength;
+                    Select(at, 0);
+                    SelectedText = text.Substring(start, end - start);
+                    Select(at, TextLength - at);
+                    SelectionFont = font;
+                    SelectionColor = color;
+                }
+                Select(TextLength, 0);
+            }
+        }
+
+        public void InsertImage(Image image)
+        {
+            StringBuilder rtf = new StringBuilder();
+            using (MemoryStream png = new MemoryStream())
+            {
+                image.Save(png, ImageFormat.Png);
+                // picwgoal/pichgoal are in twips, 15 to a pixel at 96 dpi.
+                rtf.Append(@"{\rtf1{\pict\pngblip\picw").Append(image.Width).Append(@"\pich").Append(image.Height)
+                    .Append(@"\picwgoal").Append(image.Width * 15).Append(@"\pichgoal").Append(image.Height * 15).Append(' ');
+                foreach (byte b in png.ToArray()) rtf.Append(b.ToString("x2"));
+            }
+            rtf.Append("}}");
+            SelectedRtf = rtf.ToString();
+        }
+    }
+}
