@@ -52,25 +52,12 @@ namespace MelneTia.Tests
             receiver.DataCaptured += data => Interlocked.Increment(ref received);
             receiver.BeginReceiveData();
 
-            string shown = null;
-            var closer = new System.Windows.Forms.Timer { Interval = 200 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    foreach (Control c in f.Controls) if (c is Label) shown += c.Text;
-                    shown = shown ?? f.Text;
-                    closer.Stop();
-                    f.Close();
-                    return;
-                }
-            };
-            closer.Start();
-            sender.Send(new ClientMSG { clientmsgtype = ClientMSGType.P2PChatPMSG, clientmsgdata = new byte[1024 * 1000] });
-            closer.Stop();
+            // the program sends from its UI thread, where the check shows its MessageBox
+            Ui.Post(() => sender.Send(new ClientMSG { clientmsgtype = ClientMSGType.P2PChatPMSG, clientmsgdata = new byte[1024 * 1000] }));
+            string shown = Ui.CloseMessageBox();
 
             Thread.Sleep(500);
-            Assert.NotNull(shown);
+            Assert.Contains("数据包太大", shown);
             Assert.Equal(0, received);
             a.Close(); b.Close();
         }

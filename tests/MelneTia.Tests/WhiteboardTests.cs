@@ -11,11 +11,6 @@ using Xunit;
 
 namespace MelneTia.Tests
 {
-    // WinForms under Mono: these tests show forms, so they run alone.
-    [CollectionDefinition("Whiteboard", DisableParallelization = true)]
-    public class WhiteboardCollection { }
-
-    [Collection("Whiteboard")]
     public class WhiteboardTests
     {
         // A Whiteboard on a shown form, as the classroom holds it; the mouse is pressed, moved and
@@ -103,7 +98,7 @@ namespace MelneTia.Tests
         }
 
         [Fact]
-        public void EachShapeIsDrawnWithTheMouseShownAndSent()
+        public void EachShapeIsDrawnWithTheMouseShownAndSent() => Ui.Run(() =>
         {
             using (var b = new Board())
             {
@@ -142,10 +137,10 @@ namespace MelneTia.Tests
                 using (var s = b.Snapshot())     // the typed text is painted in its box
                     Assert.Contains(Enumerable.Range(300, 150).SelectMany(x => Enumerable.Range(150, 40).Select(y => s.GetPixel(x, y))), c => c.ToArgb() != Color.White.ToArgb());
             }
-        }
+        });
 
         [Fact]
-        public void ARepaintWhileTypingLeavesTheFocusWhereTheUserPutIt()
+        public void ARepaintWhileTypingLeavesTheFocusWhereTheUserPutIt() => Ui.Run(() =>
         {
             using (var b = new Board())
             {
@@ -160,10 +155,10 @@ namespace MelneTia.Tests
                 b.Type("abc");
                 Assert.Equal("abc", Assert.IsType<DString>(b.Sent.Last().DObject).InnerText);
             }
-        }
+        });
 
         [Fact]
-        public void PointerSelectsMovesResizesEditsAndDeletes()
+        public void PointerSelectsMovesResizesEditsAndDeletes() => Ui.Run(() =>
         {
             using (var b = new Board())
             {
@@ -189,10 +184,10 @@ namespace MelneTia.Tests
                 Assert.All(b.Sent, x => Assert.Equal(id, x.DObject.ID));
                 Assert.False(b.Inked(50, 100));
             }
-        }
+        });
 
         [Fact]
-        public void PagesKeepTheirOwnDrawingAndClearEmptiesOnlyTheShownPage()
+        public void PagesKeepTheirOwnDrawingAndClearEmptiesOnlyTheShownPage() => Ui.Run(() =>
         {
             using (var b = new Board())
             {
@@ -211,10 +206,10 @@ namespace MelneTia.Tests
                 b.Click("电子白板2");
                 Assert.True(b.Inked(70, 140));
             }
-        }
+        });
 
         [Fact]
-        public void BackgroundPictureGoesOnTheShownPageAtOnceAndIsSent()
+        public void BackgroundPictureGoesOnTheShownPageAtOnceAndIsSent() => Ui.Run(() =>
         {
             using (var b = new Board())
             {
@@ -240,10 +235,10 @@ namespace MelneTia.Tests
                 b.Click("电子白板1");
                 Assert.False(b.Inked(50, 50));
             }
-        }
+        });
 
         [Fact]
-        public void ImportedBackgroundPictureStaysOnItsPage()
+        public void ImportedBackgroundPictureStaysOnItsPage() => Ui.Run(() =>
         {
             string file = Path.Combine(Path.GetTempPath(), "wb-import-" + Guid.NewGuid().ToString("N") + ".png");
             using (var blue = new Bitmap(40, 40))
@@ -263,10 +258,10 @@ namespace MelneTia.Tests
                 Assert.False(b.Inked(100, 100));
             }
             File.Delete(file);
-        }
+        });
 
         [Fact]
-        public void PageSavedToAbcFileOpensOnTheChosenPage()
+        public void PageSavedToAbcFileOpensOnTheChosenPage() => Ui.Run(() =>
         {
             string file = Path.Combine(Path.GetTempPath(), "wb-" + Guid.NewGuid().ToString("N") + ".abc");
             using (var b = new Board())
@@ -290,10 +285,10 @@ namespace MelneTia.Tests
                 using (var opened = b.Snapshot()) Assert.True(SamePixels(saved, opened));
             }
             File.Delete(file);
-        }
+        });
 
         [Fact]
-        public void MessagesReceivedOnASecondWhiteboardRebuildTheSameDrawing()
+        public void MessagesReceivedOnASecondWhiteboardRebuildTheSameDrawing() => Ui.Run(() =>
         {
             using (var a = new Board())
             using (var b = new Board())
@@ -332,6 +327,6 @@ namespace MelneTia.Tests
                 b.Click("电子白板2");
                 Assert.False(b.Inked(20, 50));
             }
-        }
+        });
     }
 }
