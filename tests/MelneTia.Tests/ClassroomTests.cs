@@ -223,8 +223,9 @@ namespace MelneTia.Tests
             string files = Path.Combine(dir, "files");
             int ftp = FreePort(), http = FreePort();
             Start("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + ftp + " -w -d " + files + " -u melnetia -P melnetia", ftp);
-            Start("/usr/bin/python3", "-m http.server --bind 127.0.0.1 " + http + " --directory " + files, http);
-            StartServer(" --ftp 127.0.0.1:" + ftp + " --ftp-user melnetia --ftp-pwd melnetia --http http://127.0.0.1:" + http);
+            // the web-service stand-in serves the FTP folder over HTTP
+            Start("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WebService.exe") + " " + http + " " + Path.Combine(dir, "ws.xml") + " " + dir, http);
+            StartServer(" --ftp 127.0.0.1:" + ftp + " --ftp-user melnetia --ftp-pwd melnetia --http http://127.0.0.1:" + http + "/files");
             Client t = LoggedIn("teacher1", "t1pwd", 1), s = LoggedIn("stu1", "s1pwd", 2);
             Enter(t, 1); Enter(s, 1);
             for (int i = 0; i < 100 && t.cc.httpUrl == null; i++) Thread.Sleep(100);   // GetPara's reply

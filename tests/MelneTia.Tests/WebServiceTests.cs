@@ -1,53 +1,18 @@
 using System;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using MelneTia.WebReference;
 using Xunit;
 
 namespace MelneTia.Tests
 {
-    // The web-service stand-in (stubs/WebService, built beside the tests) on a free port, working on
-    // a temporary copy of its seed data.
-    public sealed class WebServiceFixture : IDisposable
+    public class WebServiceTests : IClassFixture<StandIns>
     {
-        readonly Process server;
-        readonly string dir = Path.Combine(Path.GetTempPath(), "webservice-" + Guid.NewGuid().ToString("N"));
-        public readonly string Url;
+        readonly StandIns fixture;
+        public WebServiceTests(StandIns fixture) { this.fixture = fixture; }
 
-        public WebServiceFixture()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Directory.CreateDirectory(dir);
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WebService.exe");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + Path.Combine(dir, "data.xml") + "\" \"" + Path.Combine(dir, "files") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            server.BeginOutputReadLine();
-            Url = "http://127.0.0.1:" + port + "/Service1.asmx";
-            for (int i = 0; i < 100; i++, Thread.Sleep(100))
-                try { new TcpClient("127.0.0.1", port).Close(); return; } catch (SocketException) { }
-        }
-
-        public void Dispose()
-        {
-            server.Kill();
-            server.WaitForExit();
-            Directory.Delete(dir, true);
-        }
-    }
-
-    public class WebServiceTests : IClassFixture<WebServiceFixture>
-    {
-        readonly WebServiceFixture fixture;
-        public WebServiceTests(WebServiceFixture fixture) { this.fixture = fixture; }
-
-        Service1 Service() { return new Service1 { Url = fixture.Url }; }
+        // as the program makes it: the URL comes from its setting, which the fixture points at the stand-in
+        Service1 Service() { return new Service1(); }
 
         [Fact]
         public void CourseListReturnsTheSeededCourses()
@@ -103,7 +68,7 @@ namespace MelneTia.Tests
 
             DataRow org = Service().OrganizationInfo(user["authorizeto"].ToString()).Tables[0].Rows[0];
             Assert.Equal("127.0.0.1", org["ICUrl"].ToString());
-            Assert.Equal(8500, Convert.ToInt32(org["Port"].ToString()));
+            Assert.Equal(fixture.ClassroomPort, Convert.ToInt32(org["Port"].ToString()));
         }
     }
 }
