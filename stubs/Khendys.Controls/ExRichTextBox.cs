@@ -1,8 +1,11 @@
 // Stand-in for Khendys.Controls.ExRichTextBox: a RichTextBox that appends RTF at its end and
 // inserts an image at the caret (as an RTF picture, PNG data). Its Rtf writes the text run by run
-// (font, style, size, colour) with other than ASCII characters as \u escapes, and AppendRtf adds
-// the text of an RTF document run by run: Mono's RichTextBox writes Chinese characters in a form
-// it cannot read back and loses the paragraph breaks of RTF it inserts.
+// (font, style, size, colour) with other than ASCII characters as \u escapes, in the layout the
+// Windows rich edit control writes (header, font table led by the box's own font, generator,
+// view kind), so that the length the program compares with an empty box's (188 for 宋体, 175 for
+// Arial) means the same here; AppendRtf adds the text of an RTF document run by run: Mono's
+// RichTextBox writes Chinese characters in a form it cannot read back and loses the paragraph
+// breaks of RTF it inserts.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -34,7 +37,8 @@ namespace Khendys.Controls
             {
                 int selectionStart = SelectionStart, selectionLength = SelectionLength;
                 string text = Text;
-                List<string> fonts = new List<string>();
+                List<string> fonts = new List<string> { Font.Name };
+                string boxFont = Font.OriginalFontName ?? Font.Name;   // Mono names a missing font by its fallback
                 List<Color> colors = new List<Color>();
                 StringBuilder body = new StringBuilder();
                 for (int start = 0, end; start < text.Length; start = end)
@@ -50,17 +54,26 @@ namespace Khendys.Controls
                     Escape(body, text.Substring(start, end - start));
                 }
                 Select(selectionStart, selectionLength);
-                StringBuilder rtf = new StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl");
+                StringBuilder rtf = new StringBuilder(@"{\rtf1\ansi\ansicpg936\deff0\deflang1033\deflangfe2052{\fonttbl");
                 for (int i = 0; i < fonts.Count; i++)
                 {
-                    rtf.Append(@"{\f").Append(i).Append(@"\fnil ");
-                    Escape(rtf, fonts[i]);
+                    byte[] name = Encoding.GetEncoding(936).GetBytes(i == 0 ? boxFont : fonts[i]);
+                    bool cjk = name.Length != (i == 0 ? boxFont : fonts[i]).Length || (i == 0 && Font.GdiCharSet == 134);
+                    rtf.Append(@"{\f").Append(i).Append(cjk ? @"\fnil\fcharset134 " : @"\fnil\fcharset0 ");
+                    foreach (byte b in name)
+                        if (b > 127) rtf.Append(@"\'").Append(b.ToString("x2")); else rtf.Append((char)b);
                     rtf.Append(";}");
                 }
-                rtf.Append(@"}{\colortbl ;");
-                foreach (Color color in colors)
-                    rtf.Append(@"\red").Append(color.R).Append(@"\green").Append(color.G).Append(@"\blue").Append(color.B).Append(';');
-                return rtf.Append(@"}\uc1\pard").Append(body).Append(@"\par}").ToString();
+                rtf.Append("}\r\n");
+                if (colors.Count > 0)
+                {
+                    rtf.Append(@"{\colortbl ;");
+                    foreach (Color color in colors)
+                        rtf.Append(@"\red").Append(color.R).Append(@"\green").Append(color.G).Append(@"\blue").Append(color.B).Append(';');
+                    rtf.Append("}\r\n");
+                }
+                rtf.Append(@"{\*\generator Msftedit 5.41.21.2510;}\viewkind4\uc1\pard\lang2052\f0\fs").Append((int)(Font.SizeInPoints * 2));
+                return rtf.Append(body).Append("\\par\r\n}\r\n").ToString();
             }
             set { base.Rtf = value; }
         }
