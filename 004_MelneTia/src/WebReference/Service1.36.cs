@@ -634,6 +634,22 @@ namespace MelneTia.WebReference {
             return ((System.Data.DataSet)(results[0]));
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/examDatabase_IDUpdate", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool examDatabase_IDUpdate(System.Data.DataSet ds, int ID) {
+            object[] results = this.Invoke("examDatabase_IDUpdate", new object[] {
+                        ds,
+                        ID});
+            return ((bool)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/examDatabase_thisSubjectUpdate", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool examDatabase_thisSubjectUpdate(System.Data.DataSet ds, string courseCode) {
+            object[] results = this.Invoke("examDatabase_thisSubjectUpdate", new object[] {
+                        ds,
+                        courseCode});
+            return ((bool)(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/ProductSortID", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet ProductSortID(int SortID) {
             object[] results = this.Invoke("ProductSortID", new object[] {
