@@ -10,7 +10,7 @@ root=$(cd "$(dirname "$0")" && pwd)
 app=$root/004_MelneTia/bin/Debug
 [ -f "$app/MelneTia.exe" ] || dotnet build "$root/MelneTia.sln" -nologo -v q || exit 1
 run=${MELNETIA_RUN:-$root/run}
-mkdir -p "$run/files/shared" "$run/mail"
+mkdir -p "$run/files/shared"   # the mail sink makes run/mail itself
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 extra=
