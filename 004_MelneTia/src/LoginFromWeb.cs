@@ -293,7 +293,7 @@ namespace MelneTia
                                 if (dt_orgInfo.Rows.Count > 0)
                                 {
                                     System.Data.DataRow dr_orgInfo = dt_orgInfo.Rows[0];
-                                    if (this.textBox_ip.Text.ToString() == "" || this.textBox_port.Text.ToString() == "")
+                                    if (dr_orgInfo["ICUrl"].ToString() == "" || dr_orgInfo["Port"].ToString() == "")
                                     {
                                         System.Windows.Forms.MessageBox.Show("尚未选择服务器，请查看“网络设置”！", "系统提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                                         return;
@@ -316,6 +316,7 @@ namespace MelneTia
                                 #endregion
 
                                 this.user.userName = textBox_TeaID.Text.Trim();
+                                this.user.userID = Convert.ToInt32(msds_dr["Id"].ToString());
                                 msds_dt.Dispose();
                                 msds.Dispose();
                                 sdsf.Dispose();
@@ -551,7 +552,7 @@ namespace MelneTia
                                 if (dt_orgInfo.Rows.Count > 0)
                                 {
                                     System.Data.DataRow dr_orgInfo = dt_orgInfo.Rows[0];
-                                    if (this.textBox_ip.Text.ToString() == "" || this.textBox_port.Text.ToString() == "")
+                                    if (dr_orgInfo["ICUrl"].ToString() == "" || dr_orgInfo["Port"].ToString() == "")
                                     {
                                         System.Windows.Forms.MessageBox.Show("尚未选择服务器，请查看“网络设置”！", "系统提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                                         return;
@@ -574,6 +575,7 @@ namespace MelneTia
                                 #endregion
 
                                 this.user.userName = textBox_StuID.Text.Trim();
+                                this.user.userID = Convert.ToInt32(msds_dr["Id"].ToString());
                                 msds_dt.Dispose();
                                 msds.Dispose();
                                 sdsf.Dispose();

@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+
+namespace MelneTia
+{
+    /// <summary>
+    /// 请稍候窗口：调用方在后台线程里 ShowDialog()，处理完后 Abort 该线程将其结束
+    /// </summary>
+    public partial class Waiting : Form
+    {
+        public Waiting(string message)
+        {
+            InitializeComponent();
+            this.label_message.Text = message;
+        }
+    }
+}
