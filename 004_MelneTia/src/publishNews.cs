@@ -19,8 +19,10 @@ namespace MelneTia
             InitializeComponent();
             this.authorizeto = authorizeto;
             WebReference.Service1 ws = new WebReference.Service1();
-            userName = ws.UserInfo_ID(Convert.ToInt32(userId)).Tables[0].Rows[0]["userName"].ToString();
-            DataTable dt = ws.webarticle_columns(authorizeto, userName).Tables[0];
+            DataRow user = ws.UserInfo_ID(Convert.ToInt32(userId)).Tables[0].Rows[0];
+            userName = user["userName"].ToString();
+            //管理员可发到所有栏目
+            DataTable dt = (user["isSuperviser"].ToString() == "True" ? ws.webarticle_allcolumns() : ws.webarticle_columns(authorizeto, userName)).Tables[0];
             foreach (DataRow r in dt.Rows)
             {
                 comboBox1.Items.Add(r["Column_name"].ToString() + "(" + r["Column_id"].ToString() + ")");
