@@ -12,5 +12,20 @@ namespace MelneTia
             InitializeComponent();
             this.label_message.Text = message;
         }
+
+        /// <summary>
+        /// 线程被 Abort 时窗口随之消失（Mono 下窗口不随线程结束而关闭）
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            try
+            {
+                return base.ShowDialog();
+            }
+            finally
+            {
+                this.Hide();
+            }
+        }
     }
 }
