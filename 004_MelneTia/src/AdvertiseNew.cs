@@ -32,7 +32,7 @@ namespace MelneTia
             dr["Url"] = textBox_url.Text.Trim();
             dr["authorizeto"] = authorizeto;
             dt.Rows.Add(dr);
-            ws.Advertisement_allUpdate(ds, authorizeto);
+            ws.AdvertisementUpdate(ds, authorizeto);
             dt.Dispose();
             ds.Dispose();
             ws.Dispose();
