@@ -1119,7 +1119,6 @@ namespace MelneTia
                         DataRow row = dt.Rows[i];
                         row["isOnline"] = 1;
                     }
-                    dt.AcceptChanges();
                     service.Invitationlist_isOnlineUpdate(ds, userName);
                     dt.Dispose();
                     ds.Dispose();

@@ -103,7 +103,7 @@ namespace MelneTia
                 DataSet dataSetF = webI_friend.UserInvitationAlumni_inviter(my);
                 DataTable dtF = dataSetF.Tables[0];
                 int drCountF = dtF.Rows.Count;
-                for (int i = 1; i < drCountF; i++)
+                for (int i = 0; i < drCountF; i++)
                 {
                     DataRow dr = dtF.Rows[i];
                     string f = dr["Mail"].ToString();
@@ -157,7 +157,7 @@ namespace MelneTia
                 DataSet dataSetF = webI_friend.UserInvitationAlumni_inviter(my);
                 DataTable dtF = dataSetF.Tables[0];
                 int drCountF = dtF.Rows.Count;
-                for (int i = 1; i < drCountF; i++)
+                for (int i = 0; i < drCountF; i++)
                 {
                     DataRow dr = dtF.Rows[i];
                     string f = dr["RealName"].ToString();
@@ -207,7 +207,7 @@ namespace MelneTia
                 DataSet dataSetF = webI_friend.UserInvitationAlumni_inviter(my);
                 DataTable dtF = dataSetF.Tables[0];
                 int drCountF = dtF.Rows.Count;
-                for (int i = 1; i < drCountF; i++)
+                for (int i = 0; i < drCountF; i++)
                 {
                     DataRow dr = dtF.Rows[i];
                     string f = dr["Name"].ToString();
