@@ -256,7 +256,7 @@ namespace MelneTia
 
                 if (inclassRoom)//当前还在教室中
                 {
-                    frm.IsUserClose = false;
+                    frm.GetType().GetField("IsUserClose").SetValue(frm, false);
                     frm.Close();
                     MessageBox.Show("教室创建者已经取消教室！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -287,7 +287,7 @@ namespace MelneTia
                 WebReference.Service1 ws = new MelneTia.WebReference.Service1();
                 ds = ws.UserInfo_userName(userName);
                 dt = ds.Tables[0];
-                DataRow dr = dt.Rows[0];
+                DataRow dr = dt.Rows.Count > 0 ? dt.Rows[0] : dt.NewRow();
                 string isSupervisor = dr["isSuperviser"].ToString();
                 string IsModifyplan = dr["isModifytplan"].ToString();
                 string isRegionalAgent = dr["isRegionalAgent"].ToString();
@@ -445,7 +445,7 @@ namespace MelneTia
                 string path1 = System.Windows.Forms.Application.StartupPath;
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
-                doc.Load(path1 + "\\MyDataTable.xml");
+                if (File.Exists(path1 + "\\MyDataTable.xml")) doc.Load(path1 + "\\MyDataTable.xml");
                 XmlNodeList nameList = doc.GetElementsByTagName("Name");
                 XmlNodeList pwdList = doc.GetElementsByTagName("Password");
                 XmlNodeList postList = doc.GetElementsByTagName("Post");
@@ -528,12 +528,12 @@ namespace MelneTia
                 {
                     if (classRoom.classRoomOwnerName.ToLower() == user.userName.ToLower())//如果是自己创建的教室
                     {
-                        RealClassroom frm = new RealClassroom(clientCon, classRoom, user);
+                        frm = new RealClassroom(clientCon, classRoom, user);
                         frm.Show();
                     }
                     else
                     {
-                        RealClassroom frm = new RealClassroom(clientCon, classRoom);
+                        frm = new RealClassroom(clientCon, classRoom);
                         frm.Show();
                     }
                 }
@@ -551,12 +551,12 @@ namespace MelneTia
                     }
                     if (classRoom.classRoomOwnerName.ToLower() == user.userName.ToLower())//如果是自己创建的教室
                     {
-                        SynchroAV frm = new SynchroAV(clientCon, classRoom, user);
+                        frm = new SynchroAV(clientCon, classRoom, user);
                         frm.Show();
                     }
                     else
                     {
-                        SynchroAV frm = new SynchroAV(clientCon, classRoom);
+                        frm = new SynchroAV(clientCon, classRoom);
                         frm.Show();
                     }
                 }
@@ -623,12 +623,12 @@ namespace MelneTia
                     
                     if (classRoom.classRoomOwnerName.ToLower() == user.userName.ToLower())//如果是自己创建的教室
                     {
-                        VODandDownload frm = new VODandDownload(clientCon, classRoom, user);
+                        frm = new VODandDownload(clientCon, classRoom, user);
                         frm.Show();
                     }
                     else
                     {
-                        VODandDownload frm = new VODandDownload(clientCon, classRoom);
+                        frm = new VODandDownload(clientCon, classRoom);
                         frm.Show();
                     } 
 
@@ -638,12 +638,12 @@ namespace MelneTia
                     
                     if (classRoom.classRoomOwnerName.ToLower() == user.userName.ToLower())//如果是自己创建的教室
                     {
-                        QAMailBox frm = new QAMailBox(clientCon, classRoom, user);
+                        frm = new QAMailBox(clientCon, classRoom, user);
                         frm.Show();
                     }
                     else
                     {
-                        QAMailBox frm = new QAMailBox(clientCon, classRoom);
+                        frm = new QAMailBox(clientCon, classRoom);
                         frm.Show();
                     } 
 
@@ -868,6 +868,7 @@ namespace MelneTia
                 System.Diagnostics.Process.GetCurrentProcess().Kill();
             }
 
+            if (clientCon == null) return;
             RegisterEventHandler();
             if (!clientCon.Connect(user))
             {
@@ -876,6 +877,35 @@ namespace MelneTia
                 System.Diagnostics.Process.GetCurrentProcess().Kill();
             }
         }    
+
+        //更新好友-在线登陆
+        private void refreshOnlineUsers_In()
+        {
+            refreshOnlineUsers(true);
+        }
+
+        //更新好友-在线退出
+        private void refreshOnlineUsers_Out()
+        {
+            refreshOnlineUsers(false);
+        }
+
+        private void refreshOnlineUsers(bool isOnline)
+        {
+            string userName = user.userName;
+            if (userName != "" && userName != null)
+            {
+                Service1 ws = new Service1();
+                DataSet ds = ws.Invitationlist_isOnline(userName);
+                foreach (DataRow dr in ds.Tables[0].Rows)
+                {
+                    dr["isOnline"] = isOnline;
+                }
+                ws.Invitationlist_isOnlineUpdate(ds, userName);
+                ds.Dispose();
+                ws.Dispose();
+            }
+        }
         #endregion
       
     }

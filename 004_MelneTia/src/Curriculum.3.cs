@@ -94,6 +94,7 @@ namespace MelneTia
                 this.refreshOnlineUsers_Out();
                 Process.GetCurrentProcess().Kill();
             }
+            if (this.clientCon == null) return;
             this.RegisterEventHandler();
             if (!this.clientCon.Connect(this.user))
             {
@@ -115,7 +116,7 @@ namespace MelneTia
             }
             else if (this.frm != null)
             {
-                this.frm.IsUserClose = false;
+                this.frm.GetType().GetField("IsUserClose").SetValue(this.frm, false);
                 this.frm.Close();
                 MessageBox.Show("你已经被请出教室！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

@@ -582,6 +582,19 @@ namespace MelneTia
             this.tabItem34_Click(sender, e);
         }
 
+        //院校课程
+        private void tabItem34_Click(object sender, EventArgs e)
+        {
+            this.tabControl_Office.SelectedTab = this.tabItem10;
+            this.toolStripButton42_Click(sender, e);
+        }
+
+        //IC论坛
+        private void toolStripButton_icbbs_Click(object sender, EventArgs e)
+        {
+            this.buttonItem10_Click(sender, e);
+        }
+
         private void buttonItem17_Click(object sender, EventArgs e)
         {
             string text1 = "http://www.telletro.example/checkproblems4RTC.aspx";

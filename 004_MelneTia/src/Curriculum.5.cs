@@ -274,6 +274,17 @@ namespace MelneTia
             this.webBrowser5.ResumeLayout();
         }
 
+        private bool checkAdobeReader()
+        {
+            Microsoft.Win32.RegistryKey flash = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("ShockwaveFlash.ShockwaveFlash");
+            if (flash == null)
+            {
+                return false;
+            }
+            flash.Close();
+            return true;
+        }
+
         private void toolStripButton16_Click(object sender, EventArgs e)
         {
             this.threadWaiting = new Thread(new ThreadStart(this.ThreadWaitingFuntion));
@@ -574,7 +585,7 @@ namespace MelneTia
                 if (table.Rows.Count > 0)
                 {
                     DataRow dataRow = table.Rows[0];
-                    if (dataRow["SmallImage"] != null)
+                    if (dataRow["SmallImage"] != DBNull.Value)
                     {
                         MemoryStream stream = new MemoryStream((byte[])dataRow["SmallImage"]);
                         Image image = Image.FromStream(stream, true);
@@ -594,7 +605,7 @@ namespace MelneTia
             if (table.Rows.Count > 0)
             {
                 DataRow dataRow = table.Rows[0];
-                if (dataRow["SmallImage"] != null)
+                if (dataRow["SmallImage"] != DBNull.Value)
                 {
                     MemoryStream stream = new MemoryStream((byte[])dataRow["SmallImage"]);
                     Image image = Image.FromStream(stream, true);
