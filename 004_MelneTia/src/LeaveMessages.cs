@@ -38,7 +38,7 @@ namespace MelneTia
                 msgMessage.Subject = this.senderName + "给您留言（" + DateTime.Now.ToString() + "）";
                 msgMessage.AddRecipient(mailTo, "", "");
                 msgMessage.Body = richTextBox_message.Text;
-                if (msgMessage.Send("203.0.113.10", false))
+                if (msgMessage.Send(Properties.Settings.Default.MailServer, false))
                 {
                     MessageBox.Show("留言已发到该用户的信箱里！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.Close();

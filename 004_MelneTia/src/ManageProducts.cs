@@ -309,7 +309,7 @@ namespace MelneTia
                                             string sizestr = fs.Length.ToString();
                                             string teacherId = textBox_teacher.Text.Trim();
 
-                                            string hintInfo = "http://203.0.113.74/ProductPhoto/";
+                                            string hintInfo = Properties.Settings.Default.ProductPhotoUrl;
 
                                             UploadFile(filename, hintInfo, true, filename2);
 
@@ -809,7 +809,7 @@ namespace MelneTia
                             string sizestr = fs.Length.ToString();
                             string teacherId = textBox8_teacher.Text.Trim();
 
-                            string hintInfo = "http://203.0.113.74/ProductPhoto/";
+                            string hintInfo = Properties.Settings.Default.ProductPhotoUrl;
 
                             UploadFile(filename, hintInfo, true, filename2);
                         }

@@ -1212,7 +1212,7 @@ namespace MelneTia
                     string SubFolder = this.textBox_teacher.Text.Trim();
                     // Icons go to a fixed folder. The course files go to a per-teacher folder
                     // built from textBox_teacher.
-                    string serverFolder = "http://203.0.113.10/uploadedFiles4stu/";
+                    string serverFolder = Properties.Settings.Default.UploadedFiles4stuUrl;
                     // The icon upload happens before the user lookup and before the row is saved.
                     // It still happens if a later step stops.
                     UploadFile(localFilePath, serverFolder, true, shortname);

@@ -104,7 +104,7 @@ namespace MelneTia
 
 				// Send returns false on failure instead of throwing; both outcomes close the
 				// dialog, and only an exception keeps it open for another try.
-				if(msgMessage.Send("203.0.113.10",false))
+				if(msgMessage.Send(Properties.Settings.Default.MailServer,false))
 				{
 					MessageBox.Show("通知已发到该用户的信箱里！","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
 					this.Close();

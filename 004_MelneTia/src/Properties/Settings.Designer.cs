@@ -25,5 +25,32 @@ namespace MelneTia.Properties {
                 return ((string)(this["MelneTia_WebReference_Service1"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1:2525")]
+        public string MailServer {
+            get {
+                return ((string)(this["MailServer"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/ProductPhoto/")]
+        public string ProductPhotoUrl {
+            get {
+                return ((string)(this["ProductPhotoUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/uploadedFiles4stu/")]
+        public string UploadedFiles4stuUrl {
+            get {
+                return ((string)(this["UploadedFiles4stuUrl"]));
+            }
+        }
     }
 }
