@@ -256,7 +256,7 @@ namespace MelneTia
 
                 if (inclassRoom)//当前还在教室中
                 {
-                    frm.GetType().GetField("IsUserClose").SetValue(frm, false);
+                    frm.IsUserClose = false;
                     frm.Close();
                     MessageBox.Show("教室创建者已经取消教室！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

@@ -116,7 +116,7 @@ namespace MelneTia
             }
             else if (this.frm != null)
             {
-                this.frm.GetType().GetField("IsUserClose").SetValue(this.frm, false);
+                this.frm.IsUserClose = false;
                 this.frm.Close();
                 MessageBox.Show("你已经被请出教室！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

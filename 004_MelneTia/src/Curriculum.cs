@@ -48,7 +48,7 @@ namespace MelneTia
         /// <summary>
         /// With no access modifier this field is private, the C# default for class members.
         /// </summary>
-        Form frm = null;
+        dynamic frm = null;
 
         /// <summary>
         /// Starts as null, not as an empty array. Code reading it must handle null separately from
