@@ -7,7 +7,6 @@ using System.Security.Permissions;
 using System.Threading;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Channels.Http;
 using Multimedia;
 using System.Net.Sockets;
 using System.Diagnostics;
