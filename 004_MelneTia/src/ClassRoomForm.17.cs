@@ -381,7 +381,7 @@ namespace MelneTia
 
         private void toolStripButton100_Click(object sender, EventArgs e)
         {
-            this.FlushMemory();
+            FlushMemory();
             string text = this.textBox_userName.Text.Trim();
             string str2 = this.textBox_saveTeacher.Text.Trim();
             string str3 = this.textBox_roomName.Text.Trim();

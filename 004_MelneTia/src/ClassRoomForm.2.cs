@@ -508,22 +508,22 @@ namespace MelneTia
             {
                 switch (media.mediaControlType)
                 {
-                    case MediaControlType.PlayMedia:
+                    case MediaControlType.Open:
                         if (IsInsideFolder(str, str + media.fileName))
                         {
                             axWindowsMediaPlayer.URL = str + media.fileName;
                         }
                         break;
-                    case MediaControlType.ContiunuMedia:
+                    case MediaControlType.Play:
                         axWindowsMediaPlayer.Ctlcontrols.play();
                         break;
-                    case MediaControlType.PauseMedia:
+                    case MediaControlType.Pause:
                         axWindowsMediaPlayer.Ctlcontrols.pause();
                         break;
-                    case MediaControlType.StopMedia:
+                    case MediaControlType.Stop:
                         axWindowsMediaPlayer.Ctlcontrols.stop();
                         break;
-                    case MediaControlType.ChangeTime:
+                    case MediaControlType.SetTime:
                         axWindowsMediaPlayer.Ctlcontrols.currentPosition = media.time;
                         break;
                 }

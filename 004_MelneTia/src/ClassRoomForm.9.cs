@@ -176,7 +176,7 @@ namespace MelneTia
                             int days = (int)Math.Floor(timeDiff2.TotalDays);
 
                             rowLeft["dayspermitted"] = days.ToString();
-                            ser.fxCashBalanceDetail_AccountIDUpdate(dt, CourseID, textBox_authorizeto.Text.Trim());
+                            ser.fxCashBalanceDetail_AccountIDUpdate(ds, CourseID, textBox_authorizeto.Text.Trim());
                             int dayspermitted = Convert.ToInt32(days.ToString());
 
                             if (days < 1)
@@ -185,7 +185,7 @@ namespace MelneTia
                                 {
                                     DataRow rowToBtoPaid = dt.Rows[0];
                                     rowToBtoPaid["Status"] = "等待充值";
-                                    ser.fxCashBalanceDetail_AccountIDUpdate(dt, CourseID, textBox_authorizeto.Text.Trim());
+                                    ser.fxCashBalanceDetail_AccountIDUpdate(ds, CourseID, textBox_authorizeto.Text.Trim());
                                     dt.Dispose();
                                     ds.Dispose();
                                     ser.Dispose();
