@@ -235,7 +235,7 @@ namespace MelneTia
             //清除临时文件
             string filePath = Application.StartupPath + "\\temp\\temp\\";
             DirectoryInfo Dir = new DirectoryInfo(filePath);
-            string fileSize = CalculateDirectorySize(Dir, true).ToString();
+            string fileSize = VODandDownload.CalculateDirectorySize(Dir, true).ToString();
             int size = Convert.ToInt32(fileSize);
 
             if (size > 400000000)
@@ -278,8 +278,18 @@ namespace MelneTia
         {
         }
 
+        //连续播放：一节放完后从头再放
+        private void axWindowsMediaPlayer2_PlayStateChange(object sender, AxWMPLib._WMPOCXEvents_PlayStateChangeEvent e)
+        {
+            if (e.newState == 8)
+            {
+                this.axWindowsMediaPlayer2.Ctlcontrols.play();
+            }
+        }
+
         private void ToolStripMenuItem_lxbf_Click(object sender, EventArgs e)
         {
+            this.axWindowsMediaPlayer2.PlayStateChange -= new AxWMPLib._WMPOCXEvents_PlayStateChangeEventHandler(axWindowsMediaPlayer2_PlayStateChange);
             this.axWindowsMediaPlayer2.PlayStateChange += new AxWMPLib._WMPOCXEvents_PlayStateChangeEventHandler(axWindowsMediaPlayer2_PlayStateChange);
             ToolStripMenuItem_lxbf.Checked = true;
             this.toolStripMenuItem16_sjbf.Checked = false;

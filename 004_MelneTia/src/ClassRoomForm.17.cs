@@ -700,6 +700,27 @@ namespace MelneTia
             }
         }
 
+        //教学计划树：本课程的一级、二级节点
+        private void ShowTV3Nodes()
+        {
+            Service1 service = new Service1();
+            DataTable table = service.t_article_addRoots(this.textBox_roomName.Text.Trim(), this.textBox_authorizeto.Text.Trim()).Tables[0];
+            foreach (DataRow row in table.Select("categoryRank = '1'"))
+            {
+                TreeNode node = new TreeNode(row["nodeName"].ToString());
+                node.Tag = row["ID"];
+                this.treeView3.Nodes.Add(node);
+                foreach (DataRow row2 in table.Select("categoryRank = '2' and parentID = '" + row["ID"] + "'"))
+                {
+                    TreeNode node2 = new TreeNode(row2["nodeName"].ToString());
+                    node2.Tag = row2["ID"];
+                    node.Nodes.Add(node2);
+                }
+            }
+            table.Dispose();
+            service.Dispose();
+        }
+
         private void tabItem59_Click(object sender, EventArgs e)
         {
             this.tabItem41.Visible = true;
@@ -714,6 +735,8 @@ namespace MelneTia
             this.tabItem41.Visible = false;
             this.tabControl7.SelectedTab = this.tabItem56;
             this.dataGridView13.Visible = true;
+            this.treeView3.Nodes.Clear();
+            this.ShowTV3Nodes();
         }
 
         private void buttonItem175_Click(object sender, EventArgs e)

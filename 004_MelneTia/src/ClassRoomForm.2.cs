@@ -29,6 +29,8 @@ namespace MelneTia
 
         public bool IsUserClose = true;
 
+        public static bool IsSrceenCut;
+
         ArrayList userInClassRoom = new ArrayList();
 
         bool Encoder = false;
@@ -363,6 +365,23 @@ namespace MelneTia
         {
             clientCon.SendWBMSG(wbmsg);
         }
+        private void ClassRoomForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (IsUserClose && MessageBox.Show("是否确定要退出?", "系统提示:", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK)
+            {
+                e.Cancel = true;
+                return;
+            }
+            DisposeAV();
+            clientCon.LogoutclassRoom();
+            UnRegisterEventHandler();
+            refreshOnlineUsers_Out();
+            if (threadLoading.IsAlive)
+            {
+                threadLoading.Abort();
+            }
+        }
+
         private void DisposeAV()
         {
             try

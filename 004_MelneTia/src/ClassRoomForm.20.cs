@@ -287,6 +287,32 @@ namespace MelneTia
 	
 		}
 
+		private void buttonItem6_Click(object sender, System.EventArgs e)
+		{
+			buttonItem171_Click(sender, e);
+		}
+
+		private void buttonItem7_Click(object sender, System.EventArgs e)
+		{
+			buttonItem173_Click(sender, e);
+		}
+
+		private void buttonItem8_Click(object sender, System.EventArgs e)
+		{
+			btnRefresh_Click(sender, e);
+		}
+
+		private void buttonItem9_Click(object sender, System.EventArgs e)
+		{
+			buttonItem171_Click(sender, e);
+		}
+
+		private void buttonItem10_Click(object sender, System.EventArgs e)
+		{
+			tabItem23.Visible = true;
+			tabControl1.SelectedTab = tabItem23;
+		}
+
 		private void toolStripButton74_Click(object sender, System.EventArgs e)
 		{
 			if (creater)
