@@ -874,7 +874,6 @@ namespace MelneTia
         {
             string second1 = System.DateTime.Now.AddSeconds(1).ToLongTimeString();
             textBox_starttime.Text = second1;
-            timer3.Tick += new System.EventHandler(this.timer3_Tick);
             timer3.Start();
         }
 

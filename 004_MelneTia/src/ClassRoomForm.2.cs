@@ -174,6 +174,7 @@ namespace MelneTia
             tabItem42.Visible = false;
             backgroundWorker1.WorkerReportsProgress = true;
             backgroundWorker1.WorkerSupportsCancellation = true;
+            backgroundWorker1.RunWorkerAsync();
         }
 
         private void InitializeWB()

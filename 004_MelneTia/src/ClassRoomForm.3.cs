@@ -283,7 +283,6 @@ namespace MelneTia
                 richTextBox_receive.SelectionColor = c;
 
                 richTextBox_receive.AppendRtf(chat.text);
-                richTextBox_receive.LinkClicked += new LinkClickedEventHandler(richTextBox_receive_LinkClicked);
                 #endregion
                 richTextBox_receive.Select(richTextBox_receive.TextLength, 0);
                 richTextBox_receive.ScrollToCaret();
@@ -316,7 +315,6 @@ namespace MelneTia
                     exRichTextBoxTRec.ReadOnly = true;
                 }
                 exRichTextBoxTRec.ScrollToCaret();
-                exRichTextBoxTRec.LinkClicked += new LinkClickedEventHandler(exRichTextBoxTRec_LinkClicked);
                 #endregion
 
                 exRichTextBoxTRec.Focus();
@@ -341,7 +339,7 @@ namespace MelneTia
                     UIUser ui = new UIUser();
                     ui.userID = user.userID;
                     ui.userName = user.userName;
-                    this.textBox_userName.Text = user.userName.ToString ();
+                    this.textBox_userName.Text = clientCon.user.userName.ToString();
                     ui.sex = user.userSex;
                     ui.post = user.userPost;
                     ui.isApply = false;
@@ -702,6 +700,7 @@ namespace MelneTia
                                 ds_cm.Dispose();
                                 cb_col.Dispose();
                                 GC.Collect();//垃圾内存回收 
+                                CloseLoading();
                                 return;
                             }
                         }
@@ -746,6 +745,7 @@ namespace MelneTia
                             ds1.Dispose();
                             sris.Dispose();
                             GC.Collect();//垃圾内存回收 
+                            CloseLoading();
                             return;
                         }
                         #endregion
@@ -797,13 +797,27 @@ namespace MelneTia
                     MessageBox.Show(ex.Message + "v");//错误信息提示
                 }
                 #endregion
-                threadLoading.Abort();
-                loadingForm.Close();
-                this.WindowState = FormWindowState.Maximized;
+                CloseLoading();
 
             }
         }
 
+
+        /// <summary>
+        /// 关闭加载动画（在它自己的线程上关闭）并最大化教室窗口。
+        /// </summary>
+        private void CloseLoading()
+        {
+            if (threadLoading.IsAlive)
+            {
+                if (loadingForm != null && loadingForm.IsHandleCreated)
+                {
+                    loadingForm.Invoke(new MethodInvoker(loadingForm.Close));
+                }
+                threadLoading.Abort();
+            }
+            this.WindowState = FormWindowState.Maximized;
+        }
 
         private void button_Send_Click(object sender, EventArgs e)
         {
