@@ -599,7 +599,7 @@ namespace MelneTia
                             string classroomID = dataGridView15.Rows[e.RowIndex].Cells["classroomIDDataGridViewTextBoxColumn"].Value.ToString();
                             string courseName = dataGridView15.Rows[e.RowIndex].Cells["courseNameDataGridViewTextBoxColumn"].Value.ToString();
                             string courseIntro = dataGridView15.Rows[e.RowIndex].Cells["courseIntroDataGridViewTextBoxColumn"].Value.ToString();
-                            string lectureTime = dataGridView15.Rows[e.RowIndex].Cells["lectureTimeDataGridViewTextBoxColumn"].Value.ToString();
+                            string lectureTime = dataGridView15.Rows[e.RowIndex].Cells["lecturetimeDataGridViewTextBoxColumn"].Value.ToString();
                             string collegeName = dataGridView15.Rows[e.RowIndex].Cells["collegeNameDataGridViewTextBoxColumn2"].Value.ToString();
                             string deanID = dataGridView15.Rows[e.RowIndex].Cells["deanIDDataGridViewTextBoxColumn2"].Value.ToString();
                             string teacher = dataGridView15.Rows[e.RowIndex].Cells["teacherDataGridViewTextBoxColumn"].Value.ToString();
