@@ -89,7 +89,6 @@ namespace MelneTia
             this.pictureBox_video3 = new System.Windows.Forms.PictureBox();
             this.pictureBox_video4 = new System.Windows.Forms.PictureBox();
             this.pictureBox_video5 = new System.Windows.Forms.PictureBox();
-            this.tabItem27 = new DevComponents.DotNetBar.TabItem(this.components);
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.openFileDialog2 = new System.Windows.Forms.OpenFileDialog();
             this.statusStrip_bottom = new System.Windows.Forms.StatusStrip();
@@ -622,7 +621,6 @@ namespace MelneTia
             this.statusStrip2 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel_type = new System.Windows.Forms.ToolStripStatusLabel();
             this.treeView2 = new System.Windows.Forms.TreeView();
-            this.tabItem35 = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabControlPanel27 = new DevComponents.DotNetBar.TabControlPanel();
             this.toolStripButton73 = new System.Windows.Forms.ToolStripButton();
             this.toolStripStatusLabel_url = new System.Windows.Forms.ToolStripStatusLabel();
@@ -948,7 +946,7 @@ namespace MelneTia
             this.tabControl5.Location = new System.Drawing.Point(9, 3);
             this.tabControl5.Name = "tabControl5";
             this.tabControl5.SelectedTabFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
-            this.tabControl5.Size = new System.Drawing.Size(803, 135);
+            this.tabControl5.Size = new System.Drawing.Size(803, 108);
             this.tabControl5.Style = DevComponents.DotNetBar.eTabStripStyle.Office2007Dock;
             this.tabControl5.TabIndex = 26;
             this.tabControl5.TabLayoutType = DevComponents.DotNetBar.eTabLayoutType.FixedWithNavigationBox;
@@ -1002,6 +1000,7 @@ namespace MelneTia
                 this.toolStripButton_modify,
                 this.toolStripButton_rewrite});
             this.toolStrip28.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.toolStrip28.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip28.Name = "toolStrip28";
 
             this.toolStripButton_modify.Name = "toolStripButton_modify";
@@ -1027,6 +1026,7 @@ namespace MelneTia
                 this.toolStripButton29,
                 this.toolStripButton31,
                 this.toolStripButton34});
+            this.toolStrip16.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip16.Name = "toolStrip16";
 
             this.toolStripButton18.Name = "toolStripButton18";
@@ -1142,6 +1142,7 @@ namespace MelneTia
                 this.toolStripButton145,
                 this.toolStripDropDownButton1,
                 this.toolStripButton_eraser});
+            this.toolStrip33.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip33.Name = "toolStrip33";
 
             this.toolStripButton50.Name = "toolStripButton50";
@@ -1278,11 +1279,11 @@ namespace MelneTia
                 this.toolStripButton_vopen,
                 this.checkBox_Apply,
                 this.checkBox_sendVideo,
-                this.checkBox_sendAudio,
-                this.buttonItem188,
-                this.buttonItem189});
-            this.ribbonBar14.Location = new System.Drawing.Point(9, 139);
-            this.ribbonBar14.Size = new System.Drawing.Size(803, 27);
+                this.checkBox_sendAudio});
+            this.ribbonBar14.Location = new System.Drawing.Point(9, 112);
+            this.ribbonBar14.Size = new System.Drawing.Size(803, 54);
+            this.ribbonBar14.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
+            this.ribbonBar14.AutoSize = false;
             this.ribbonBar14.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.ribbonBar14.Name = "ribbonBar14";
             this.ribbonBar14.Text = "Chat";
@@ -1345,14 +1346,6 @@ namespace MelneTia
 
             this.checkBox_sendAudio.Name = "checkBox_sendAudio";
             this.checkBox_sendAudio.Text = "发送音频";
-
-            this.buttonItem188.Name = "buttonItem188";
-            this.buttonItem188.Text = "展开功能区";
-            this.buttonItem188.Click += new System.EventHandler(this.buttonItem188_Click);
-
-            this.buttonItem189.Name = "buttonItem189";
-            this.buttonItem189.Text = "折叠功能区";
-            this.buttonItem189.Click += new System.EventHandler(this.buttonItem189_Click);
 
             this.expandableSplitter2.BackColor2 = System.Drawing.Color.FromArgb(101, 147, 207);
             this.expandableSplitter2.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
@@ -1487,6 +1480,7 @@ namespace MelneTia
                 this.toolStripButton113,
                 this.toolStripButton114,
                 this.toolStripButton74});
+            this.toolStrip30.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip30.Name = "toolStrip30";
 
             this.toolStripButton109.Name = "toolStripButton109";
@@ -1551,6 +1545,7 @@ namespace MelneTia
 
             this.toolStrip10.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.toolStripButton17});
+            this.toolStrip10.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip10.Name = "toolStrip10";
 
             this.toolStripButton17.Name = "toolStripButton17";
@@ -1565,6 +1560,7 @@ namespace MelneTia
                 this.buttonItem150,
                 this.buttonItem151,
                 this.buttonItem152});
+            this.ribbonBar11.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar11.Name = "ribbonBar11";
             this.ribbonBar11.Text = "Whiteboard";
 
@@ -1620,6 +1616,7 @@ namespace MelneTia
                 this.toolStripButton168,
                 this.toolStripButton169});
             this.toolStrip37.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.toolStrip37.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip37.Name = "toolStrip37";
 
             this.toolStripButton167.Name = "toolStripButton167";
@@ -1643,6 +1640,7 @@ namespace MelneTia
                 this.toolStripButton147,
                 this.toolStripButton149,
                 this.toolStripButton47});
+            this.toolStrip32.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip32.Name = "toolStrip32";
 
             this.toolStripButton146.Name = "toolStripButton146";
@@ -1961,6 +1959,7 @@ namespace MelneTia
             this.toolStrip19.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.toolStripButton45,
                 this.toolStripButton46});
+            this.toolStrip19.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip19.Name = "toolStrip19";
 
             this.toolStripButton45.Name = "toolStripButton45";
@@ -2014,6 +2013,7 @@ namespace MelneTia
             this.toolStrip25.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.toolStripTextBox1,
                 this.toolStripButton69});
+            this.toolStrip25.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip25.Name = "toolStrip25";
 
             this.toolStripTextBox1.Name = "toolStripTextBox1";
@@ -2100,6 +2100,7 @@ namespace MelneTia
                 this.toolStripButton70,
                 this.toolStripButton72,
                 this.toolStripButton73});
+            this.toolStrip29.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip29.Name = "toolStrip29";
 
             this.toolStripDropDownButton2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -2210,6 +2211,7 @@ namespace MelneTia
             this.toolStrip11.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.toolStripButton30,
                 this.toolStripButton136});
+            this.toolStrip11.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip11.Name = "toolStrip11";
 
             this.toolStripButton30.Name = "toolStripButton30";
@@ -2236,6 +2238,7 @@ namespace MelneTia
                 this.toolStripButton162,
                 this.toolStripButton166});
             this.toolStrip36.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.toolStrip36.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip36.Name = "toolStrip36";
 
             this.toolStripButton35.Name = "toolStripButton35";
@@ -2271,6 +2274,7 @@ namespace MelneTia
                 this.toolStripButton1,
                 this.toolStripButton96,
                 this.toolStripButton98});
+            this.ToolStrip_PreScript.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ToolStrip_PreScript.Name = "ToolStrip_PreScript";
 
             this.tsbtn_PreScript.Name = "tsbtn_PreScript";
@@ -2372,12 +2376,12 @@ namespace MelneTia
             this.tabItem26.Click += new System.EventHandler(this.tabItem26_Click);
 
             this.tabItem39.Name = "tabItem39";
-            this.tabItem39.Text = "";
             this.tabItem39.AttachedControl = this.tabControlPanel18;
+            this.tabItem39.Text = "视频下载";
 
             this.tabItem57.Name = "tabItem57";
-            this.tabItem57.Text = "";
             this.tabItem57.AttachedControl = this.tabControlPanel27;
+            this.tabItem57.Text = "网页浏览";
 
             this.tabControlPanel19.Controls.Add(this.dataGridView14);
             this.tabControlPanel19.TabItem = this.tabItem58;
@@ -2519,6 +2523,7 @@ namespace MelneTia
                 this.toolStripButton158,
                 this.toolStripButton159,
                 this.toolStripButton153});
+            this.toolStrip35.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip35.Name = "toolStrip35";
 
             this.toolStripButton158.Name = "toolStripButton158";
@@ -2552,6 +2557,7 @@ namespace MelneTia
                 this.toolStripButtonRfsh,
                 this.toolStripButton152,
                 this.toolStripButton163});
+            this.toolStrip39.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip39.Name = "toolStrip39";
 
             this.toolStripButton154.Name = "toolStripButton154";
@@ -2594,6 +2600,7 @@ namespace MelneTia
                 this.toolStripButton157,
                 this.toolStripButton5,
                 this.toolStripLabel_status});
+            this.toolStrip13.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip13.Name = "toolStrip13";
 
             this.toolStripLabeCaption.Name = "toolStripLabeCaption";
@@ -2716,6 +2723,7 @@ namespace MelneTia
             this.toolStrip24.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.toolStripButton42,
                 this.toolStripButton43});
+            this.toolStrip24.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip24.Name = "toolStrip24";
 
             this.toolStripButton42.Name = "toolStripButton42";
@@ -2838,6 +2846,7 @@ namespace MelneTia
                 this.toolStripButton44,
                 this.toolStripButton79,
                 this.toolStripButton84});
+            this.toolStrip5.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip5.Name = "toolStrip5";
 
             this.toolStripButton44.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -3180,6 +3189,7 @@ namespace MelneTia
                 this.toolStripLabel_MID,
                 this.toolStripLabel_filePath,
                 this.toolStripLabel_filedesc});
+            this.toolStrip26.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip26.Name = "toolStrip26";
 
             this.toolStripButton92.Name = "toolStripButton92";
@@ -3549,6 +3559,7 @@ namespace MelneTia
                 this.button_video5,
                 this.toolStripButton_yinpin4,
                 this.button_close5});
+            this.toolStrip23.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip23.Name = "toolStrip23";
 
             this.labelName4.Name = "labelName4";
@@ -3587,6 +3598,7 @@ namespace MelneTia
                 this.button_video4,
                 this.toolStripButton_yinpin3,
                 this.button_close4});
+            this.toolStrip22.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip22.Name = "toolStrip22";
 
             this.labelName3.Name = "labelName3";
@@ -3625,6 +3637,7 @@ namespace MelneTia
                 this.button_video3,
                 this.toolStripButton_yinpin2,
                 this.button_close3});
+            this.toolStrip21.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip21.Name = "toolStrip21";
 
             this.labelName2.Name = "labelName2";
@@ -3663,6 +3676,7 @@ namespace MelneTia
                 this.button_video2,
                 this.toolStripButton_yinpin1,
                 this.button_close2});
+            this.toolStrip20.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip20.Name = "toolStrip20";
 
             this.labelName1.Name = "labelName1";
@@ -3710,6 +3724,7 @@ namespace MelneTia
                 this.toolStripButton78,
                 this.toolStripButton85,
                 this.toolStripButton86});
+            this.toolStrip31.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip31.Name = "toolStrip31";
 
             this.toolStripLabel_roomowner.Name = "toolStripLabel_roomowner";
@@ -3803,6 +3818,7 @@ namespace MelneTia
                 this.buttonItem7,
                 this.buttonItem8,
                 this.buttonItem138});
+            this.ribbonBar8.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar8.Name = "ribbonBar8";
             this.ribbonBar8.Text = "Home";
 
@@ -3827,6 +3843,7 @@ namespace MelneTia
                 this.buttonItem10,
                 this.buttonItem12,
                 this.buttonItem186});
+            this.ribbonBar9.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar9.Name = "ribbonBar9";
             this.ribbonBar9.Text = "Examination";
 
@@ -3980,6 +3997,7 @@ namespace MelneTia
                 this.buttonItem132,
                 this.buttonItem133,
                 this.buttonItem24});
+            this.ribbonBar4.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar4.Name = "ribbonBar4";
             this.ribbonBar4.Text = "Simulated Examination";
             this.ribbonBar4.MouseHover += new System.EventHandler(this.ribbonBar4_MouseHover);
@@ -4448,6 +4466,7 @@ namespace MelneTia
                 this.buttonItem116,
                 this.buttonItem117,
                 this.buttonItem118});
+            this.ribbonBar5.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar5.Name = "ribbonBar5";
             this.ribbonBar5.Text = "Random Papers";
 
@@ -4467,6 +4486,7 @@ namespace MelneTia
                 this.buttonItem119,
                 this.buttonItem120,
                 this.buttonItem121});
+            this.ribbonBar10.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar10.Name = "ribbonBar10";
             this.ribbonBar10.Text = "Customized Papers";
 
@@ -4493,6 +4513,7 @@ namespace MelneTia
                 this.buttonItem154,
                 this.buttonItem182,
                 this.buttonItem183});
+            this.ribbonBar2.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar2.Name = "ribbonBar2";
             this.ribbonBar2.Text = "Teacher";
 
@@ -4542,6 +4563,7 @@ namespace MelneTia
                 this.buttonItem23,
                 this.buttonItem179,
                 this.buttonItem153});
+            this.ribbonBar3.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar3.Name = "ribbonBar3";
             this.ribbonBar3.Text = "Scores";
 
@@ -4580,6 +4602,7 @@ namespace MelneTia
                 this.buttonItem166,
                 this.buttonItem159,
                 this.buttonItem169});
+            this.ribbonBar12.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.ribbonBar12.Name = "ribbonBar12";
             this.ribbonBar12.Text = "Account";
 
@@ -4929,10 +4952,6 @@ namespace MelneTia
             this.ToolStripMenuItem_delete.Text = "删除文件";
             this.ToolStripMenuItem_delete.Click += new System.EventHandler(this.ToolStripMenuItem_delete_Click);
 
-            this.tabItem27.Name = "tabItem27";
-            this.tabItem27.Text = "AV课件下载";
-            this.tabItem27.AttachedControl = this.tabControlPanel18;
-
             this.openFileDialog1.FileName = "openFileDialog1";
 
             this.openFileDialog2.FileName = "openFileDialog2";
@@ -5070,7 +5089,9 @@ namespace MelneTia
             this.toolStripMenuItem15.Click += new System.EventHandler(this.toolStripMenuItem15_Click);
 
             this.contextMenuStrip8.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.toolStripMenuItem16});
+                this.toolStripMenuItem16,
+                this.buttonItem188,
+                this.buttonItem189});
             this.contextMenuStrip8.Name = "contextMenuStrip8";
             this.contextMenuStrip8.Size = new System.Drawing.Size(196, 26);
 
@@ -5080,6 +5101,14 @@ namespace MelneTia
             this.toolStripMenuItem16.Text = "功能区最小化";
             this.toolStripMenuItem16.ToolTipText = "功能区最小化";
             this.toolStripMenuItem16.Click += new System.EventHandler(this.toolStripMenuItem16_Click);
+
+            this.buttonItem188.Name = "buttonItem188";
+            this.buttonItem188.Text = "展开功能区";
+            this.buttonItem188.Click += new System.EventHandler(this.buttonItem188_Click);
+
+            this.buttonItem189.Name = "buttonItem189";
+            this.buttonItem189.Text = "折叠功能区";
+            this.buttonItem189.Click += new System.EventHandler(this.buttonItem189_Click);
 
             this.balloonTip1.SetBalloonCaption(this.webBrowser2, "系统提示:");
             this.balloonTip1.SetBalloonText(this.webBrowser2, "请让浏览器允许访问Javascript脚本！");
@@ -5101,10 +5130,6 @@ namespace MelneTia
             this.timer3.Enabled = true;
             this.timer3.Interval = 1000;
             this.timer3.Tick += new System.EventHandler(this.timer3_Tick);
-
-            this.tabItem35.Name = "tabItem35";
-            this.tabItem35.Text = "tabItem35";
-            this.tabItem35.AttachedControl = this.tabControlPanel27;
 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.InactiveCaption;
