@@ -29,6 +29,8 @@ namespace MelneTia
 
         public bool IsUserClose = true;
 
+        public static bool IsSrceenCut;
+
         ArrayList userInClassRoom = new ArrayList();
 
         bool Encoder = false;
@@ -172,6 +174,7 @@ namespace MelneTia
             tabItem42.Visible = false;
             backgroundWorker1.WorkerReportsProgress = true;
             backgroundWorker1.WorkerSupportsCancellation = true;
+            backgroundWorker1.RunWorkerAsync();
         }
 
         private void InitializeWB()
@@ -363,6 +366,23 @@ namespace MelneTia
         {
             clientCon.SendWBMSG(wbmsg);
         }
+        private void ClassRoomForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (IsUserClose && MessageBox.Show("是否确定要退出?", "系统提示:", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK)
+            {
+                e.Cancel = true;
+                return;
+            }
+            DisposeAV();
+            clientCon.LogoutclassRoom();
+            UnRegisterEventHandler();
+            refreshOnlineUsers_Out();
+            if (threadLoading.IsAlive)
+            {
+                threadLoading.Abort();
+            }
+        }
+
         private void DisposeAV()
         {
             try
@@ -508,22 +528,22 @@ namespace MelneTia
             {
                 switch (media.mediaControlType)
                 {
-                    case MediaControlType.PlayMedia:
+                    case MediaControlType.Open:
                         if (IsInsideFolder(str, str + media.fileName))
                         {
                             axWindowsMediaPlayer.URL = str + media.fileName;
                         }
                         break;
-                    case MediaControlType.ContiunuMedia:
+                    case MediaControlType.Play:
                         axWindowsMediaPlayer.Ctlcontrols.play();
                         break;
-                    case MediaControlType.PauseMedia:
+                    case MediaControlType.Pause:
                         axWindowsMediaPlayer.Ctlcontrols.pause();
                         break;
-                    case MediaControlType.StopMedia:
+                    case MediaControlType.Stop:
                         axWindowsMediaPlayer.Ctlcontrols.stop();
                         break;
-                    case MediaControlType.ChangeTime:
+                    case MediaControlType.SetTime:
                         axWindowsMediaPlayer.Ctlcontrols.currentPosition = media.time;
                         break;
                 }
