@@ -827,7 +827,7 @@ namespace MelneTia
             tabItem33.Visible = false;
             tabItem49.Visible = false;
 
-            if (richTextBox_send.TextLength > 0)//发送框有内容才发送
+            if (richTextBox_send.Rtf.ToString().Length > 188)//richtextbox空的时候是188个字符根据不同电脑可能有差异
             {
                 clientCon.SendChatMSG(richTextBox_send.Rtf);
                 richTextBox_send.Text = "";

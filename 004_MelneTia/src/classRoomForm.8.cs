@@ -836,7 +836,7 @@ namespace MelneTia
             // Only messages whose RTF text is longer than 188 characters are sent. The RTF header
             // alone counts toward that length, so the limit applies to the whole RTF string, not
             // the visible text.
-            if (exRichTextBoxTSend.TextLength > 0)
+            if (exRichTextBoxTSend.Rtf.ToString().Length > 188)
             {
                 tabControl1.SelectedTab = tabItemTLec;
                 // The RTF itself is sent rather than the plain text, so font, colour, bold and

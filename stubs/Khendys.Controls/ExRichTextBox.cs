@@ -1,9 +1,9 @@
 // Stand-in for Khendys.Controls.ExRichTextBox: a RichTextBox that appends RTF at its end and
 // inserts an image at the caret (as an RTF picture, PNG data). Its Rtf writes the text run by run
 // (font, style, size, colour) with other than ASCII characters as \u escapes, in the layout the
-// Windows rich edit control writes (header, font table led by the box's own font, generator,
-// view kind), so that the length the program compares with an empty box's (188 for 宋体, 175 for
-// Arial) means the same here; AppendRtf adds the text of an RTF document run by run: Mono's
+// Windows rich edit control writes (header, font table led by the box's own font, the default
+// font as 宋体, generator, view kind), so that the length the program compares with an empty
+// box's (188 for 宋体, 175 for Arial) means the same here; AppendRtf adds the text of an RTF document run by run: Mono's
 // RichTextBox writes Chinese characters in a form it cannot read back and loses the paragraph
 // breaks of RTF it inserts.
 using System.Collections.Generic;
@@ -38,7 +38,8 @@ namespace Khendys.Controls
                 int selectionStart = SelectionStart, selectionLength = SelectionLength;
                 string text = Text;
                 List<string> fonts = new List<string> { Font.Name };
-                string boxFont = Font.OriginalFontName ?? Font.Name;   // Mono names a missing font by its fallback
+                // Mono names a missing font by its fallback; the default font is 宋体 on the Chinese systems the program was made for
+                string boxFont = Font.Equals(Control.DefaultFont) ? "宋体" : Font.OriginalFontName ?? Font.Name;
                 List<Color> colors = new List<Color>();
                 StringBuilder body = new StringBuilder();
                 for (int start = 0, end; start < text.Length; start = end)
