@@ -3,9 +3,9 @@
 // (font, style, size, colour) with other than ASCII characters as \u escapes, in the layout the
 // Windows rich edit control writes (header, font table led by the box's own font, the default
 // font as 宋体, generator, view kind), so that the length the program compares with an empty
-// box's (188 for 宋体, 175 for Arial) means the same here; AppendRtf adds the text of an RTF document run by run: Mono's
-// RichTextBox writes Chinese characters in a form it cannot read back and loses the paragraph
-// breaks of RTF it inserts.
+// box's (188 for 宋体, 175 for Arial) means the same here. AppendRtf adds the text of an RTF
+// document run by run: Mono's RichTextBox writes Chinese characters in a form it cannot read back
+// and loses the paragraph breaks of RTF it inserts.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
