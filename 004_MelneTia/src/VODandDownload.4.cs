@@ -809,7 +809,7 @@ namespace MelneTia
         }
 
         /// <summary>录制视频</summary>
-        private void toolStripButton16_Click(object sender, EventArgs e)
+        private void ToolStripMenuItem1_openvideo_Click(object sender, EventArgs e)
         {
             // Recording starts only when chooseDevice reports a usable device.
             if (chooseDevice())
