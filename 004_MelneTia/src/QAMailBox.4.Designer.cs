@@ -68,9 +68,7 @@ namespace MelneTia
             this.dataGridViewLinkColumn6.HeaderText = "批注";
             this.dataGridViewLinkColumn6.Name = "dataGridViewLinkColumn6";
             this.dataGridViewLinkColumn6.ReadOnly = true;
-            this.dataGridViewLinkColumn6.Text = "批注";
             this.dataGridViewLinkColumn6.ToolTipText = "批注";
-            this.dataGridViewLinkColumn6.UseColumnTextForLinkValue = true;
             this.dataGridViewLinkColumn6.Width = 60;
             // 
             // ModifyAuthorization
@@ -78,9 +76,7 @@ namespace MelneTia
             this.ModifyAuthorization.HeaderText = "修改";
             this.ModifyAuthorization.Name = "ModifyAuthorization";
             this.ModifyAuthorization.ReadOnly = true;
-            this.ModifyAuthorization.Text = "修改";
             this.ModifyAuthorization.ToolTipText = "修改";
-            this.ModifyAuthorization.UseColumnTextForLinkValue = true;
             this.ModifyAuthorization.Width = 40;
             // 
             // dataGridViewLinkColumn7
@@ -92,9 +88,7 @@ namespace MelneTia
             this.dataGridViewLinkColumn7.Name = "dataGridViewLinkColumn7";
             this.dataGridViewLinkColumn7.ReadOnly = true;
             this.dataGridViewLinkColumn7.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.dataGridViewLinkColumn7.Text = "删除";
             this.dataGridViewLinkColumn7.ToolTipText = "删除";
-            this.dataGridViewLinkColumn7.UseColumnTextForLinkValue = true;
             this.dataGridViewLinkColumn7.Width = 40;
             // 
             // TExplain2
