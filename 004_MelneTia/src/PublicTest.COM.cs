@@ -22,6 +22,7 @@ using System;
 				System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode();
 				node.Tag=row1["ID"];
 				node.Text=row1["className"].ToString();
+				this.treeView4.Nodes.Add(node);
 				node.ImageIndex = 0;
 				node.SelectedImageIndex = 0;
 				string src2 = "Type=1 and class="+System.Convert.ToInt32(row1["ID"].ToString());

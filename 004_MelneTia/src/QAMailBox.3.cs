@@ -131,10 +131,10 @@ namespace MelneTia
                         dset2 = wsPub.CourseSelectionListPub_courseCode(strCourse);
 
                         dtbl2 = dset2.Tables[0];
-                        DataRow drow2 = dtbl2.Rows[0];
 
                         if (dtbl2.Rows.Count > 0)
                         {
+                            DataRow drow2 = dtbl2.Rows[0];
                             String courseType = drow2["collegeName"].ToString();
                             String dean_authorizeto = drow2["authorizeto"].ToString();
                             String deanID = drow2["deanID"].ToString();
@@ -438,6 +438,7 @@ namespace MelneTia
         private void QAMailBox_Load(object sender, EventArgs e)
         {
             Control.CheckForIllegalCrossThreadCalls = false;//解决线程调用问题
+            shareDoc = new ShareDoc();
 
             string userID = classRoom.classRoomOwnerName.ToString();
             string userName = classRoom.classRoomName.ToString();
@@ -830,7 +831,7 @@ namespace MelneTia
 
         private void toolStripButton16_Click(object sender, EventArgs e)
         {
-            if (toolStripTextBox_ID.Text == "")
+            if (!int.TryParse(toolStripTextBox_ID.Text.Trim(), out int number))
             {
                 MessageBox.Show("输入题号才能查答案!");
                 return;

@@ -759,6 +759,7 @@
             this.tabControlPanel24.SuspendLayout();
             this.bar1.SuspendLayout();
             this.tabControlPanel18.SuspendLayout();
+            this.tabControlPanel29.SuspendLayout();
             this.tabControlPanel35.SuspendLayout();
             this.panelEx6.SuspendLayout();
             this.tabControlPanel40.SuspendLayout();
@@ -818,7 +819,6 @@
             this.toolStrip18.SuspendLayout();
             this.toolStrip19.SuspendLayout();
             this.toolStrip9.SuspendLayout();
-            this.tabControlPanel27.SuspendLayout();
             this.SuspendLayout();
             // 
             // panel1
@@ -1027,11 +1027,13 @@
             this.tabControl5.TabLayoutType = DevComponents.DotNetBar.eTabLayoutType.FixedWithNavigationBox;
             this.tabControl5.Text = "tabControl5";
             this.tabControl5.Controls.Add(this.tabControlPanel21);
+            this.tabControl5.Controls.Add(this.tabControlPanel29);
             this.tabControl5.Controls.Add(this.tabControlPanel22);
             this.tabControl5.Controls.Add(this.tabControlPanel23);
             this.tabControl5.Controls.Add(this.tabControlPanel24);
             this.tabControl5.Controls.Add(this.tabControlPanel40);
             this.tabControl5.Tabs.Add(this.tabItem30);
+            this.tabControl5.Tabs.Add(this.tabItem39);
             this.tabControl5.Tabs.Add(this.tabItem31);
             this.tabControl5.Tabs.Add(this.tabItem32);
             this.tabControl5.Tabs.Add(this.tabItem33);
@@ -1078,6 +1080,28 @@
             this.tabItem30.Name = "tabItem30";
             this.tabItem30.Text = "即时消息";
             this.tabItem30.Tooltip = "Send text instant messages here.";
+            // 
+            // tabControlPanel29
+            // 
+            this.tabControlPanel29.Dock = DockStyle.Fill;
+            this.tabControlPanel29.Location = new Point(0, 25);
+            this.tabControlPanel29.Name = "tabControlPanel29";
+            this.tabControlPanel29.Padding = new Padding(1);
+            this.tabControlPanel29.Size = new Size(200, 391);
+            this.tabControlPanel29.Style.BackColor1.Color = Color.FromArgb(253, 253, 254);
+            this.tabControlPanel29.Style.BackColor2.Color = Color.FromArgb(157, 188, 227);
+            this.tabControlPanel29.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.tabControlPanel29.Style.BorderColor.Color = Color.FromArgb(146, 165, 199);
+            this.tabControlPanel29.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.tabControlPanel29.Style.GradientAngle = 90;
+            this.tabControlPanel29.TabIndex = 10;
+            this.tabControlPanel29.TabItem = this.tabItem39;
+            this.tabControlPanel29.Controls.Add(this.webBrowser1);
+            // 
+            // webBrowser1
+            // 
+            this.webBrowser1.Name = "webBrowser1";
+            this.webBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // tabControlPanel22
             // 
@@ -1330,6 +1354,12 @@
             // 
             this.richTextBox_translation.Name = "richTextBox_translation";
             this.richTextBox_translation.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // tabItem39
+            // 
+            this.tabItem39.Name = "tabItem39";
+            this.tabItem39.Text = "文档共享";
+            this.tabItem39.AttachedControl = this.tabControlPanel29;
             // 
             // tabItem31
             // 
@@ -3875,7 +3905,17 @@
             this.tabControlPanel18.Style.GradientAngle = 90;
             this.tabControlPanel18.TabIndex = 1;
             this.tabControlPanel18.TabItem = this.tabItem27;
+            this.tabControlPanel18.Controls.Add(this.treeView4);
             this.tabControlPanel18.Controls.Add(this.dataGridView4);
+            // 
+            // treeView4
+            // 
+            this.treeView4.LineColor = System.Drawing.Color.Empty;
+            this.treeView4.Location = new System.Drawing.Point(0, 0);
+            this.treeView4.Name = "treeView4";
+            this.treeView4.Size = new System.Drawing.Size(121, 97);
+            this.treeView4.TabIndex = 0;
+            this.treeView4.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // dataGridView4
             // 
@@ -3899,6 +3939,7 @@
             this.dataGridView4.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView4.Size = new System.Drawing.Size(181, 338);
             this.dataGridView4.TabIndex = 3;
+            this.dataGridView4.Dock = System.Windows.Forms.DockStyle.Right;
             this.dataGridView4.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.nameDataGridViewTextBoxColumn2});
             this.dataGridView4.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView4_CellDoubleClick);
@@ -4113,7 +4154,6 @@
             this.tabControl3.TabLayoutType = eTabLayoutType.FixedWithNavigationBox;
             this.tabControl3.Text = "tabControl3";
             this.tabControl3.Controls.Add(this.tabControlPanel2);
-            this.tabControl3.Controls.Add(this.tabControlPanel29);
             this.tabControl3.Controls.Add(this.tabControlPanel3);
             this.tabControl3.Tabs.Add(this.tabItem19);
             this.tabControl3.Tabs.Add(this.tabItem28);
@@ -4267,21 +4307,6 @@
             this.toolStripButton61.Size = new Size(73, 22);
             this.toolStripButton61.Text = "邀请同学";
             this.toolStripButton61.Click += new System.EventHandler(this.toolStripButton61_Click);
-            // 
-            // tabControlPanel29
-            // 
-            this.tabControlPanel29.Dock = DockStyle.Fill;
-            this.tabControlPanel29.Location = new Point(0, 25);
-            this.tabControlPanel29.Name = "tabControlPanel29";
-            this.tabControlPanel29.Padding = new Padding(1);
-            this.tabControlPanel29.Size = new Size(200, 391);
-            this.tabControlPanel29.Style.BackColor1.Color = Color.FromArgb(253, 253, 254);
-            this.tabControlPanel29.Style.BackColor2.Color = Color.FromArgb(157, 188, 227);
-            this.tabControlPanel29.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            this.tabControlPanel29.Style.BorderColor.Color = Color.FromArgb(146, 165, 199);
-            this.tabControlPanel29.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom;
-            this.tabControlPanel29.Style.GradientAngle = 90;
-            this.tabControlPanel29.TabIndex = 10;
             // 
             // tabControlPanel3
             // 
@@ -5650,11 +5675,6 @@
             // 
             this.openFileDialog3.FileName = "openFileDialog3";
             // 
-            // tabItem39
-            // 
-            this.tabItem39.Name = "tabItem39";
-            this.tabItem39.Text = "";
-            // 
             // backgroundWorker1
             // 
             this.backgroundWorker1.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker1_ProgressChanged);
@@ -6432,19 +6452,6 @@
             this.tabControlPanel27.Style.GradientAngle = 90;
             this.tabControlPanel27.TabIndex = 3;
             this.tabControlPanel27.TabItem = this.tabItem35;
-            this.tabControlPanel27.Controls.Add(this.treeView4);
-            // 
-            // treeView4
-            // 
-            this.treeView4.LineColor = System.Drawing.Color.Empty;
-            this.treeView4.Location = new System.Drawing.Point(0, 0);
-            this.treeView4.Name = "treeView4";
-            this.treeView4.Size = new System.Drawing.Size(121, 97);
-            this.treeView4.TabIndex = 0;
-            // 
-            // webBrowser1
-            // 
-            this.webBrowser1.Name = "webBrowser1";
             // 
             // buttonItem32
             // 
@@ -6560,6 +6567,8 @@
             this.bar1.PerformLayout();
             this.tabControlPanel18.ResumeLayout(false);
             this.tabControlPanel18.PerformLayout();
+            this.tabControlPanel29.ResumeLayout(false);
+            this.tabControlPanel29.PerformLayout();
             this.tabControlPanel35.ResumeLayout(false);
             this.tabControlPanel35.PerformLayout();
             this.panelEx6.ResumeLayout(false);
@@ -6661,8 +6670,6 @@
             this.toolStrip19.PerformLayout();
             this.toolStrip9.ResumeLayout(false);
             this.toolStrip9.PerformLayout();
-            this.tabControlPanel27.ResumeLayout(false);
-            this.tabControlPanel27.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

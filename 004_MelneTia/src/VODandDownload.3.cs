@@ -402,6 +402,10 @@ namespace MelneTia
             this.tabItem32.Visible = false;
             this.tabItem33.Visible = false;
             this.tabItem49.Visible = false;
+            webBrowser1.ObjectForScripting = this;
+            webBrowser1.DocumentText = ShareDoc.HtmlDoc;
+            shareDoc = new ShareDoc();
+            shareDoc.Doc = webBrowser1.Document;
             string UN = classRoom.classRoomOwnerName.ToString();
             string CN = classRoom.classRoomName.ToString();
             this.tabControl3.SelectedTab = tabItem19;
@@ -777,7 +781,7 @@ namespace MelneTia
         //显示答案
         private void toolStripButton16_Click(object sender, EventArgs e)
         {
-            if (toolStripTextBox_ID.Text == "")
+            if (!int.TryParse(toolStripTextBox_ID.Text.Trim(), out int number))
             {
                 MessageBox.Show("输入题号才能查答案!");
             }
