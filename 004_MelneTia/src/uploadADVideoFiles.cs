@@ -84,7 +84,7 @@ namespace MelneTia
                 // Int32.MaxValue, so files of 2 GiB or more go no further than here.
                 int fileLength = Convert.ToInt32(objfile.Length.ToString());
                 textBox_size.ReadOnly = true;
-                string fname = fdlg.FileName.Substring(fdlg.FileName.LastIndexOf("\\") + 1);
+                string fname = Path.GetFileName(fdlg.FileName);
                 // The *.flv filter keeps a dot in the chosen name. A name with no dot gives
                 // LastIndexOf -1, and Substring(-1) throws.
                 string fextension = fname.Substring(fname.LastIndexOf("."));
@@ -117,7 +117,7 @@ namespace MelneTia
         {
             // Acts only when a full path is shown. After a duplicate is found the field is
             // emptied, so this click does nothing.
-            if (textBox_uploadedFile.Text.Contains("\\"))
+            if (textBox_uploadedFile.Text.Contains(Path.DirectorySeparatorChar.ToString()))
             {
                 // A click while an upload is running cancels it instead of starting another.
                 if (isBusy)
@@ -140,7 +140,7 @@ namespace MelneTia
                         String uploadUrl = websiteIP + fileType + "/";
 
                         string sourceFilePath = fdlg.FileName;
-                        string fname = sourceFilePath.Substring(sourceFilePath.LastIndexOf("\\") + 1);
+                        string fname = Path.GetFileName(sourceFilePath);
                         textBox_filePath.Text = fname;
 
                         Service1 rssService = new Service1();

@@ -112,7 +112,7 @@ namespace MelneTia
                 GC.Collect();
                 textBox_size.ReadOnly = true;
                 //上传前先复制一份到 media 下，方便预览正在上传的文件
-                string sFileName = fdlg.FileName.Substring(fdlg.FileName.LastIndexOf("\\") + 1); 
+                string sFileName = Path.GetFileName(fdlg.FileName); 
                 
                 // The copy into temp\media is skipped when the chosen file already is that preview
                 // copy, because copying a file onto itself fails even with overwrite on.
@@ -132,10 +132,10 @@ namespace MelneTia
                 MessageBox.Show("课件名称不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            // Only a path picked in the file dialog holds a backslash. A name built by the link
+            // Only a path picked in the file dialog holds a path separator. A name built by the link
             // label, like "lesson.mp3", has none, so it takes the else branch: it saves the
             // catalogue row and uploads nothing.
-            if (textBox_uploadedFile.Text.Contains( "\\"))
+            if (textBox_uploadedFile.Text.Contains(Path.DirectorySeparatorChar.ToString()))
             {
                 // While an upload runs, a second click on this button cancels it. Both buttons are
                 // then hidden until the completion handler shows them again.
@@ -153,7 +153,7 @@ namespace MelneTia
                     string URI = "http://media.example/AVDownload/";
                     string FileName = fdlg.FileName;
                     string strFileName;
-                    strFileName = FileName.Substring((FileName.LastIndexOf("\\") + 1));
+                    strFileName = Path.GetFileName(FileName);
                     this.textBox1.Text = strFileName;
                     //-----------------------------查找是否已经存在-------------------------------
                     WebReference.Service1 webService = new MelneTia.WebReference.Service1();
@@ -355,7 +355,7 @@ namespace MelneTia
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // This builds a file name for a recorded clip from the item name, for example "Unit 1"
-            // becomes "Unit 1.mp3". With no backslash, confirming saves only the catalogue row.
+            // becomes "Unit 1.mp3". With no path separator, confirming saves only the catalogue row.
             textBox_uploadedFile.Text = textBox_fileDesc.Text.Trim() + ".mp3";
         }
 

@@ -67,9 +67,8 @@ namespace MelneTia
                     return;
                 }
                 this.textBox_size.ReadOnly = true;
-                // This takes the name after the last backslash, for example "lesson.swf" from
-                // "C:\a\lesson.swf".
-                string str1 = fdlg.FileName.Substring(fdlg.FileName.LastIndexOf("\\") + 1);
+                // This takes the file name, for example "lesson.swf" from "C:\a\lesson.swf".
+                string str1 = Path.GetFileName(fdlg.FileName);
                 string str2 = str1.Substring(str1.LastIndexOf("."));
                 // The description is the file name without its extension. Replace removes every
                 // occurrence of the extension text, so "lesson.swf" becomes "lesson".
@@ -83,7 +82,7 @@ namespace MelneTia
                 int count = dt.Rows.Count;
                 if (count > 0)
                 {
-                    // Clearing textBox_uploadedFile removes the backslash that
+                    // Clearing textBox_uploadedFile removes the path separator that
                     // button_confirmupload_Click looks for, so a duplicate cannot be confirmed.
                     this.textBox_fileDesc.Text = "";
                     this.textBox_uploadedFile.Text = "";
@@ -102,7 +101,7 @@ namespace MelneTia
                 string teacherName = this.textBox_teacher.Text.Trim();
                 string ftpServer = "http://www.coursefiles.example/AVDownload/" + teacherName + "/";
                 string filePath = fdlg.FileName;
-                string textFileName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                string textFileName = Path.GetFileName(filePath);
                 this.textBox_filePath.Text = textFileName;
                 string sourcefiles = fdlg.FileName;
                 string desPath = filePath.Replace(textFileName, "");
@@ -172,9 +171,9 @@ namespace MelneTia
             if (this.checkBox1.Checked == true)
             {
 
-                // A backslash shows that a full path was picked through the dialog. Without one,
+                // A path separator shows that a full path was picked through the dialog. Without one,
                 // the click does nothing.
-                if (this.textBox_uploadedFile.Text.Contains("\\"))
+                if (this.textBox_uploadedFile.Text.Contains(Path.DirectorySeparatorChar.ToString()))
                 {
 
                     // While a transfer is running, this button cancels it instead of starting a
@@ -196,7 +195,7 @@ namespace MelneTia
                             string ftpServer = "http://www.coursefiles.example/AVDownload/" + ftpCatalog + "/";
 
                             string filePath = fdlg.FileName;
-                            string textFileName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                            string textFileName = Path.GetFileName(filePath);
                             this.textBox_filePath.Text = textFileName;
                             Service1 ws = new Service1();
                             // The duplicate check is repeated at confirm time because a file with
@@ -288,7 +287,7 @@ namespace MelneTia
             }
             else
             {
-            if (this.textBox_uploadedFile.Text.Contains("\\"))
+            if (this.textBox_uploadedFile.Text.Contains(Path.DirectorySeparatorChar.ToString()))
             {
 
                 if (isBusy)
@@ -309,7 +308,7 @@ namespace MelneTia
 
                         string ftpServer = "http://www.coursefiles.example/AVDownload/" + ftpCatalog + "/";
                         string fileFullPath = fdlg.FileName;
-                        string textFileName = fileFullPath.Substring(fileFullPath.LastIndexOf("\\") + 1);
+                        string textFileName = Path.GetFileName(fileFullPath);
                         this.textBox_filePath.Text = textFileName;
                         Service1 ws = new Service1();
                         DataSet ds = ws.materials4Downloading4C_FileName(textFileName, textBox_authorizeto.Text.ToString().Trim());

@@ -59,7 +59,7 @@ namespace MelneTia
                 int fileSizeInt = Convert.ToInt32(fileInfo.Length.ToString());
                 textBox_size.ReadOnly = true;
                 string filePath = fdlg.FileName;
-                string filePathName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                string filePathName = Path.GetFileName(filePath);
                 // Takes the extension from the last dot, including the dot. A name with no dot
                 // makes LastIndexOf return -1 and Substring throw.
                 string filePathEx = filePathName.Substring(filePathName.LastIndexOf("."));
@@ -87,9 +87,9 @@ namespace MelneTia
         private void button_confirmupload_Click(object sender, EventArgs e)
         {
             
-                // Only a full path from the file dialog contains a backslash. After a duplicate is
+                // Only a full path from the file dialog contains a path separator. After a duplicate is
                 // found the box is cleared, and this click then does nothing.
-                if(textBox_uploadedFile.Text.Contains("\\"))
+                if(textBox_uploadedFile.Text.Contains(Path.DirectorySeparatorChar.ToString()))
                 {
                 // While an upload is in progress the same button acts as cancel. CancelAsync still
                 // raises UploadFileCompleted, which resets isBusy again.
@@ -109,7 +109,7 @@ namespace MelneTia
                             string ic = "sharedFiles";
                             string serverPath = "http://media.example/AVDownload/" + ic + "/";
                             string sourcePath = fdlg.FileName;
-                            string rarFileName = sourcePath.Substring(sourcePath.LastIndexOf("\\") + 1);
+                            string rarFileName = Path.GetFileName(sourcePath);
                             textBox_filePath.Text = rarFileName;
                             Service1 ws = new Service1();
                             // Checks for duplicates a second time just before uploading, because

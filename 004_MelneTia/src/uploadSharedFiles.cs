@@ -83,7 +83,7 @@ namespace MelneTia
                     return;
                 }
                 this.textBox_size.ReadOnly = true;
-                string fileName = fdlg.FileName.Substring(fdlg.FileName.LastIndexOf("\\") + 1);
+                string fileName = Path.GetFileName(fdlg.FileName);
                 string fileType = fileName.Substring(fileName.LastIndexOf("."));
                 this.textBox_fileDesc.Text = fileName.Replace(fileType, ""); ;
 
@@ -114,7 +114,7 @@ namespace MelneTia
                 string mystr = "sharedFiles";
                 var uploadpath = "http://files.example/AVDownload/" + mystr + "/";
                 string fileurl = fdlg.FileName;
-                string filename = fileurl.Substring(fileurl.LastIndexOf("\\") + 1);
+                string filename = Path.GetFileName(fileurl);
                 textBox_filePath.Text = filename;
                 string fileurl1 = fdlg.FileName;
                 //根据路径压缩
@@ -184,7 +184,7 @@ namespace MelneTia
         }
         private void button_confirmupload_Click(object sender, EventArgs e)
         {
-            if (textBox_uploadedFile.Text.Contains("\\"))
+            if (textBox_uploadedFile.Text.Contains(Path.DirectorySeparatorChar.ToString()))
             {
                 if (isBusy == true)
                 {
@@ -205,7 +205,7 @@ namespace MelneTia
                         string mystr = "sharedFiles";
                         var uploadpath = "http://files.example/AVDownload/" + mystr + "/";
                         string fileurl = fdlg.FileName;
-                        string filename = fileurl.Substring(fileurl.LastIndexOf("\\") + 1);
+                        string filename = Path.GetFileName(fileurl);
                         textBox_filePath.Text = filename;
                         MelneTia.WebReference.Service1 clMaterial4DownloadingPath = new MelneTia.WebReference.Service1();
                         DataSet dddmaterials = clMaterial4DownloadingPath.materials4Downloading4C_FileName(filename, this.textBox_authorizeto.Text.Trim());
