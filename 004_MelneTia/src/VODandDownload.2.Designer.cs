@@ -1538,6 +1538,8 @@
             // 
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.ReadOnly = true;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.iDDataGridViewTextBoxColumn4,
                         this.mediaNameDataGridViewTextBoxColumn2,
@@ -2504,6 +2506,8 @@
             // 
             this.dataGridView7.Name = "dataGridView7";
             this.dataGridView7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView7.AllowUserToAddRows = false;
+            this.dataGridView7.ReadOnly = true;
             this.dataGridView7.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.iDDataGridViewTextBoxColumn6,
                         this.fileNameDataGridViewTextBoxColumn2,
@@ -3213,6 +3217,8 @@
             // 
             this.dataGridView14.Name = "dataGridView14";
             this.dataGridView14.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView14.AllowUserToAddRows = false;
+            this.dataGridView14.ReadOnly = true;
             this.dataGridView14.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.dataGridViewTextBoxColumn32,
                         this.dataGridViewTextBoxColumn33,
