@@ -3285,8 +3285,8 @@ namespace MelneTia
             // 
             // dataGridViewTextBoxColumn119
             // 
-            this.dataGridViewTextBoxColumn119.DataPropertyName = "executer";
-            this.dataGridViewTextBoxColumn119.HeaderText = "执行人";
+            this.dataGridViewTextBoxColumn119.DataPropertyName = "dispatcher";
+            this.dataGridViewTextBoxColumn119.HeaderText = "派发人";
             this.dataGridViewTextBoxColumn119.Name = "dataGridViewTextBoxColumn119";
             this.dataGridViewTextBoxColumn119.ReadOnly = true;
             this.dataGridViewTextBoxColumn119.Width = 80;

@@ -55,6 +55,7 @@ namespace MelneTia
             {
                 dr = dt.NewRow();
                 dr["fatherID"] = 0;
+                dr["dispatcher"] = user;
                 dr["regDate"] = DateTime.Now.ToString();
                 dr["authorizeto"] = ws.UserInfo_userName(user).Tables[0].Rows[0]["authorizeto"].ToString();
                 dt.Rows.Add(dr);
