@@ -1296,6 +1296,7 @@ namespace MelneTia
             this.buttonItem_mycourses.Name = "buttonItem_mycourses";
             this.buttonItem_mycourses.SubItemsExpandWidth = 14;
             this.buttonItem_mycourses.Text = "我的课程";
+            this.buttonItem_mycourses.Click += new System.EventHandler(this.buttonX1_Click);
             // 
             // buttonItem_students
             // 
@@ -1303,6 +1304,7 @@ namespace MelneTia
             this.buttonItem_students.Name = "buttonItem_students";
             this.buttonItem_students.SubItemsExpandWidth = 14;
             this.buttonItem_students.Text = "缴费信息";
+            this.buttonItem_students.Click += new System.EventHandler(this.buttonX2_Click);
             // 
             // panelEx7
             // 
