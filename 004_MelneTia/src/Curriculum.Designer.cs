@@ -2410,7 +2410,7 @@ namespace MelneTia
             this.buttonItem13.ImagePaddingHorizontal = 8;
             this.buttonItem13.Name = "buttonItem13";
             this.buttonItem13.SubItemsExpandWidth = 14;
-            this.buttonItem13.Text = "删除教学大纲";
+            this.buttonItem13.Text = "删除教学进度";
             this.buttonItem13.Click += new System.EventHandler(this.buttonItem13_Click_1);
             // 
             // buttonItem40
@@ -2418,7 +2418,7 @@ namespace MelneTia
             this.buttonItem40.ImagePaddingHorizontal = 8;
             this.buttonItem40.Name = "buttonItem40";
             this.buttonItem40.SubItemsExpandWidth = 14;
-            this.buttonItem40.Text = "删除教学进度";
+            this.buttonItem40.Text = "删除教学大纲";
             this.buttonItem40.Click += new System.EventHandler(this.buttonItem40_Click);
             // 
             // buttonItem28
