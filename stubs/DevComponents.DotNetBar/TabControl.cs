@@ -30,8 +30,8 @@ namespace DevComponents.DotNetBar
         public bool AutoHideSystemBox { get; set; }
 
         /// <summary>
-        /// The selected tab. A hidden tab may be selected: its page shows once the tab is made
-        /// visible.
+        /// The selected tab. A hidden tab may be selected: its page shows (the code shows a page
+        /// of a hidden tab so, e.g. the orders page to a student).
         /// </summary>
         public new TabItem SelectedTab
         {
@@ -39,7 +39,7 @@ namespace DevComponents.DotNetBar
             set
             {
                 selected = value;
-                ShowSelected();
+                UpdatePages();
             }
         }
 
@@ -81,7 +81,7 @@ namespace DevComponents.DotNetBar
             foreach (TabItem item in Tabs)
             {
                 TabPage page = item.AttachedControl as TabPage;
-                if (item.Visible && page != null) pages.Add(page);
+                if ((item.Visible || item == selected) && page != null) pages.Add(page);
             }
             bool changed = false;
             updating = true;
