@@ -1296,6 +1296,7 @@ namespace MelneTia
             this.buttonItem_mycourses.Name = "buttonItem_mycourses";
             this.buttonItem_mycourses.SubItemsExpandWidth = 14;
             this.buttonItem_mycourses.Text = "我的课程";
+            this.buttonItem_mycourses.Click += new System.EventHandler(this.buttonX1_Click);
             // 
             // buttonItem_students
             // 
@@ -1303,6 +1304,7 @@ namespace MelneTia
             this.buttonItem_students.Name = "buttonItem_students";
             this.buttonItem_students.SubItemsExpandWidth = 14;
             this.buttonItem_students.Text = "缴费信息";
+            this.buttonItem_students.Click += new System.EventHandler(this.buttonX2_Click);
             // 
             // panelEx7
             // 
@@ -2408,7 +2410,7 @@ namespace MelneTia
             this.buttonItem13.ImagePaddingHorizontal = 8;
             this.buttonItem13.Name = "buttonItem13";
             this.buttonItem13.SubItemsExpandWidth = 14;
-            this.buttonItem13.Text = "删除教学大纲";
+            this.buttonItem13.Text = "删除教学进度";
             this.buttonItem13.Click += new System.EventHandler(this.buttonItem13_Click_1);
             // 
             // buttonItem40
@@ -2416,7 +2418,7 @@ namespace MelneTia
             this.buttonItem40.ImagePaddingHorizontal = 8;
             this.buttonItem40.Name = "buttonItem40";
             this.buttonItem40.SubItemsExpandWidth = 14;
-            this.buttonItem40.Text = "删除教学进度";
+            this.buttonItem40.Text = "删除教学大纲";
             this.buttonItem40.Click += new System.EventHandler(this.buttonItem40_Click);
             // 
             // buttonItem28
@@ -3285,8 +3287,8 @@ namespace MelneTia
             // 
             // dataGridViewTextBoxColumn119
             // 
-            this.dataGridViewTextBoxColumn119.DataPropertyName = "executer";
-            this.dataGridViewTextBoxColumn119.HeaderText = "执行人";
+            this.dataGridViewTextBoxColumn119.DataPropertyName = "dispatcher";
+            this.dataGridViewTextBoxColumn119.HeaderText = "派发人";
             this.dataGridViewTextBoxColumn119.Name = "dataGridViewTextBoxColumn119";
             this.dataGridViewTextBoxColumn119.ReadOnly = true;
             this.dataGridViewTextBoxColumn119.Width = 80;
