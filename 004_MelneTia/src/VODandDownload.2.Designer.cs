@@ -42,6 +42,7 @@
             this.ToolStripMenuItem_deleteAVCourse = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_sizeForTeacher = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStripUserList = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.toolStripMenuItemOut = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_stuInfo = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip_video = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItem_deleteVideo = new System.Windows.Forms.ToolStripMenuItem();
@@ -67,7 +68,7 @@
             this.panelEx_pic1 = new DevComponents.DotNetBar.PanelEx();
             this.pictureBox_video1 = new System.Windows.Forms.PictureBox();
             this.tabItem28 = new DevComponents.DotNetBar.TabItem(this.components);
-            this.tabItem27 = new DevComponents.DotNetBar.TabItem(this.components);
+            this.tabItem7 = new DevComponents.DotNetBar.TabItem(this.components);
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItem_rename = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_del = new System.Windows.Forms.ToolStripMenuItem();
@@ -355,6 +356,13 @@
             this.buttonItem4 = new DevComponents.DotNetBar.ButtonItem();
             this.buttonItem5 = new DevComponents.DotNetBar.ButtonItem();
             this.ribbonPanel9 = new DevComponents.DotNetBar.RibbonPanel();
+            this.ribbonPanel7 = new DevComponents.DotNetBar.RibbonPanel();
+            this.ribbonBar7 = new DevComponents.DotNetBar.RibbonBar();
+            this.buttonItem112 = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem113 = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem114 = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem185 = new DevComponents.DotNetBar.ButtonItem();
+            this.ribbonTabItem7 = new DevComponents.DotNetBar.RibbonTabItem();
             this.ribbonTabItem9 = new DevComponents.DotNetBar.RibbonTabItem();
             this.ribbonBar9 = new DevComponents.DotNetBar.RibbonBar();
             this.buttonItem9 = new DevComponents.DotNetBar.ButtonItem();
@@ -793,6 +801,7 @@
             this.ribbonPanel6.SuspendLayout();
             this.ribbonBar6.SuspendLayout();
             this.ribbonPanel9.SuspendLayout();
+            this.ribbonPanel7.SuspendLayout();
             this.ribbonBar9.SuspendLayout();
             this.tabControlPanel16.SuspendLayout();
             this.toolStrip1.SuspendLayout();
@@ -1475,7 +1484,7 @@
             this.tabControl1.Tabs.Add(this.tabItem24);
             this.tabControl1.Tabs.Add(this.tabItem6);
             this.tabControl1.Tabs.Add(this.tabItem22);
-            this.tabControl1.Tabs.Add(this.tabItem27);
+            this.tabControl1.Tabs.Add(this.tabItem7);
             this.tabControl1.Tabs.Add(this.tabItem42);
             // 
             // tabControlPanel1
@@ -3910,7 +3919,7 @@
             this.tabControlPanel18.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) | DevComponents.DotNetBar.eBorderSide.Bottom)));
             this.tabControlPanel18.Style.GradientAngle = 90;
             this.tabControlPanel18.TabIndex = 1;
-            this.tabControlPanel18.TabItem = this.tabItem27;
+            this.tabControlPanel18.TabItem = this.tabItem7;
             this.tabControlPanel18.Controls.Add(this.treeView4);
             this.tabControlPanel18.Controls.Add(this.dataGridView4);
             // 
@@ -4013,11 +4022,12 @@
             this.tabItem22.Text = "预约实时答疑";
             this.tabItem22.Click += new System.EventHandler(this.tabItem22_Click);
             // 
-            // tabItem27
+            // tabItem7
             // 
-            this.tabItem27.AttachedControl = this.tabControlPanel18;
-            this.tabItem27.Name = "tabItem27";
-            this.tabItem27.Text = "AV课件下载";
+            this.tabItem7.AttachedControl = this.tabControlPanel18;
+            this.tabItem7.Name = "tabItem7";
+            this.tabItem7.Text = "AV课件下载";
+            this.tabItem7.Click += new System.EventHandler(this.tabItem7_Click);
             // 
             // tabItem42
             // 
@@ -4601,7 +4611,9 @@
             this.ribbonControl1.Controls.Add(this.ribbonPanel6);
             this.ribbonControl1.Controls.Add(this.ribbonPanel1);
             this.ribbonControl1.Controls.Add(this.ribbonPanel9);
+            this.ribbonControl1.Controls.Add(this.ribbonPanel7);
             this.ribbonControl1.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+                        this.ribbonTabItem7,
                         this.ribbonTabItem9,
                         this.ribbonTabItem1,
                         this.ribbonTabItem6,
@@ -4736,6 +4748,60 @@
             this.buttonItem176.Text = "与老师单独交流";
             this.buttonItem176.Click += new System.EventHandler(this.buttonItem176_Click);
             // 
+            // ribbonPanel7
+            // 
+            this.ribbonPanel7.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.ribbonPanel7.Controls.Add(this.ribbonBar7);
+            this.ribbonPanel7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonPanel7.Location = new System.Drawing.Point(0, 25);
+            this.ribbonPanel7.Name = "ribbonPanel7";
+            this.ribbonPanel7.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            this.ribbonPanel7.Size = new System.Drawing.Size(1026, 77);
+            this.ribbonPanel7.TabIndex = 7;
+            this.ribbonPanel7.Visible = false;
+            // 
+            // ribbonBar7
+            // 
+            this.ribbonBar7.AutoOverflowEnabled = true;
+            this.ribbonBar7.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+                        this.buttonItem112,
+                        this.buttonItem113,
+                        this.buttonItem114,
+                        this.buttonItem185});
+            this.ribbonBar7.Location = new System.Drawing.Point(3, 0);
+            this.ribbonBar7.Name = "ribbonBar7";
+            this.ribbonBar7.Size = new System.Drawing.Size(1020, 74);
+            this.ribbonBar7.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.ribbonBar7.TabIndex = 0;
+            this.ribbonBar7.Text = "Video Control";
+            // 
+            // buttonItem112
+            // 
+            this.buttonItem112.Name = "buttonItem112";
+            this.buttonItem112.Text = "发送视频";
+            this.buttonItem112.Tooltip = "Send Realtime  Video";
+            this.buttonItem112.Click += new System.EventHandler(this.buttonItem112_Click_1);
+            // 
+            // buttonItem113
+            // 
+            this.buttonItem113.Name = "buttonItem113";
+            this.buttonItem113.Text = "停止发送视频";
+            this.buttonItem113.Tooltip = "Close Video";
+            this.buttonItem113.Click += new System.EventHandler(this.buttonItem113_Click);
+            // 
+            // buttonItem114
+            // 
+            this.buttonItem114.Name = "buttonItem114";
+            this.buttonItem114.Text = "音频";
+            this.buttonItem114.Tooltip = "Audio Configuaration";
+            this.buttonItem114.Click += new System.EventHandler(this.buttonItem114_Click);
+            // 
+            // buttonItem185
+            // 
+            this.buttonItem185.Name = "buttonItem185";
+            this.buttonItem185.Text = "音视频设置";
+            this.buttonItem185.Click += new System.EventHandler(this.buttonItem185_Click);
+            // 
             // ribbonPanel9
             // 
             this.ribbonPanel9.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
@@ -4834,6 +4900,13 @@
             this.buttonItem183.Name = "buttonItem183";
             this.buttonItem183.Text = "老师答疑";
             this.buttonItem183.Click += new System.EventHandler(this.buttonItem183_Click);
+            // 
+            // ribbonTabItem7
+            // 
+            this.ribbonTabItem7.Name = "ribbonTabItem7";
+            this.ribbonTabItem7.Panel = this.ribbonPanel7;
+            this.ribbonTabItem7.Text = "音视频控制";
+            this.ribbonTabItem7.Tooltip = "Audio-Video Panel";
             // 
             // ribbonTabItem9
             // 
@@ -4992,9 +5065,17 @@
             this.contextMenuStripUserList.Name = "contextMenuStripUserList";
             this.contextMenuStripUserList.Size = new Size(149, 114);
             this.contextMenuStripUserList.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                        this.toolStripMenuItemOut,
                         this.ToolStripMenuItem_stuInfo,
                         this.ToolStripMenuItem_onetoone,
                         this.ToolStripMenuItem_enlist});
+            // 
+            // toolStripMenuItemOut
+            // 
+            this.toolStripMenuItemOut.Name = "toolStripMenuItemOut";
+            this.toolStripMenuItemOut.Size = new Size(148, 22);
+            this.toolStripMenuItemOut.Text = "终止AV交流";
+            this.toolStripMenuItemOut.Click += new System.EventHandler(this.toolStripMenuItemOut_Click);
             // 
             // ToolStripMenuItem_stuInfo
             // 
@@ -6630,6 +6711,7 @@
             this.ribbonBar6.ResumeLayout(false);
             this.ribbonBar6.PerformLayout();
             this.ribbonPanel9.ResumeLayout(false);
+            this.ribbonPanel7.ResumeLayout(false);
             this.ribbonBar9.ResumeLayout(false);
             this.ribbonBar9.PerformLayout();
             this.tabControlPanel16.ResumeLayout(false);
@@ -6679,5 +6761,15 @@
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private DevComponents.DotNetBar.TabItem tabItem7;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemOut;
+        private DevComponents.DotNetBar.RibbonPanel ribbonPanel7;
+        private DevComponents.DotNetBar.RibbonBar ribbonBar7;
+        private DevComponents.DotNetBar.ButtonItem buttonItem112;
+        private DevComponents.DotNetBar.ButtonItem buttonItem113;
+        private DevComponents.DotNetBar.ButtonItem buttonItem114;
+        private DevComponents.DotNetBar.ButtonItem buttonItem185;
+        private DevComponents.DotNetBar.RibbonTabItem ribbonTabItem7;
     }
 }

@@ -1,0 +1,118 @@
+using System;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelneTia;
+using NetMSG;
+using Xunit;
+
+namespace MelneTia.Tests
+{
+    // The VOD and download room (VODandDownload) as the main window opens it, against the stand-ins.
+    public class VodTests : IClassFixture<StandIns>
+    {
+        const int VodCourse = 6;   // VOD101, the seed's "点播与下载" course
+        readonly StandIns fixture;
+        public VodTests(StandIns fixture) { this.fixture = fixture; }
+
+        class Side : IDisposable
+        {
+            public ClientConnection cc;
+            public VODandDownload form;
+            public T Get<T>(string field) => (T)typeof(VODandDownload).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            public void Dispose()
+            {
+                Ui.Run(() => { if (form != null && !form.IsDisposed) { form.Close(); form.Dispose(); } });
+                // the program leaves the classroom server when it exits: the test closes the socket
+                ((Socket)typeof(ClientConnection).GetField("sock", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cc)).Close();
+            }
+        }
+
+        // Curriculum: log in (Connect), enter the room (LoginclassRoom) and open the form as
+        // clientCon_LoginclassRoomSuccessful does for "vodanddownload": the owner with (con, room, user), others with (con, room).
+        Side Enter(string name, int id, int course = VodCourse)
+        {
+            var side = new Side { cc = new ClientConnection("127.0.0.1", fixture.ClassroomPort, fixture.ClassroomPort) };
+            var logged = new ManualResetEvent(false);
+            var entered = new ManualResetEvent(false);
+            ClassRoom room = null;
+            side.cc.LoginResult += (ok, n) => { if (ok) logged.Set(); };
+            side.cc.LoginclassRoomSuccessful += r => { room = r; entered.Set(); };
+            var user = new User { userName = name, userPWD = "123456", userID = id, usertype = name.StartsWith("teacher") ? UserType.Teacher : UserType.Student };
+            Assert.True(side.cc.Connect(user));
+            Assert.True(logged.WaitOne(10000));
+            side.cc.LoginclassRoom(course, "");
+            Assert.True(entered.WaitOne(10000));
+            side.form = Ui.Run(() =>
+            {
+                VODandDownload f = room.classRoomOwnerName.ToLower() == user.userName.ToLower() ? new VODandDownload(side.cc, room, user) : new VODandDownload(side.cc, room);
+                f.Show();
+                return f;
+            });
+            return side;
+        }
+
+        static object Prop(object o, string name) => o.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).GetValue(o);
+
+        static string[] Members(Side s) => Ui.Run(() => s.Get<ListView>("listView_userlist").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+
+        [Fact]
+        public void OpenTheRoomAndItsMemberList()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")), string.Join(",", Members(t)));
+                Assert.True(Ui.WaitFor(() => Members(s).Contains("teacher1") && Members(s).Contains("student1")), string.Join(",", Members(s)));
+                Assert.Equal("《点播与下载》点播与下载", Ui.Run(() => s.form.Text));
+            }
+        }
+
+        [Fact]
+        public void RoomChat()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")));
+                Ui.Run(() => { t.Get<RichTextBox>("richTextBox_send").Text = "同学们好"; t.Get<Button>("button_Send").PerformClick(); });
+                Assert.True(Ui.WaitFor(() => s.Get<RichTextBox>("richTextBox_receive").Text.Contains("同学们好")), Ui.Run(() => s.Get<RichTextBox>("richTextBox_receive").Text));
+            }
+        }
+
+        [Fact]
+        public void UrlPush()
+        {
+            const string url = "http://www.telletro.example/lesson1.aspx";
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")));
+                Ui.Run(() => { t.Get<ToolStripComboBox>("toolStripComboBox_Url").Text = url; t.Get<ToolStripButton>("toolStripButton_goto").PerformClick(); });
+                Assert.True(Ui.WaitFor(() => s.Get<ToolStripComboBox>("toolStripComboBox_Url").Text == url));
+                Assert.Same(Ui.Run(() => s.Get<object>("tabItem6")), Ui.Run(() => Prop(s.Get<object>("tabControl1"), "SelectedTab")));
+            }
+        }
+
+        [Fact]
+        public void Kick()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                var kicked = new ManualResetEvent(false);
+                s.cc.OutContrl += () => kicked.Set();   // Curriculum closes the room on it
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")));
+                Ui.Run(() =>
+                {
+                    ListView list = t.Get<ListView>("listView_userlist");
+                    list.Items.Cast<ListViewItem>().First(i => i.Text == "student1").Selected = true;
+                    t.Get<ToolStripMenuItem>("toolStripMenuItemOut").PerformClick();
+                });
+                Assert.True(kicked.WaitOne(10000));
+            }
+        }
+    }
+}
