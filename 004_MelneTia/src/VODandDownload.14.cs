@@ -9,6 +9,23 @@ namespace MelneTia
     {
         public static bool IsSrceenCut;
 
+        //关闭窗口：停止音视频，退出教室（主窗口请出或取消教室时 IsUserClose 为 false，不再询问）
+        private void VODandDownload_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (IsUserClose && MessageBox.Show("是否确定要退出?", "系统提示:", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK)
+            {
+                e.Cancel = true;
+                return;
+            }
+            DisposeAV();
+            clientCon.LogoutclassRoom();
+            UnRegisterEventHandler();
+            if (threadLoading.IsAlive)
+            {
+                threadLoading.Abort();
+            }
+        }
+
         //课程资源：载入云资源库和本课资源的目录
         private void tabItem23_Click(object sender, EventArgs e)
         {

@@ -6563,6 +6563,7 @@
             this.Controls.Add(this.ribbonControl1);
             this.Load += new System.EventHandler(this.VODandDownload_Load);
             this.Shown += new System.EventHandler(this.VODandDownload_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VODandDownload_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabControl3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_video1)).EndInit();
