@@ -24,7 +24,7 @@ namespace MelneTia.Tests
             public T Get<T>(string field) => (T)typeof(VODandDownload).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
             public void Dispose()
             {
-                Ui.Run(() => { if (form != null && !form.IsDisposed) { form.Close(); form.Dispose(); } });
+                Ui.Run(() => { if (form != null && !form.IsDisposed) { form.IsUserClose = false; form.Close(); form.Dispose(); } });
                 // the program leaves the classroom server when it exits: the test closes the socket
                 ((Socket)typeof(ClientConnection).GetField("sock", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cc)).Close();
             }
@@ -54,6 +54,9 @@ namespace MelneTia.Tests
             return side;
         }
 
+        // a click on a ribbon or menu item (the DotNetBar stand-in's items are menu items)
+        static void Click(Side s, string item) => ((ToolStripItem)s.Get<object>(item)).PerformClick();
+
         static object Prop(object o, string name) => o.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).GetValue(o);
 
         static string[] Members(Side s) => Ui.Run(() => s.Get<ListView>("listView_userlist").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
@@ -67,7 +70,25 @@ namespace MelneTia.Tests
                 Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")), string.Join(",", Members(t)));
                 Assert.True(Ui.WaitFor(() => Members(s).Contains("teacher1") && Members(s).Contains("student1")), string.Join(",", Members(s)));
                 Assert.Equal("《点播与下载》点播与下载", Ui.Run(() => s.form.Text));
+                Assert.Empty(Ui.Run(() => Application.OpenForms.OfType<LoadingForm>().ToArray()));
+                // the student closes the room and confirms: the teacher's list drops them
+                Ui.Post(() => s.form.Close());
+                Answer(true, "是否确定要退出");
+                Assert.True(Ui.WaitFor(() => s.form.IsDisposed));
+                Assert.True(Ui.WaitFor(() => !Members(t).Contains("student1")), string.Join(",", Members(t)));
             }
+        }
+
+        // checks the text of the MessageBox that comes and presses its first (OK, Yes) or second (Cancel, No) button
+        static void Answer(bool first, string text)
+        {
+            Assert.True(Ui.WaitFor(() => Ui.MessageBoxText() != null), "no message box");
+            Assert.Contains(text, Ui.MessageBoxText());
+            Ui.Run(() =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "MessageBoxForm");
+                ((Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).Where(b => b != null).ElementAt(first ? 0 : 1).PerformClick();
+            });
         }
 
         [Fact]
@@ -112,6 +133,33 @@ namespace MelneTia.Tests
                     t.Get<ToolStripMenuItem>("toolStripMenuItemOut").PerformClick();
                 });
                 Assert.True(kicked.WaitOne(10000));
+            }
+        }
+
+        [Fact]
+        public void TeacherVideoAndAudio()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")));
+                // 音频: on a 64-bit machine it starts microphone, speakers and camera, then opens the sound test
+                foreach (Side side in new[] { t, s })
+                {
+                    Ui.Post(() => Click(side, "buttonItem114"));
+                    Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<recordingtest>().Any()));
+                    Ui.Run(() => Application.OpenForms.OfType<recordingtest>().First().Close());
+                }
+                // the student sees the teacher's camera (a steel-blue picture) and hears the teacher
+                Assert.True(Ui.WaitFor(() =>
+                {
+                    var image = s.Get<PictureBox>("pictureBox_video1").Image as System.Drawing.Bitmap;
+                    if (image == null || image.Width != 160) return false;
+                    // three pixels side by side, away from the camera's moving white bar at one end or the other
+                    Func<int, bool> blue = x => Enumerable.Range(x, 3).Select(i => image.GetPixel(i, 60)).All(c => Math.Abs(c.R - 70) < 16 && Math.Abs(c.G - 130) < 16 && Math.Abs(c.B - 180) < 16);
+                    return blue(10) || blue(147);
+                }));
+                Assert.True(Ui.WaitFor(() => s.Get<Multimedia.WaveOut[]>("waveout")[0].writeTimes > 0));
             }
         }
     }
