@@ -903,6 +903,7 @@ namespace MelneTia
             Service1 wBS_Tmp = new Service1();
             DataSet ds_Tmp = wBS_Tmp.ICAVCenter_TypeAndClass(3, 1711, textBox_authorizeto.Text.Trim());
             DataTable dt_Tmp = ds_Tmp.Tables[0];
+            dataGridView4.DataSource = dt_Tmp;
 
             // This panel height matches the download tab, while exercise pages use 450.
             panelEx2.Size = new System.Drawing.Size(860, 280);

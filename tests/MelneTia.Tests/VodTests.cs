@@ -1,5 +1,8 @@
 using System;
+using System.Data;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
@@ -52,6 +55,59 @@ namespace MelneTia.Tests
                 return f;
             });
             return side;
+        }
+
+        // The file hosts the program downloads from (www.*.example) answer from the web-service stand-in's
+        // files folder: the test points the program's web requests at a proxy that serves that folder.
+        sealed class FileHosts : IDisposable
+        {
+            readonly HttpListener listener = new HttpListener();
+            readonly IWebProxy saved = WebRequest.DefaultWebProxy;
+            public FileHosts(string dir)
+            {
+                int port = StandIns.FreePort();
+                listener.Prefixes.Add("http://*:" + port + "/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    for (HttpListenerContext c; (c = Next()) != null; c.Response.Close())
+                    {
+                        string file = Path.Combine(dir, Uri.UnescapeDataString(c.Request.Url.AbsolutePath).TrimStart('/'));
+                        if (!File.Exists(file)) { c.Response.StatusCode = 404; continue; }
+                        byte[] data = File.ReadAllBytes(file);
+                        c.Response.ContentLength64 = data.Length;
+                        c.Response.OutputStream.Write(data, 0, data.Length);
+                    }
+                }) { IsBackground = true }.Start();
+                WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port) { BypassList = new[] { @"127\.0\.0\.1" } };
+            }
+            HttpListenerContext Next() { try { return listener.GetContext(); } catch (Exception) { return null; } }
+            public void Dispose() { WebRequest.DefaultWebProxy = saved; listener.Close(); }
+        }
+
+        // a row of the web service's table, as the stand-in keeps it
+        DataRow Row(string table, int id)
+        {
+            var ds = new DataSet();
+            ds.ReadXml(fixture.Data);
+            return ds.Tables[table].Select("ID = " + id).FirstOrDefault();
+        }
+
+        // a user's click on a tab (the DotNetBar stand-in's tab control raises the item's Click)
+        static void ClickTab(Side s, string tabControl, string tab)
+        {
+            var control = s.Get<TabControl>(tabControl);
+            object item = s.Get<object>(tab);
+            control.GetType().GetProperty("SelectedTab", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).SetValue(control, item);
+            System.Drawing.Rectangle r = control.GetTabRect(control.SelectedIndex);
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0) });
+        }
+
+        // a user's double-click on a grid cell
+        static void DoubleClickCell(DataGridView grid, int row, string column)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
         }
 
         // a click on a ribbon or menu item (the DotNetBar stand-in's items are menu items)
@@ -134,6 +190,40 @@ namespace MelneTia.Tests
                 });
                 Assert.True(kicked.WaitOne(10000));
             }
+        }
+
+        [Fact]
+        public void AVCentre()
+        {
+            string file = Path.Combine(fixture.Files, "AVDownload", "teacher1", "unit1.wmv"), local = Path.Combine(Application.StartupPath, "temp", "temp", "unit1.wmv");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "wmv data");
+            using (new FileHosts(fixture.Files))
+            using (Side t = Enter("teacher1", 1))
+            {
+                // the AV courseware tab: the course's AV classes and the files to download
+                Ui.Run(() => ClickTab(t, "tabControl1", "tabItem7"));
+                Assert.Equal("第一单元", Ui.Run(() => t.Get<TreeView>("treeView4").Nodes[0].Text));
+                DataGridView grid = t.Get<DataGridView>("dataGridView4");
+                Assert.Equal("课文朗读", Ui.Run(() => grid.Rows[0].Cells[0].Value));
+                Ui.Run(() => DoubleClickCell(grid, 0, "nameDataGridViewTextBoxColumn2"));
+                Assert.Contains("课件初始化完成", Ui.CloseMessageBox());
+                Assert.Equal("wmv data", File.ReadAllText(local));
+                Assert.Equal(1, Row("ICAVCenter", 62)["hits"]);
+                // 目录管理: a new class for the course
+                Ui.Post(() => ((ToolStripItem)t.Get<object>("toolStripButton102")).PerformClick());
+                Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<AVCenterMNG>().Any()));
+                Ui.Run(() =>
+                {
+                    AVCenterMNG mng = Application.OpenForms.OfType<AVCenterMNG>().First();
+                    Form f = mng;
+                    ((TextBox)f.Controls["textBox_className"]).Text = "第二单元";
+                    ((Button)f.Controls["button_addRoot"]).PerformClick();
+                    Assert.Equal(new[] { "第一单元", "第二单元" }, ((TreeView)f.Controls["treeView1"]).Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    ((Button)f.Controls["button_close"]).PerformClick();
+                });
+            }
+            File.Delete(local);
         }
 
         [Fact]
