@@ -2517,6 +2517,7 @@
             this.dataGridView7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView7.AllowUserToAddRows = false;
             this.dataGridView7.ReadOnly = true;
+            this.dataGridView7.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView7.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.iDDataGridViewTextBoxColumn6,
                         this.fileNameDataGridViewTextBoxColumn2,

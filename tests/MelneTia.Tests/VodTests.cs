@@ -110,6 +110,14 @@ namespace MelneTia.Tests
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
         }
 
+        // a user's answer to a file dialog the program opens: the file's path typed in, then Open or Save
+        static void ChooseFile(Func<FileDialog> dialog, string path)
+        {
+            Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog());
+            Assert.True(Ui.WaitFor(() => dialog() != null && ((Form)typeof(CommonDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog())).Visible));
+            Ui.Run(() => { ((ComboBox)field("fileNameComboBox")).Text = path; ((Button)field("openSaveButton")).PerformClick(); });
+        }
+
         // a click on a ribbon or menu item (the DotNetBar stand-in's items are menu items)
         static void Click(Side s, string item) => ((ToolStripItem)s.Get<object>(item)).PerformClick();
 
@@ -224,6 +232,42 @@ namespace MelneTia.Tests
                 });
             }
             File.Delete(local);
+        }
+
+        [Fact]
+        public void MaterialsDownload()
+        {
+            string file = Path.Combine(fixture.Files, "AVDownload", "teacher1", "unit1.rar"), saved = Path.Combine(fixture.Dir, "讲义.rar");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "rar data");
+            using (new FileHosts(fixture.Files))
+            using (Side s = Enter("student1", 2))
+            {
+                Ui.Run(() => ClickTab(s, "tabControl1", "tabItem24"));
+                Ui.Run(() => Click(s, "toolStripButton90"));
+                DataGridView grid = s.Get<DataGridView>("dataGridView7");
+                Assert.Equal(new object[] { "第一单元讲义", "第一单元录像" }, Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["fileNameDataGridViewTextBoxColumn2"].Value).ToArray()));
+                // a free material: student1's exam scores in the course give the right to download it
+                Ui.Post(() => DoubleClickCell(grid, 0, "fileNameDataGridViewTextBoxColumn2"));
+                Ui.Run(() => { });
+                Assert.Null(Ui.MessageBoxText());
+                Assert.Equal("第一单元讲义", Ui.Run(() => s.Get<ToolStripItem>("toolStripLabel_filedesc").Text));
+                Ui.Post(() => Click(s, "toolStripButton7"));
+                Answer(true, "是否确认下载");
+                Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<downloadMaterials>().Any()));
+                downloadMaterials dm = Ui.Run(() => Application.OpenForms.OfType<downloadMaterials>().First());
+                Ui.Post(() => ((Button)((Form)dm).Controls.Find("button_download", true)[0]).PerformClick());
+                ChooseFile(() => (FileDialog)typeof(downloadMaterials).GetField("saveFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dm), saved);
+                Assert.Contains("下载成功", Ui.CloseMessageBox());
+                Assert.Equal("rar data", File.ReadAllText(saved));
+                Assert.Equal(1, Row("materials4Downloading", 61)["downloadtimes"]);
+                // a paid video on demand: student1 is not VIP, so the download is refused and the payment page answers unpaid
+                Ui.Post(() => DoubleClickCell(grid, 1, "fileNameDataGridViewTextBoxColumn2"));
+                Answer(true, "尚未获得VIP权限");
+                Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<tozhifubao_days>().Any()));
+                Ui.Run(() => Application.OpenForms.OfType<tozhifubao_days>().First().Close());
+                Assert.False(Ui.Run(() => s.Get<ToolStripItem>("toolStripButton7").Visible));
+            }
         }
 
         [Fact]
