@@ -118,6 +118,15 @@ namespace MelneTia.Tests
             Ui.Run(() => { ((ComboBox)field("fileNameComboBox")).Text = path; ((Button)field("openSaveButton")).PerformClick(); });
         }
 
+        // a user's double-click on a tree node
+        static void DoubleClickNode(TreeView tree, TreeNode node)
+        {
+            tree.SelectedNode = node;
+            typeof(TreeView).GetMethod("OnNodeMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, 0, 0) });
+        }
+
+        static string[] Texts(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().Select(n => n.Text + "(" + string.Join(",", Texts(n.Nodes)) + ")").ToArray();
+
         // a click on a ribbon or menu item (the DotNetBar stand-in's items are menu items)
         static void Click(Side s, string item) => ((ToolStripItem)s.Get<object>(item)).PerformClick();
 
@@ -267,6 +276,52 @@ namespace MelneTia.Tests
                 Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<tozhifubao_days>().Any()));
                 Ui.Run(() => Application.OpenForms.OfType<tozhifubao_days>().First().Close());
                 Assert.False(Ui.Run(() => s.Get<ToolStripItem>("toolStripButton7").Visible));
+            }
+        }
+
+        [Fact]
+        public void ArticleAndOpenCourseTrees()
+        {
+            using (Side t = Enter("teacher1", 1))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("teacher1")));
+                Ui.Run(() => ClickTab(t, "tabControl1", "tabItem23"));
+                TreeView shared = t.Get<TreeView>("treeView2"), course = t.Get<TreeView>("treeView3");
+                Assert.Equal(new[] { "第一章(第一节())" }, Ui.Run(() => Texts(shared.Nodes)));
+                Assert.Equal(new[] { "第一单元(课文())" }, Ui.Run(() => Texts(course.Nodes)));
+                // a shared section lists its open courses
+                Ui.Run(() => DoubleClickNode(shared, shared.Nodes[0].Nodes[0]));
+                Assert.Equal("点播与下载", Ui.Run(() => t.Get<DataGridView>("dataGridView1").Rows[0].Cells["mediaNameDataGridViewTextBoxColumn2"].Value));
+                // a section of this course lists its articles
+                Ui.Run(() => DoubleClickNode(course, course.Nodes[0].Nodes[0]));
+                Assert.Equal("第一单元", Ui.Run(() => Prop(t.Get<object>("tabItem56"), "Text")));
+                Assert.Equal("课文朗读", Ui.Run(() => t.Get<DataGridView>("dataGridView13").Rows[0].Cells["dataGridViewTextBoxColumn23"].Value));
+            }
+        }
+
+        [Fact]
+        public void AudioLessons()
+        {
+            using (Side t = Enter("teacher1", 1))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("teacher1")));
+                // 答疑信箱, then its 音频课件 page
+                Ui.Run(() => ClickTab(t, "tabControl1", "tabItem6"));
+                Ui.Run(() => ClickTab(t, "tabControl4", "tabItem43"));
+                DataGridView grid = t.Get<DataGridView>("dataGridView14");
+                Assert.Equal("lesson1.mp3", Ui.Run(() => grid.Rows[0].Cells["dataGridViewTextBoxColumn33"].Value));
+                // 修改: the lesson's name
+                Ui.Run(() => DoubleClickCell(grid, 0, "modify1"));
+                Ui.Run(() =>
+                {
+                    Form edit = Application.OpenForms.OfType<editAudioFile>().Single();
+                    Assert.Equal("lesson1.mp3", edit.Controls["textBox_fileName"].Text);
+                    edit.Controls["textBox_fileName"].Text = "第一课.mp3";
+                });
+                Ui.Post(() => ((Button)Application.OpenForms.OfType<editAudioFile>().Single().Controls["button_save"]).PerformClick());
+                Assert.Contains("修改成功", Ui.CloseMessageBox());
+                Assert.Equal("第一课.mp3", Row("AudioFiles", 1)["FileName"]);
+                Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<editAudioFile>().Any()));
             }
         }
 
