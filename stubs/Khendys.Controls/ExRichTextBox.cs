@@ -5,12 +5,17 @@
 // font as 宋体, generator, view kind), so that the length the program compares with an empty
 // box's (188 for 宋体, 175 for Arial) means the same here. AppendRtf adds the text of an RTF
 // document run by run: Mono's RichTextBox writes Chinese characters in a form it cannot read back
-// and loses the paragraph breaks of RTF it inserts.
+// and loses the paragraph breaks of RTF it inserts. A picture (InsertImage, or one in the RTF
+// AppendRtf is given) goes in at the caret and into Rtf as an RTF picture where the box holds it:
+// Mono's box keeps a picture as a character of its own (a PictureTag in its document), writes none
+// into its own RTF, and puts one it reads from inserted RTF at the start of the line or drops it.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Khendys.Controls
@@ -46,6 +51,13 @@ namespace Khendys.Controls
                 {
                     Font font;
                     Color color;
+                    Image picture = PictureAt(this, start);
+                    if (picture != null)
+                    {
+                        body.Append(PictureRtf(picture));
+                        end = start + 1;
+                        continue;
+                    }
                     end = RunEnd(this, text, start, out font, out color);
                     if (!fonts.Contains(font.Name)) fonts.Add(font.Name);
                     if (!colors.Contains(color)) colors.Add(color);
@@ -100,16 +112,86 @@ namespace Khendys.Controls
             for (; end < text.Length; end++)
             {
                 box.Select(end, 1);
-                if (!Equals(box.SelectionFont, font) || box.SelectionColor != color) break;
+                if (!Equals(box.SelectionFont, font) || box.SelectionColor != color || PictureAt(box, end) != null) break;
             }
             return end;
         }
 
+        private const BindingFlags Inside = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        private static object Document(RichTextBox box)
+        {
+            return typeof(TextBoxBase).GetField("document", Inside).GetValue(box);
+        }
+
+        /// <summary>Mono's line, tag and position in the line of the character at index.</summary>
+        private static object[] Find(RichTextBox box, int index)
+        {
+            object[] found = { index, null, null, 0 };
+            Document(box).GetType().GetMethod("CharIndexToLineTag", Inside).Invoke(Document(box), found);
+            return found;
+        }
+
+        /// <summary>The picture (RTF.Picture) the box keeps as the character at index, or null: its tag starts there (tags count from 1).</summary>
+        private static object PictureTagAt(RichTextBox box, int index)
+        {
+            object[] found = Find(box, index);
+            for (object tag = found[2]; tag != null && Member(tag, "Start") <= (int)found[3] + 1; tag = tag.GetType().GetProperty("Next", Inside).GetValue(tag))
+            {
+                FieldInfo picture = tag.GetType().GetField("picture", Inside);
+                if (picture != null && Member(tag, "Start") == (int)found[3] + 1) return picture.GetValue(tag);
+            }
+            return null;
+        }
+
+        private static int Member(object tag, string name)
+        {
+            return (int)tag.GetType().GetProperty(name, Inside).GetValue(tag);
+        }
+
+        private static Image PictureAt(RichTextBox box, int index)
+        {
+            object picture = PictureTagAt(box, index);
+            return picture == null ? null : (Image)picture.GetType().GetMethod("ToImage", Inside).Invoke(picture, null);
+        }
+
+        /// <summary>Puts the picture of an RTF picture group in at the caret, through the document of Mono's box.</summary>
+        private void InsertPicture(string pictureRtf)
+        {
+            object picture;
+            using (RichTextBox reader = new RichTextBox())
+            {
+                reader.SelectedRtf = @"{\rtf1" + pictureRtf + "}";
+                picture = PictureTagAt(reader, 0);
+            }
+            SelectedText = "";
+            int at = SelectionStart;
+            object[] found = Find(this, at);
+            Document(this).GetType().GetMethod("InsertPicture", Inside).Invoke(Document(this), new object[] { found[1], found[3], picture });
+            Select(at + 1, 0);
+        }
+
+        private static string PictureRtf(Image image)
+        {
+            StringBuilder rtf = new StringBuilder();
+            using (MemoryStream png = new MemoryStream())
+            {
+                image.Save(png, ImageFormat.Png);
+                // picwgoal/pichgoal are in twips, 15 to a pixel at 96 dpi.
+                rtf.Append(@"{\pict\pngblip\picw").Append(image.Width).Append(@"\pich").Append(image.Height)
+                    .Append(@"\picwgoal").Append(image.Width * 15).Append(@"\pichgoal").Append(image.Height * 15).Append(' ');
+                foreach (byte b in png.ToArray()) rtf.Append(b.ToString("x2"));
+            }
+            return rtf.Append('}').ToString();
+        }
+
         public void AppendRtf(string rtf)
         {
+            // the pictures go in after the text
+            const string picture = @"\{\\pict[^}]*\}";
             using (RichTextBox source = new RichTextBox())
             {
-                source.Rtf = rtf;
+                source.Rtf = Regex.Replace(rtf, picture, "");
                 string text = source.Text;
                 for (int start = 0, end; start < text.Length; start = end)
                 {
@@ -125,21 +207,16 @@ namespace Khendys.Controls
                 }
                 Select(TextLength, 0);
             }
+            foreach (Match found in Regex.Matches(rtf, picture))
+            {
+                Select(TextLength, 0);
+                InsertPicture(found.Value);
+            }
         }
 
         public void InsertImage(Image image)
         {
-            StringBuilder rtf = new StringBuilder();
-            using (MemoryStream png = new MemoryStream())
-            {
-                image.Save(png, ImageFormat.Png);
-                // picwgoal/pichgoal are in twips, 15 to a pixel at 96 dpi.
-                rtf.Append(@"{\rtf1{\pict\pngblip\picw").Append(image.Width).Append(@"\pich").Append(image.Height)
-                    .Append(@"\picwgoal").Append(image.Width * 15).Append(@"\pichgoal").Append(image.Height * 15).Append(' ');
-                foreach (byte b in png.ToArray()) rtf.Append(b.ToString("x2"));
-            }
-            rtf.Append("}}");
-            SelectedRtf = rtf.ToString();
+            InsertPicture(PictureRtf(image));
         }
     }
 }
