@@ -326,6 +326,48 @@ namespace MelneTia.Tests
         }
 
         [Fact]
+        public void AnswerLookupByQuestionNumber()
+        {
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(s).Contains("student1")));
+                Ui.Run(() => ClickTab(s, "tabControl1", "tabItem6"));
+                foreach (var ask in new[] { new[] { "1", "am" }, new[] { "第一题", "输入题号才能查答案" } })
+                {
+                    Ui.Run(() => s.Get<ToolStripItem>("toolStripTextBox_ID").Text = ask[0]);
+                    Ui.Post(() => Click(s, "toolStripButton16"));
+                    Assert.StartsWith(ask[1], Ui.CloseMessageBox());
+                }
+            }
+        }
+
+        [Fact]
+        public void ChatWithAScreenshot()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")));
+                // 截取当前屏幕: the user drags over an area of the screen and double-clicks in it
+                Ui.Post(() => Click(t, "ToolStripMenuItem_current"));
+                Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<CaptureForm>().Any(f => f.Visible)));
+                Ui.Run(() =>
+                {
+                    CaptureForm capture = Application.OpenForms.OfType<CaptureForm>().First();
+                    Action<string, int, int, int> mouse = (name, x, y, clicks) => typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(capture, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, x, y, 0) });
+                    mouse("OnMouseDown", 100, 100, 1);
+                    mouse("OnMouseMove", 140, 130, 0);
+                    mouse("OnMouseUp", 140, 130, 1);
+                    mouse("OnMouseDoubleClick", 120, 110, 2);
+                });
+                Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<CaptureForm>().Any()));
+                Ui.Run(() => t.Get<Button>("button_Send").PerformClick());
+                // the student's box shows the 40×30 picture
+                Assert.True(Ui.WaitFor(() => ((string)Prop(s.Get<RichTextBox>("richTextBox_receive"), "Rtf")).Contains(@"\pngblip\picw40\pich30")));
+            }
+        }
+
+        [Fact]
         public void TeacherVideoAndAudio()
         {
             using (Side t = Enter("teacher1", 1))
