@@ -29,6 +29,11 @@ namespace MelneTia
         //课程资源：载入云资源库和本课资源的目录
         private void tabItem23_Click(object sender, EventArgs e)
         {
+            // 窗口刚显示时（Shown）还没收到用户所属单位，先用本课程所属单位
+            if (textBox_authorizeto.Text == "")
+            {
+                textBox_authorizeto.Text = new WebReference.Service1().CourseSelectionListPub_courseCode(textBox_roomName.Text.Trim()).Tables[0].Rows[0]["authorizeto"].ToString();
+            }
             treeView2.Nodes.Clear();
             ShowTV2Nodes();
             treeView3.Nodes.Clear();

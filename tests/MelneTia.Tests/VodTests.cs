@@ -284,9 +284,9 @@ namespace MelneTia.Tests
         {
             using (Side t = Enter("teacher1", 1))
             {
-                Assert.True(Ui.WaitFor(() => Members(t).Contains("teacher1")));
-                Ui.Run(() => ClickTab(t, "tabControl1", "tabItem23"));
+                // the room opens on its resources: the shared (cloud) articles and this course's
                 TreeView shared = t.Get<TreeView>("treeView2"), course = t.Get<TreeView>("treeView3");
+                Assert.True(Ui.WaitFor(() => shared.Nodes.Count > 0));
                 Assert.Equal(new[] { "第一章(第一节())" }, Ui.Run(() => Texts(shared.Nodes)));
                 Assert.Equal(new[] { "第一单元(课文())" }, Ui.Run(() => Texts(course.Nodes)));
                 // a shared section lists its open courses
