@@ -8,7 +8,8 @@
 // and loses the paragraph breaks of RTF it inserts. A picture (InsertImage, or one in the RTF
 // AppendRtf is given) goes in at the caret and into Rtf as an RTF picture where the box holds it:
 // Mono's box keeps a picture as a character of its own (a PictureTag in its document), writes none
-// into its own RTF, and puts one it reads from inserted RTF at the start of the line or drops it.
+// into its own RTF, puts one it reads from inserted RTF at the start of the line or drops it, and
+// draws the character instead of the picture, so the box draws its pictures over them.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -51,7 +52,7 @@ namespace Khendys.Controls
                 {
                     Font font;
                     Color color;
-                    Image picture = PictureAt(this, start);
+                    Image picture = text[start] == Placeholder ? PictureAt(this, start) : null;
                     if (picture != null)
                     {
                         body.Append(PictureRtf(picture));
@@ -112,12 +113,13 @@ namespace Khendys.Controls
             for (; end < text.Length; end++)
             {
                 box.Select(end, 1);
-                if (!Equals(box.SelectionFont, font) || box.SelectionColor != color || PictureAt(box, end) != null) break;
+                if (!Equals(box.SelectionFont, font) || box.SelectionColor != color || (text[end] == Placeholder && PictureAt(box, end) != null)) break;
             }
             return end;
         }
 
         private const BindingFlags Inside = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        private const char Placeholder = 'I';   // the character Mono's document holds for a picture
 
         private static object Document(RichTextBox box)
         {
@@ -211,6 +213,23 @@ namespace Khendys.Controls
             {
                 Select(TextLength, 0);
                 InsertPicture(found.Value);
+            }
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == 0x000F) // WM_PAINT
+            {
+                string text = Text;
+                using (Graphics g = CreateGraphics())
+                {
+                    for (int i = text.IndexOf(Placeholder); i >= 0; i = text.IndexOf(Placeholder, i + 1))
+                    {
+                        Image picture = PictureAt(this, i);
+                        if (picture != null) g.DrawImage(picture, GetPositionFromCharIndex(i));
+                    }
+                }
             }
         }
 
