@@ -242,6 +242,11 @@ namespace MelneTia
 
         private void vc_FrameCaptured(Bitmap bitmap)
         {
+            if (this.InvokeRequired)
+            {
+                BeginInvoke(new VideoCapturer.FrameCaptureDelegate(vc_FrameCaptured), bitmap);
+                return;
+            }
             if (!videoSender)
             {
                 return;
@@ -398,6 +403,11 @@ namespace MelneTia
 
         private void clientCon_PhotoReceived(System.Drawing.Bitmap photo)
         {
+            if (this.InvokeRequired)
+            {
+                BeginInvoke(new ClientConnection.PhotoEventHandler(clientCon_PhotoReceived), photo);
+                return;
+            }
             pictureBox_video1.Image = photo;
         }
 
@@ -604,6 +614,11 @@ namespace MelneTia
 
         private void clientCon_VideoMSG(int videoID, byte[] data, byte[] privateData)
         {
+            if (this.InvokeRequired)
+            {
+                BeginInvoke(new ClientConnection.VideoMSGEventHandler(clientCon_VideoMSG), videoID, data, privateData);
+                return;
+            }
             if (videoID < 1 || videoID > 5 || data==null||privateData==null)
             {
                 return;
