@@ -9,9 +9,31 @@ namespace MelneTia
     {
         public static bool IsSrceenCut;
 
+        //关闭窗口：停止音视频，退出教室（主窗口请出或取消教室时 IsUserClose 为 false，不再询问）
+        private void VODandDownload_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (IsUserClose && MessageBox.Show("是否确定要退出?", "系统提示:", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK)
+            {
+                e.Cancel = true;
+                return;
+            }
+            DisposeAV();
+            clientCon.LogoutclassRoom();
+            UnRegisterEventHandler();
+            if (threadLoading.IsAlive)
+            {
+                threadLoading.Abort();
+            }
+        }
+
         //课程资源：载入云资源库和本课资源的目录
         private void tabItem23_Click(object sender, EventArgs e)
         {
+            // 窗口刚显示时（Shown）还没收到用户所属单位，先用本课程所属单位
+            if (textBox_authorizeto.Text == "")
+            {
+                textBox_authorizeto.Text = new WebReference.Service1().CourseSelectionListPub_courseCode(textBox_roomName.Text.Trim()).Tables[0].Rows[0]["authorizeto"].ToString();
+            }
             treeView2.Nodes.Clear();
             ShowTV2Nodes();
             treeView3.Nodes.Clear();

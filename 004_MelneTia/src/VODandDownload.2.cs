@@ -242,6 +242,11 @@ namespace MelneTia
 
         private void vc_FrameCaptured(Bitmap bitmap)
         {
+            if (this.InvokeRequired)
+            {
+                BeginInvoke(new VideoCapturer.FrameCaptureDelegate(vc_FrameCaptured), bitmap);
+                return;
+            }
             if (!videoSender)
             {
                 return;
@@ -398,6 +403,11 @@ namespace MelneTia
 
         private void clientCon_PhotoReceived(System.Drawing.Bitmap photo)
         {
+            if (this.InvokeRequired)
+            {
+                BeginInvoke(new ClientConnection.PhotoEventHandler(clientCon_PhotoReceived), photo);
+                return;
+            }
             pictureBox_video1.Image = photo;
         }
 
@@ -604,6 +614,11 @@ namespace MelneTia
 
         private void clientCon_VideoMSG(int videoID, byte[] data, byte[] privateData)
         {
+            if (this.InvokeRequired)
+            {
+                BeginInvoke(new ClientConnection.VideoMSGEventHandler(clientCon_VideoMSG), videoID, data, privateData);
+                return;
+            }
             if (videoID < 1 || videoID > 5 || data==null||privateData==null)
             {
                 return;
@@ -684,7 +699,12 @@ namespace MelneTia
                        if (1 == VideoDecoder1.DecoderProcessData(data, data.Length))
                         {
                             output = VideoDecoder1.DecoderGetOutputData(out datalen);
-                            vbitmap = new Bitmap(160, 120, 160 * 3, System.Drawing.Imaging.PixelFormat.Format24bppRgb, output);
+                            vbitmap = new Bitmap(160, 120, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                            BitmapData vbd = vbitmap.LockBits(new Rectangle(0, 0, 160, 120), ImageLockMode.WriteOnly, vbitmap.PixelFormat);
+                            byte[] pixels = new byte[160 * 120 * 3];
+                            Marshal.Copy(output, pixels, 0, pixels.Length);
+                            Marshal.Copy(pixels, 0, vbd.Scan0, pixels.Length);
+                            vbitmap.UnlockBits(vbd);
                             copybitmap = (Bitmap)vbitmap.Clone();
                             pictureBox_video1.Image = vbitmap;
                             if(bigVideo[0]!=null)
