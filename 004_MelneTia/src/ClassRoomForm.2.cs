@@ -293,6 +293,11 @@ namespace MelneTia
             if (checkBox_sendVideo.Checked == false) return;
             if (videoSender == false) return;
             if (Encoder == false) return;
+            if (InvokeRequired)
+            {
+                BeginInvoke(new VideoCapturer.FrameCaptureDelegate(vc_FrameCaptured), bitmap);
+                return;
+            }
 
             IntPtr data;
             int length = 0;
@@ -489,6 +494,11 @@ namespace MelneTia
 
         private void clientCon_PhotoReceived(Bitmap photo)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new ClientConnection.PhotoEventHandler(clientCon_PhotoReceived), photo);
+                return;
+            }
             pictureBox_video1.Image = photo;
         }
         private void clientCon_UserApplySpeak(int userID, bool isApply)

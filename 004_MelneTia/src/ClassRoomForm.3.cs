@@ -32,6 +32,11 @@ namespace MelneTia
             {
                 return;
             }
+            if (InvokeRequired)
+            {
+                BeginInvoke(new ClientConnection.VideoMSGEventHandler(clientCon_VideoMSG), videoID, data, privateData);
+                return;
+            }
 
             if (!(ComparePrivateData(videoID, privateData)))
             {
@@ -104,7 +109,7 @@ namespace MelneTia
                         if (1 == VideoDecoder1.DecoderProcessData(data, data.Length))
                         {
                             outData = VideoDecoder1.DecoderGetOutputData(out outLenth);
-                            bmp = new Bitmap(160, 120, 480, System.Drawing.Imaging.PixelFormat.Format24bppRgb, outData);
+                            bmp = FrameBitmap(outData);
                             cloneMap = (Bitmap)bmp.Clone();
                             pictureBox_video1.Image = bmp;
                             if (bigVideo[0] != null)
@@ -122,7 +127,7 @@ namespace MelneTia
                         {
                             outData = VideoDecoder2.DecoderGetOutputData(out outLenth);
 
-                            bmp = new Bitmap(160, 120, 480, System.Drawing.Imaging.PixelFormat.Format24bppRgb, outData);
+                            bmp = FrameBitmap(outData);
                             cloneMap = (Bitmap)bmp.Clone();
                             pictureBox_video2.Image = (Image)bmp;
                             if (bigVideo[1] != null)
@@ -139,7 +144,7 @@ namespace MelneTia
                         {
                             outData = VideoDecoder3.DecoderGetOutputData(out outLenth);
 
-                            bmp = new Bitmap(160, 120, 480, System.Drawing.Imaging.PixelFormat.Format24bppRgb, outData);
+                            bmp = FrameBitmap(outData);
                             cloneMap = (Bitmap)bmp.Clone();
                             pictureBox_video3.Image = bmp;
                             if (bigVideo[2] != null)
@@ -156,7 +161,7 @@ namespace MelneTia
                         {
                             outData = VideoDecoder4.DecoderGetOutputData(out outLenth);
 
-                            bmp = new Bitmap(160, 120, 480, System.Drawing.Imaging.PixelFormat.Format24bppRgb, outData);
+                            bmp = FrameBitmap(outData);
                             cloneMap = (Bitmap)bmp.Clone();
                             pictureBox_video4.Image = bmp;
                             if (bigVideo[3] != null)
@@ -173,7 +178,7 @@ namespace MelneTia
                         {
                             outData = VideoDecoder5.DecoderGetOutputData(out outLenth);
 
-                            bmp = new Bitmap(160, 120, 480, System.Drawing.Imaging.PixelFormat.Format24bppRgb, outData);
+                            bmp = FrameBitmap(outData);
                             cloneMap = (Bitmap)bmp.Clone();
                             pictureBox_video5.Image = bmp;
                             if (bigVideo[4] != null)
@@ -187,6 +192,18 @@ namespace MelneTia
                 default:
                     break;
             }
+        }
+
+        // 解码出的一帧（160×120，每行 480 字节）复制进 Bitmap 自己的内存：libgdiplus 把外来内存上的 24 位 Bitmap 按每像素 4 字节读
+        private static Bitmap FrameBitmap(IntPtr data)
+        {
+            Bitmap bmp = new Bitmap(160, 120, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            System.Drawing.Imaging.BitmapData bits = bmp.LockBits(new Rectangle(0, 0, 160, 120), System.Drawing.Imaging.ImageLockMode.WriteOnly, bmp.PixelFormat);
+            byte[] frame = new byte[480 * 120];
+            System.Runtime.InteropServices.Marshal.Copy(data, frame, 0, frame.Length);
+            System.Runtime.InteropServices.Marshal.Copy(frame, 0, bits.Scan0, frame.Length);
+            bmp.UnlockBits(bits);
+            return bmp;
         }
 
         private bool ComparePrivateData(int videoID, byte[] privateData)
