@@ -816,7 +816,6 @@ namespace MelneTia
                 try
                 {
                     InitializeVideo();
-                    vc.Start();
                 }
                 catch (Exception ex)
                 {

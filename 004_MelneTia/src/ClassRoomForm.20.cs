@@ -691,7 +691,6 @@ namespace MelneTia
                     try
                     {
                         InitializeVideo();
-                        vc.Start();
                     }
                     catch (Exception ex)
                     {
@@ -821,7 +820,6 @@ namespace MelneTia
 					try
 					{
                         InitializeVideo();
-                        vc.Start();
 					}
 					catch (Exception ex)
 					{
