@@ -1,0 +1,257 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelneTia;
+using NetMSG;
+using Xunit;
+
+namespace MelneTia.Tests
+{
+    // The live room (ClassRoomForm) as the main window opens it: a teacher and a student in one
+    // process, each with its own connection, against the classroom and web-service stand-ins.
+    public class ClassRoomFormTests : IClassFixture<StandIns>
+    {
+        readonly StandIns fixture;
+        public ClassRoomFormTests(StandIns fixture) { this.fixture = fixture; }
+
+        class Side : IDisposable
+        {
+            public ClientConnection cc;
+            public ClassRoomForm form;
+            public bool kicked;
+            public ClientConnection.OutContrlEventHandler onKick;
+            public T Get<T>(string field) => (T)typeof(ClassRoomForm).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            public void Click(string item) => Ui.Run(() => { object o = Get<object>(item); if (o is ToolStripItem t) t.PerformClick(); else ((Button)o).PerformClick(); });
+            // The user picks a tab
+            public void Tab(string control, string item) => Ui.Run(() => Get<DevComponents.DotNetBar.TabControl>(control).SelectedTab = Get<DevComponents.DotNetBar.TabItem>(item));
+            public void Dispose()
+            {
+                cc.OutContrl -= onKick;
+                // the form's background worker asks the web service when it ends: let it end while the stand-ins run
+                Ui.WaitFor(() => form == null || !Get<System.ComponentModel.BackgroundWorker>("backgroundWorker1").IsBusy);
+                if (form != null) Ui.Run(() => { if (!form.IsDisposed) { form.IsUserClose = false; form.Close(); form.Dispose(); } });
+            }
+        }
+
+        // Curriculum's connection, logged in once per user (Connect) and kept, as the main window keeps it.
+        static readonly System.Collections.Generic.Dictionary<string, ClientConnection> logins = new System.Collections.Generic.Dictionary<string, ClientConnection>();
+
+        // Enters the room (LoginclassRoom) and opens the form as Curriculum's
+        // clientCon_LoginclassRoomSuccessful does: the owner with (con, room, user), others with
+        // (con, room). A kick closes the form as Curriculum's clientCon_OutContrl does.
+        Side Enter(string name, int id)
+        {
+            var user = new User { userName = name, userPWD = "123456", userID = id, usertype = name.StartsWith("teacher") ? UserType.Teacher : UserType.Student };
+            string key = fixture.ClassroomPort + name;
+            if (!logins.ContainsKey(key))
+            {
+                var cc = new ClientConnection("127.0.0.1", fixture.ClassroomPort, fixture.ClassroomPort);
+                var logged = new ManualResetEvent(false);
+                cc.LoginResult += (ok, n) => { if (ok) logged.Set(); };
+                Assert.True(cc.Connect(user));
+                Assert.True(logged.WaitOne(10000));
+                logins[key] = cc;
+            }
+            var side = new Side { cc = logins[key] };
+            var entered = new ManualResetEvent(false);
+            ClassRoom room = null;
+            ClientConnection.LoginclassRoomSuccessfulEventHandler onEntered = r => { room = r; entered.Set(); };
+            side.cc.LoginclassRoomSuccessful += onEntered;
+            side.cc.LoginclassRoom(1, "");
+            Assert.True(entered.WaitOne(10000));
+            side.cc.LoginclassRoomSuccessful -= onEntered;
+            side.onKick = () => Ui.Post(() => { side.kicked = true; side.form.IsUserClose = false; side.form.Close(); });
+            side.cc.OutContrl += side.onKick;
+            side.form = Ui.Run(() =>
+            {
+                ClassRoomForm f = room.classRoomOwnerName.ToLower() == user.userName.ToLower() ? new ClassRoomForm(side.cc, room, user) : new ClassRoomForm(side.cc, room);
+                f.Show();
+                return f;
+            });
+            Assert.True(Ui.WaitFor(() => side.Get<ListView>("listView_userlist").Items.Count > 0), "no members");
+            Assert.True(Ui.WaitFor(() => !side.Get<Thread>("threadLoading").IsAlive), "still loading");
+            return side;
+        }
+
+        static string[] Members(Side s) => Ui.Run(() => s.Get<ListView>("listView_userlist").Items.Cast<ListViewItem>().Select(i => i.Text + ":" + i.ImageIndex).ToArray());
+
+        static void Select(Side s, string name) => Ui.Run(() =>
+        {
+            foreach (ListViewItem i in s.Get<ListView>("listView_userlist").Items) i.Selected = i.Text == name;
+        });
+
+        // Waits for the modal dialog of type T, lets act answer it on the UI thread.
+        static void Answer<T>(Action<T> act) where T : Form
+        {
+            Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<T>().Any(f => f.Visible)));
+            Ui.Run(() => act(Application.OpenForms.OfType<T>().First()));
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        // The share of pixels near the camera stand-in's steel blue (JPEG on the way moves them a little)
+        static double SteelBlue(Image image)
+        {
+            var bmp = (Bitmap)image;
+            int near = 0;
+            for (int y = 0; y < bmp.Height; y += 4)
+                for (int x = 0; x < bmp.Width; x += 4)
+                {
+                    Color c = bmp.GetPixel(x, y);
+                    if (Math.Abs(c.R - 70) < 20 && Math.Abs(c.G - 130) < 20 && Math.Abs(c.B - 180) < 20) near++;
+                }
+            return near / (double)((bmp.Height + 3) / 4 * ((bmp.Width + 3) / 4));
+        }
+
+        static Image Picture(Side s, string box) => Ui.Run(() => { var i = s.Get<PictureBox>(box).Image; return i == null ? null : (Image)i.Clone(); });
+
+        static bool IsVideo(Image i) => i != null && i.Width == 160 && i.Height == 120 && SteelBlue(i) > 0.6;
+
+        static string Text(Side s, string box) => Ui.Run(() => s.Get<RichTextBox>(box).Text);
+
+        [Fact]
+        public void EnteringShowsEachMemberWithTheirRoleAndLeavingRemovesThem()
+        {
+            using (Side t = Enter("teacher1", 1))
+            {
+                Side s = Enter("student1", 2);
+                // teacher (男): 3, student (男): 1
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1:1")), string.Join(",", Members(t)));
+                Assert.Equal(new[] { "teacher1:3", "student1:1" }, Members(s));
+                Assert.Contains("您是本课程《英语综合教室》的老师", Ui.Run(() => t.Get<ToolStripStatusLabel>("tsStatus_label").Text));
+                Assert.Contains("欢迎student1同学", Ui.Run(() => s.Get<ToolStripStatusLabel>("tsStatus_label").Text));
+                s.Dispose();
+                Assert.True(Ui.WaitFor(() => !Members(t).Any(m => m.StartsWith("student1"))), string.Join(",", Members(t)));
+            }
+        }
+
+        [Fact]
+        public void ChatTextLectureAndWhiteboardReachTheOtherSide()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Ui.Run(() => s.Get<RichTextBox>("richTextBox_send").Text = "老师好");
+                s.Click("button_Send");
+                Assert.True(Ui.WaitFor(() => Text(t, "richTextBox_receive").Contains("老师好")), Text(t, "richTextBox_receive") + "/" + Text(s, "richTextBox_receive") + "/" + Ui.Run(() => s.Get<RichTextBox>("richTextBox_send").Rtf));
+                Assert.Contains("student1(", Text(t, "richTextBox_receive"));
+                Assert.Contains("老师好", Text(s, "richTextBox_receive"));
+
+                t.Tab("tabControl5", "tabItem36");
+                Ui.Run(() => t.Get<RichTextBox>("exRichTextBoxTSend").Text = "第一课 名词");
+                t.Click("buttonX_TSend");
+                Assert.True(Ui.WaitFor(() => Text(s, "exRichTextBoxTRec").Contains("第一课 名词")), Text(s, "exRichTextBoxTRec") + "/" + Text(t, "exRichTextBoxTRec") + "/" + Ui.Run(() => t.Get<RichTextBox>("exRichTextBoxTSend").Rtf));
+
+                // the teacher draws a rectangle with the mouse
+                Ui.Run(() =>
+                {
+                    var wb = t.Get<DrawTools.Whiteboard>("whiteboard1");
+                    var bar = wb.Controls.OfType<ToolStrip>().Single();
+                    var canvas = wb.Controls.Cast<Control>().Single(c => c != bar);
+                    bar.Items.Cast<ToolStripItem>().Single(i => i.Text == "矩形").PerformClick();
+                    Action<string, int, int> mouse = (e, x, y) => typeof(Control).GetMethod("OnMouse" + e, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(canvas, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+                    mouse("Down", 20, 20); mouse("Move", 70, 50); mouse("Move", 120, 80); mouse("Up", 120, 80);
+                });
+                Assert.True(Ui.WaitFor(() =>
+                {
+                    var wb = s.Get<DrawTools.Whiteboard>("whiteboard1");
+                    var canvas = wb.Controls.Cast<Control>().Single(c => !(c is ToolStrip));
+                    using (var bmp = new Bitmap(canvas.Width, canvas.Height))
+                    {
+                        canvas.DrawToBitmap(bmp, new Rectangle(0, 0, canvas.Width, canvas.Height));
+                        return bmp.GetPixel(20, 50).ToArgb() != bmp.GetPixel(60, 50).ToArgb();
+                    }
+                }));
+            }
+        }
+        [Fact]
+        public void VideoGoesToTheSlotsTheTeacherGivesAndEnlargesButSoundWaitsForA32BitMachine()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                // the teacher turns the camera on: the class sees it in slot 1, and a click enlarges it
+                t.Click("toolStripButton_vopen");
+                Assert.True(Ui.WaitFor(() => IsVideo(Picture(s, "pictureBox_video1"))));
+                Ui.Run(() => typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s.Get<PictureBox>("pictureBox_video1"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) }));
+                BigVideoForm big = Ui.Run(() => Application.OpenForms.OfType<BigVideoForm>().Single());
+                Assert.Equal("teacher1老师", Ui.Run(() => big.Text));
+                Image first = Ui.Run(() => Field<PictureBox>(big, "pictureBox_video").Image);
+                Assert.True(Ui.WaitFor(() => { var i = Field<PictureBox>(big, "pictureBox_video").Image; return i != first && IsVideo(i); }));
+                Ui.Run(() => big.Close());
+
+                // the teacher invites the student to speak with video (slot 3), then closes the slot
+                Ui.Post(() => t.Get<ToolStripButton>("button_video3").PerformClick());
+                Answer<ChooseUserForm>(f => { Field<ListView>(f, "listView_users").Items[0].Selected = true; Field<Button>(f, "button_ok").PerformClick(); });
+                Assert.True(Ui.WaitFor(() => IsVideo(Picture(t, "pictureBox_video3"))));
+                Assert.Equal("student1", Ui.Run(() => t.Get<ToolStripLabel>("labelName2").Text));
+                t.Click("button_close3");
+                Func<Image> slot3 = () => Ui.Run(() => t.Get<PictureBox>("pictureBox_video3").Image);
+                Image last = null;
+                for (int i = 0; i < 15 && slot3() != last; i++) { last = slot3(); Thread.Sleep(1000); }
+                Assert.Same(last, slot3());
+
+                // microphone and speakers start in the constructor only where WMI's AddressWidth says 32
+                Assert.Equal(IntPtr.Size == 4, Ui.Run(() => t.Get<object>("wavein") != null));
+                Assert.Equal(IntPtr.Size == 4, Ui.Run(() => s.Get<object>("waveout") != null));
+                t.Click("toolStripButton_vopen");
+            }
+        }
+
+        [Fact]
+        public void RaisedHandShowsInTheTeachersListAndAKickSendsTheStudentOut()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1:1")));
+                s.Click("checkBox_Apply");
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1:0")), string.Join(",", Members(t)));
+                s.Click("checkBox_Apply");
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1:1")), string.Join(",", Members(t)));
+
+                Select(t, "student1");
+                t.Click("toolStripMenuItemOut");
+                Assert.True(Ui.WaitFor(() => s.kicked && s.form.IsDisposed));
+                Assert.True(Ui.WaitFor(() => !Members(t).Any(m => m.StartsWith("student1"))), string.Join(",", Members(t)));
+            }
+        }
+
+        [Fact]
+        public void PrivateChatOpensAWindowOnTheOtherSide()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Select(t, "student1");
+                t.Click("ToolStripMenuItem_privateMessage");
+                privateMessage mine = Ui.Run(() => Application.OpenForms.OfType<privateMessage>().Single());
+                Assert.Equal("student1", Ui.Run(() => mine.tabItem_chatwith.Text));
+                Ui.Run(() => { Field<RichTextBox>(mine, "exRichTextBox_send").Text = "课后来办公室"; Field<Button>(mine, "button_send").PerformClick(); });
+                Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<privateMessage>().Count() == 2));
+                privateMessage theirs = Ui.Run(() => Application.OpenForms.OfType<privateMessage>().Single(f => f != mine));
+                Assert.Equal("teacher1", Ui.Run(() => theirs.tabItem_chatwith.Text));
+                Assert.Contains("课后来办公室", Ui.Run(() => theirs.exRichTextBox_receive.Text));
+                Ui.Run(() => { mine.Close(); theirs.Close(); });
+            }
+        }
+
+        [Fact]
+        public void APushedPageOpensInTheStudentsWebTab()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                const string url = "http://www.example.org/lesson1.html";
+                Ui.Run(() => t.Get<ToolStripComboBox>("toolStripComboBox_Url").Text = url);
+                t.Click("toolStripButton_goto");
+                Assert.True(Ui.WaitFor(() => s.Get<ToolStripComboBox>("toolStripComboBox_Url").Text == url));
+                Assert.Same(Ui.Run(() => s.Get<object>("tabItem6")), Ui.Run(() => s.Get<DevComponents.DotNetBar.TabControl>("tabControl1").SelectedTab));
+            }
+        }
+    }
+}
