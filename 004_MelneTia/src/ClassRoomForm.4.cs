@@ -381,6 +381,7 @@ namespace MelneTia
             // The document is taken right after DocumentText is set. Loading is asynchronous, so
             // this may still be the previous or a blank document when the assignment happens.
             shareDoc.Doc = webBrowser1.Document;
+            if (shareDoc.Doc == null) shareDoc.ShowList(webBrowser1, SelectDoc);
 
 
             this.tabControl3.SelectedTab = tabItem19;

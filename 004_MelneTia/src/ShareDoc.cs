@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Net;
 using System.Windows.Forms;
 
@@ -56,6 +57,30 @@ namespace MelneTia
             set { doc = value; }
         }
         HtmlElement tableElem;
+        ListView list;
+        /// <summary>
+        /// 没有网页引擎时（Mono 的 WebBrowser，Document 为 null）：同一张表改用列表显示在浏览器的位置上，
+        /// 激活“添加文档”一行调用 selectDoc，激活下载一行用浏览器打开它的地址
+        /// </summary>
+        public void ShowList(WebBrowser browser, MethodInvoker selectDoc)
+        {
+            list = new ListView();
+            list.View = View.Details;
+            list.FullRowSelect = true;
+            list.Dock = DockStyle.Fill;
+            list.Columns.Add("上传者", 100);
+            list.Columns.Add("文件名称", 200);
+            list.Columns.Add("操作", 100);
+            list.Columns.Add("属性", 100);
+            list.Items.Add(new ListViewItem(new string[] { "", "。。。。", "添加文档", "无" }));
+            list.ItemActivate += delegate
+            {
+                string url = (string)list.SelectedItems[0].Tag;
+                if (url == null) selectDoc(); else Process.Start("IExplore.exe", url);
+            };
+            browser.Parent.Controls.Add(list);
+            browser.Visible = false;
+        }
         public HtmlElement TableElem
         {
             get { return tableElem; }
@@ -66,6 +91,13 @@ namespace MelneTia
         /// </summary>
         public void AddNewDownLoad(string strOwner, string strFileName, string strUrl, string strSize)
         {
+            if (doc == null)
+            {
+                ListViewItem row = new ListViewItem(new string[] { strOwner, strFileName, "下载", strSize });
+                row.Tag = strUrl;
+                list.Items.Add(row);
+                return;
+            }
 
             //在表中增加新行
             tableElem = doc.GetElementById("TABLE");
