@@ -21,8 +21,10 @@ if [ "$(id -u)" = 0 ]; then
 fi
 mono "$root/stubs/WebService/bin/Debug/WebService.exe" 8090 "$run/data.xml" "$run/files" $extra & pids+=($!)
 for i in $(seq 50); do [ -f "$run/data.xml" ] && break; sleep 0.1; done
+# the courseware a room lists is the program's own folder of it (ClassRoomForm plays <startup>\temp\temp\<file>)
+mkdir -p "$app/temp/temp"
 mono "$root/stubs/ClassroomServer/bin/Debug/ClassroomServer.exe" --port 8500 --data "$run/data.xml" \
-  --ftp 127.0.0.1:2121 --ftp-user melnetia --ftp-pwd melnetia --http http://127.0.0.1:8090/shared & pids+=($!)
+  --ftp 127.0.0.1:2121 --ftp-user melnetia --ftp-pwd melnetia --http http://127.0.0.1:8090/shared --media "$app/temp/temp" & pids+=($!)
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$run/files/shared" -u melnetia -P melnetia >/dev/null 2>&1 & pids+=($!)
 MELNETIA_SMTP=127.0.0.1:2525 "$root/stubs/mailsink/mailsink" "$run/mail" & pids+=($!)
 export PATH=$root/stubs/bin:$PATH MONO_IOMAP=all MELNETIA_BROWSER_LOG=$run/browser.log

@@ -599,12 +599,12 @@ namespace MelneTia
         {
             try
             {
-                string fullBase = Path.GetFullPath(baseFolder);
+                string fullBase = Path.GetFullPath(baseFolder.Replace('\\', Path.DirectorySeparatorChar));
                 if (!fullBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 {
                     fullBase += Path.DirectorySeparatorChar;
                 }
-                string fullPath = Path.GetFullPath(path);
+                string fullPath = Path.GetFullPath(path.Replace('\\', Path.DirectorySeparatorChar));
                 return fullPath.StartsWith(fullBase, StringComparison.OrdinalIgnoreCase);
             }
             catch (Exception)

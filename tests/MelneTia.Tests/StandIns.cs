@@ -37,8 +37,11 @@ namespace MelneTia.Tests
 
             Start("mono", Q(Path.Combine(bin, "WebService.exe")) + " " + WebPort + " " + Q(Data) + " " + Q(Files), WebPort);
             Start("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + FtpPort + " -w -d " + Q(Path.Combine(Files, "shared")) + " -u melnetia -P melnetia", FtpPort);
+            // the courseware the room lists is the program's own folder of it (ClassRoomForm plays <startup>\temp\temp\<file>)
+            Directory.CreateDirectory(Path.Combine(bin, "temp", "temp"));
             Start("mono", Q(Path.Combine(bin, "ClassroomServer.exe")) + " --port " + ClassroomPort + " --data " + Q(Data)
-                + " --ftp 127.0.0.1:" + FtpPort + " --ftp-user melnetia --ftp-pwd melnetia --http http://127.0.0.1:" + WebPort + "/shared", ClassroomPort);
+                + " --ftp 127.0.0.1:" + FtpPort + " --ftp-user melnetia --ftp-pwd melnetia --http http://127.0.0.1:" + WebPort + "/shared"
+                + " --media " + Q(Path.Combine(bin, "temp", "temp")), ClassroomPort);
             Environment.SetEnvironmentVariable("MELNETIA_SMTP", "127.0.0.1:" + SmtpPort);
             Start(Path.GetFullPath(Path.Combine(bin, "../../../../stubs/mailsink/mailsink")), Q(MailDir), SmtpPort);
 
