@@ -18,6 +18,17 @@ namespace MelneTia.Tests
         readonly StandIns fixture;
         public ClassRoomFormTests(StandIns fixture) { this.fixture = fixture; }
 
+        // the Windows programs the form starts (IExplore.exe ...) are the stand-ins in stubs/bin, as the start command puts them on PATH
+        static ClassRoomFormTests()
+        {
+            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/bin"));
+            Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("MELNETIA_PROGRAM_LOG", ProgramLog);
+        }
+
+        static readonly string ProgramLog = Path.Combine(Path.GetTempPath(), "programs-" + Guid.NewGuid().ToString("N") + ".log");
+        static string[] Started() => File.Exists(ProgramLog) ? File.ReadAllLines(ProgramLog) : new string[0];
+
         class Side : IDisposable
         {
             public ClientConnection cc;
@@ -84,11 +95,14 @@ namespace MelneTia.Tests
             foreach (ListViewItem i in s.Get<ListView>("listView_userlist").Items) i.Selected = i.Text == name;
         });
 
-        // Waits for the modal dialog of type T, lets act answer it on the UI thread.
+        // Waits for the modal dialog of type T, lets act answer it on the UI thread, and disposes it once closed.
         static void Answer<T>(Action<T> act) where T : Form
         {
             Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<T>().Any(f => f.Visible)));
-            Ui.Run(() => act(Application.OpenForms.OfType<T>().First()));
+            T dialog = Ui.Run(() => Application.OpenForms.OfType<T>().First());
+            Ui.Run(() => act(dialog));
+            Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<T>().Contains(dialog)));
+            Ui.Run(() => dialog.Dispose());
         }
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
@@ -111,15 +125,35 @@ namespace MelneTia.Tests
 
         static bool IsVideo(Image i) => i != null && i.Width == 160 && i.Height == 120 && SteelBlue(i) > 0.6;
 
+        // Answers Mono's file dialog with a path
+        static void AnswerFile(string path)
+        {
+            Assert.True(Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.AcceptButton != null && f.Controls.OfType<ComboBox>().Any())));
+            Ui.Run(() =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().First(d => d.Visible && d.AcceptButton != null && d.Controls.OfType<ComboBox>().Any());
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((Button)f.AcceptButton).PerformClick();
+            });
+        }
+
+        // The shared-document table of the 共享文档 tab; a row is activated as by a double click
+        static ListView Docs(Side s) => Ui.Run(() => s.Get<WebBrowser>("webBrowser1").Parent.Controls.OfType<ListView>().Single());
+        static void Activate(ListView list, int row) => Ui.Post(() =>
+        {
+            list.Items[row].Selected = true;
+            typeof(ListView).GetMethod("OnItemActivate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+        });
+
         static string Text(Side s, string box) => Ui.Run(() => s.Get<RichTextBox>(box).Text);
 
         [Fact]
         public void EnteringShowsEachMemberWithTheirRoleAndLeavingRemovesThem()
         {
             using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
             {
-                Side s = Enter("student1", 2);
-                // teacher (男): 3, student (男): 1
+                // the list's icons: 3 a teacher (男), 1 a student (男)
                 Assert.True(Ui.WaitFor(() => Members(t).Contains("student1:1")), string.Join(",", Members(t)));
                 Assert.Equal(new[] { "teacher1:3", "student1:1" }, Members(s));
                 Assert.Contains("您是本课程《英语综合教室》的老师", Ui.Run(() => t.Get<ToolStripStatusLabel>("tsStatus_label").Text));
@@ -137,14 +171,14 @@ namespace MelneTia.Tests
             {
                 Ui.Run(() => s.Get<RichTextBox>("richTextBox_send").Text = "老师好");
                 s.Click("button_Send");
-                Assert.True(Ui.WaitFor(() => Text(t, "richTextBox_receive").Contains("老师好")), Text(t, "richTextBox_receive") + "/" + Text(s, "richTextBox_receive") + "/" + Ui.Run(() => s.Get<RichTextBox>("richTextBox_send").Rtf));
+                Assert.True(Ui.WaitFor(() => Text(t, "richTextBox_receive").Contains("老师好")));
                 Assert.Contains("student1(", Text(t, "richTextBox_receive"));
                 Assert.Contains("老师好", Text(s, "richTextBox_receive"));
 
                 t.Tab("tabControl5", "tabItem36");
                 Ui.Run(() => t.Get<RichTextBox>("exRichTextBoxTSend").Text = "第一课 名词");
                 t.Click("buttonX_TSend");
-                Assert.True(Ui.WaitFor(() => Text(s, "exRichTextBoxTRec").Contains("第一课 名词")), Text(s, "exRichTextBoxTRec") + "/" + Text(t, "exRichTextBoxTRec") + "/" + Ui.Run(() => t.Get<RichTextBox>("exRichTextBoxTSend").Rtf));
+                Assert.True(Ui.WaitFor(() => Text(s, "exRichTextBoxTRec").Contains("第一课 名词")));
 
                 // the teacher draws a rectangle with the mouse
                 Ui.Run(() =>
@@ -168,6 +202,7 @@ namespace MelneTia.Tests
                 }));
             }
         }
+
         [Fact]
         public void VideoGoesToTheSlotsTheTeacherGivesAndEnlargesButSoundWaitsForA32BitMachine()
         {
@@ -251,6 +286,103 @@ namespace MelneTia.Tests
                 t.Click("toolStripButton_goto");
                 Assert.True(Ui.WaitFor(() => s.Get<ToolStripComboBox>("toolStripComboBox_Url").Text == url));
                 Assert.Same(Ui.Run(() => s.Get<object>("tabItem6")), Ui.Run(() => s.Get<DevComponents.DotNetBar.TabControl>("tabControl1").SelectedTab));
+            }
+        }
+
+        [Fact]
+        public void ASharedDocumentIsUploadedAndTheOthersDownloadItFromTheirList()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                string file = Path.Combine(fixture.Dir, "讲义.txt");
+                File.WriteAllText(file, "第一课讲义");
+                t.Tab("tabControl1", "tabItem12");
+                Activate(Docs(t), 0);   // 添加文档
+                AnswerFile(file);
+                ListView docs = Docs(s);
+                Assert.True(Ui.WaitFor(() => docs.Items.Count == 2));
+                string[] row = Ui.Run(() => docs.Items[1].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text).ToArray());
+                Assert.Equal(new[] { "teacher1", "讲义.txt", "下载", new FileInfo(file).Length + "byte" }, row);
+
+                s.Tab("tabControl1", "tabItem12");
+                Activate(docs, 1);      // 下载
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Length > 0));
+                string url = fixture.BrowserUrls().Last();
+                Assert.StartsWith("http://127.0.0.1:" + fixture.WebPort + "/shared/ENG101/", url);
+                Assert.Equal("第一课讲义", new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(url));
+            }
+        }
+
+        // The media-player stand-in's play state (WMPPlayState: 1 stopped, 2 paused, 3 playing), position and URL
+        static string Player(Side s) => Ui.Run(() =>
+        {
+            var p = s.Get<AxWMPLib.AxWindowsMediaPlayer>("axWindowsMediaPlayer");
+            return Path.GetFileName(p.URL.Replace('\\', '/')) + ":" + (int)Field<WMPLib.WMPPlayState>(p, "state") + ":" + p.Ctlcontrols.currentPosition;
+        });
+
+        [Fact]
+        public void CoursewareTheTeacherPlaysIsPlayedPausedMovedAndStoppedForTheStudent()
+        {
+            string file = Path.Combine(Application.StartupPath, "temp", "temp", "第一课.wmv");
+            File.WriteAllText(file, "courseware");
+            try
+            {
+                using (Side t = Enter("teacher1", 1))
+                using (Side s = Enter("student1", 2))
+                {
+                    t.Tab("tabControl1", "tabItem7");
+                    t.Click("toolStripButton36");   // 同步课件
+                    Answer<ChooseMediaForm>(f =>
+                    {
+                        Field<ListView>(f, "listView_media").Items.Cast<ListViewItem>().Single(i => i.Text == "第一课.wmv").Selected = true;
+                        Field<Button>(f, "button_ok").PerformClick();
+                    });
+                    Assert.True(Ui.WaitFor(() => Player(t) == "第一课.wmv:3:0"), Player(t));
+                    Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:3:0"), Player(s));
+                    var control = Ui.Run(() => t.Get<AxWMPLib.AxWindowsMediaPlayer>("axWindowsMediaPlayer").Ctlcontrols);
+                    Ui.Run(() => control.pause());
+                    Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:2:0"), Player(s));
+                    Ui.Run(() => control.currentPosition = 42);
+                    Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:2:42"), Player(s));
+                    Ui.Run(() => control.play());
+                    Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:3:42"), Player(s));
+                    Ui.Run(() => control.stop());
+                    Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:1:0"), Player(s));
+                }
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void AScreenCaptureBecomesTheWhiteboardOfTheClassAndTheToolsStartTheRecorderAndCaptureProgram()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                // 截取屏幕 on the whiteboard: drag a region on the captured screen and double-click it
+                t.Tab("tabControl1", "tabItem_WhiteBoard");
+                Ui.Post(() => t.Get<DevComponents.DotNetBar.ButtonItem>("buttonItem152").PerformClick());
+                Answer<CaptureForm>(f =>
+                {
+                    Action<string, int, int, int> mouse = (e, x, y, n) => typeof(Control).GetMethod("OnMouse" + e, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new MouseEventArgs(MouseButtons.Left, n, x, y, 0) });
+                    mouse("Down", 10, 20, 1); mouse("Move", 50, 40, 1); mouse("Move", 90, 60, 1); mouse("Up", 90, 60, 1); mouse("DoubleClick", 50, 40, 2);
+                });
+                Func<Side, Size> board = x => Ui.Run(() =>
+                {
+                    var wb = x.Get<DrawTools.Whiteboard>("whiteboard1");
+                    object area = Field<object>(wb, "drawArea");
+                    return ((Bitmap[])area.GetType().GetProperty("Bitmap").GetValue(area))[0].Size;
+                });
+                Assert.True(Ui.WaitFor(() => board(s) == new Size(80, 40)), board(s).ToString());
+                Assert.Equal(new Size(80, 40), board(t));
+
+                // 课件制作 → 录制 starts the screen recorder; IC截图工具 starts the capture program
+                Ui.Post(() => t.Get<DevComponents.DotNetBar.ButtonItem>("buttonItem154").PerformClick());
+                Answer<coursewaremaker>(f => { Field<Button>(f, "button_record").PerformClick(); f.Close(); });
+                Assert.True(Ui.WaitFor(() => Started().Contains("ScreenRecord.exe fenvafen")), string.Join(",", Started()));
+                t.Click("buttonItem122");
+                Assert.True(Ui.WaitFor(() => Started().Contains("captureScreen.exe fenvafen")), string.Join(",", Started()));
             }
         }
     }
