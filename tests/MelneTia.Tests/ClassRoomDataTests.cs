@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Concurrent;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MelneTia;
+using NetMSG;
+using Xunit;
+
+namespace MelneTia.Tests
+{
+    // The data tabs of the live classroom, through ClassRoomForm as Curriculum opens it for a teacher
+    // (ClientConnection login, LoginclassRoom, then the form) against the stand-ins.
+    public class ClassRoomDataTests : IClassFixture<StandIns>
+    {
+        readonly StandIns fixture;
+        public ClassRoomDataTests(StandIns fixture) { this.fixture = fixture; }
+
+        // Curriculum.2.cs: Login (Loginykt's user), Connect, LoginclassRoom, then the room form
+        ClassRoomForm Open(string name, int userID, int room)
+        {
+            var user = new User { userName = name, userPWD = "123456", userID = userID };
+            var cc = new ClientConnection("127.0.0.1", fixture.ClassroomPort, fixture.ClassroomPort);
+            var login = new BlockingCollection<bool>();
+            var entered = new BlockingCollection<ClassRoom>();
+            cc.LoginResult += (ok, n) => login.Add(ok);
+            cc.LoginclassRoomSuccessful += r => entered.Add(r);
+            Assert.True(cc.Connect(user));
+            bool ok2; Assert.True(login.TryTake(out ok2, 10000) && ok2);
+            cc.LoginclassRoom(room, "");
+            ClassRoom classRoom; Assert.True(entered.TryTake(out classRoom, 10000));
+            ClassRoomForm frm = Ui.Run(() =>
+            {
+                var f = classRoom.classRoomOwnerName.ToLower() == name.ToLower() ? new ClassRoomForm(cc, classRoom, user) : new ClassRoomForm(cc, classRoom);
+                f.Show();
+                return f;
+            });
+            Assert.True(Ui.WaitFor(() => Field<TextBox>(frm, "textBox_authorizeto").Text != ""));
+            return frm;
+        }
+
+        // as Curriculum closes the room (IsUserClose false: no confirm box)
+        // then the connection goes, as when the program ends
+        static void Done(Form f) => Ui.Run(() => { f.Close(); f.Dispose(); });
+
+        static void Close(ClassRoomForm f)
+        {
+            Ui.Run(() => { f.IsUserClose = false; f.Close(); f.Dispose(); });
+            Field<System.Net.Sockets.Socket>(Field<ClientConnection>(f, "clientCon"), "sock").Close();
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        static void Click(object o, string name) => Ui.Run(() => ((ToolStripItem)Field<object>(o, name)).PerformClick());
+
+        // a user's click on a tab of the form's tab controls
+        static void Tab(object frm, string name) => Ui.Run(() =>
+        {
+            var item = Field<DevComponents.DotNetBar.TabItem>(frm, name);
+            item.Visible = true;
+            ((DevComponents.DotNetBar.TabControl)item.AttachedControl.Parent).SelectedTab = item;
+            typeof(DevComponents.DotNetBar.TabItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { EventArgs.Empty });
+        });
+
+        // a double click on a cell of a grid, as the user does on a link column
+        static void DoubleClick(object frm, string grid, int row, string column) => Ui.Run(() =>
+        {
+            var g = Field<DataGridView>(frm, grid);
+            g.CurrentCell = g.Rows[row].Cells[column];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[column].Index, row) });
+        });
+
+        static DataGridView Grid(object frm, string name) => Ui.Run(() => Field<DataGridView>(frm, name));
+        static int Rows(DataGridView g) => Ui.Run(() => g.Rows.Count);
+        static string Cell(DataGridView g, int row, string column) => Ui.Run(() => Convert.ToString(g.Rows[row].Cells[column].Value));
+
+        // the open form of a type (a dialog the user's click opened)
+        static T Opened<T>() where T : Form
+        {
+            T f = null;
+            Assert.True(Ui.WaitFor(() => (f = Application.OpenForms.OfType<T>().FirstOrDefault()) != null), typeof(T).Name + " did not open");
+            return f;
+        }
+
+        // answers the open message box with the button of the given text (Yes, No, OK, Cancel); returns its text
+        static string Answer(string button)
+        {
+            string text = Ui.MessageBoxText();
+            Assert.True(Ui.WaitFor(() => (text = Ui.MessageBoxText()) != null), "no message box");
+            Ui.Run(() =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "MessageBoxForm");
+                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+            });
+            return text;
+        }
+
+        static DataTable Table(Func<MelneTia.WebReference.Service1, DataSet> call) => call(new MelneTia.WebReference.Service1()).Tables[0];
+
+        static void Shot(string n) => System.Diagnostics.Process.Start("import", "-window root -display :217 /tmp/cd-" + n + ".png").WaitForExit();
+
+        // 考试结果: the student's saved exam papers of this course; read one, delete one
+        [Fact]
+        public void ExamResults()
+        {
+            var ws = new MelneTia.WebReference.Service1();
+            DataSet papers = ws.examResultPapers_CurrentCourse("student1", "ENG101", "school.example");
+            papers.Tables[0].Rows.Add(null, "student1", "ENG101", "teacher1", "<p>第二次测验</p>", "test2.htm");
+            ws.examResultPapers_CurrentCourseUpdate(papers, "student1", "ENG101", "school.example");
+            var f = Open("student1", 2, 1);
+            try
+            {
+                Tab(f, "tabItem43");
+                var g = Grid(f, "dataGridView9");
+                Assert.Equal(2, Rows(g));
+                Assert.Equal("test2.htm", Cell(g, 1, "fileNameDataGridViewTextBoxColumn3"));
+                string id = Cell(g, 1, "iDDataGridViewTextBoxColumn7");
+                Ui.Post(() => DoubleClick(f, "dataGridView9", 1, "readTheContent"));
+                var view = Opened<EditMyView>();
+                Assert.Contains("第二次测验", Ui.Run(() => Field<CNPOPSOFT.Controls.HtmlEditor>(view, "htmlEditor_content").BodyHtml));
+                Done(view);
+                Ui.Post(() => DoubleClick(f, "dataGridView9", 1, "deletethis"));
+                Answer("Yes");
+                Assert.True(Ui.WaitFor(() => g.Rows.Count == 1));
+                Assert.Equal(0, Table(s => s.examResultPapers_ID(int.Parse(id))).Rows.Count);
+            }
+            finally { Close(f); }
+        }
+
+        // 题库: the course's items in the grid; 题库录入 adds one and saves it to the bank
+        [Fact]
+        public void ItemBank()
+        {
+            var f = Open("teacher1", 1, 1);
+            try
+            {
+                Tab(f, "tabItem_singleItem");
+                var g = Grid(f, "dataGridView5");
+                Assert.Equal(2, Rows(g));
+                Assert.True(Ui.Run(() => g.Columns["answer"].Visible));
+                Click(f, "buttonItem20");
+                var mng = Opened<testingDataMNG>();
+                Ui.Run(() =>
+                {
+                    var items = (DataTable)Field<DataGridView>(mng, "dataGridView_items").DataSource;
+                    DataRow row = items.NewRow();
+                    row["type"] = "单选题";
+                    row["question"] = "She ___ a teacher.";
+                    row["answer"] = "is";
+                    items.Rows.Add(row);
+                });
+                Ui.Post(() => ((ToolStripItem)Field<object>(mng, "toolStripButton_save")).PerformClick());
+                Assert.Equal("题库已保存！", Ui.CloseMessageBox().Split('|').First(t => t.Contains("题库")));
+                Done(mng);
+                DataRow saved = Table(s => s.examDatabase_thisSubject("ENG101")).Rows.Cast<DataRow>().Single(r => r["question"].ToString() == "She ___ a teacher.");
+                Assert.Equal("teacher1", saved["teacherName"]);
+                Click(f, "toolStripButton2");
+                Assert.Equal(3, Rows(g));
+            }
+            finally { Close(f); }
+        }
+
+        // 作业查询: the teacher finds a paper, marks it in 批改 and saves; 成绩管理 changes a score,
+        // which the student then reads in 平时成绩
+        [Fact]
+        public void Scores()
+        {
+            var f = Open("teacher1", 1, 1);
+            try
+            {
+                Tab(f, "tabItem44");
+                Ui.Run(() => Field<ToolStripTextBox>(f, "toolStripTextBox1").Text = "作业一");
+                Click(f, "toolStripButton69");
+                var g = Grid(f, "dataGridView10");
+                Assert.Equal(1, Rows(g));
+                string id = Cell(g, 0, "dataGridViewTextBoxColumn2");
+                Ui.Post(() => DoubleClick(f, "dataGridView10", 0, "dataGridViewLinkColumn10"));
+                var mark = Opened<EditHomeView>();
+                Ui.Run(() => Field<ToolStripTextBox>(mark, "toolStripTextBox_status").Text = "已批改");
+                Ui.Post(() => ((ToolStripItem)Field<object>(mark, "toolStripButton_save")).PerformClick());
+                Assert.Contains("保存成功", Ui.CloseMessageBox());
+                Done(mark);
+                Assert.Equal("已批改", Table(s => s.examResultPapers_ID(int.Parse(id))).Rows[0]["Status"]);
+
+                Ui.Post(() => Click(f, "buttonItem22"));
+                var mng = Opened<scoreMng>();
+                Ui.Run(() => ((DataTable)Field<DataGridView>(mng, "dataGridView_scores").DataSource).Rows[0]["Score_hm1"] = "95");
+                Ui.Post(() => ((ToolStripItem)Field<object>(mng, "toolStripButton_save")).PerformClick());
+                Assert.Contains("已保存1条", Ui.CloseMessageBox());
+                Done(mng);
+            }
+            finally { Close(f); }
+
+            f = Open("student1", 2, 1);
+            try
+            {
+                Click(f, "buttonItem23");
+                var list = Opened<TermScoreList>();
+                var scores = Grid(list, "dataGridView_scores");
+                Assert.Equal(1, Rows(scores));
+                Assert.Equal("95", Cell(scores, 0, "Score_hm1"));
+                Done(list);
+            }
+            finally { Close(f); }
+        }
+
+        [Fact]
+        public void Opens()
+        {
+            var f = Open("teacher1", 1, 1);
+            Ui.Run(() => f.WindowState = FormWindowState.Maximized);
+            System.Threading.Thread.Sleep(2000);
+            Shot("t1");
+            Close(f);
+        }
+    }
+}
