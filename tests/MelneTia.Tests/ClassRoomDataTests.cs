@@ -205,6 +205,62 @@ namespace MelneTia.Tests
             finally { Close(f); }
         }
 
+        // 课程资料: the teacher lists the course's materials, pins one, opens one (browsed) and downloads it
+        [Fact]
+        public void Materials()
+        {
+            var f = Open("teacher1", 1, 1);
+            try
+            {
+                Tab(f, "tabItem24");
+                var g = Grid(f, "dataGridView7");
+                Assert.True(Ui.Run(() => g.Columns["dataGridViewLinkColumn5"].Visible));
+                Click(f, "toolStripButton90");
+                Assert.Equal(3, Rows(g));
+                Assert.Equal("讲义.doc", Cell(g, 0, "fileNameDataGridViewTextBoxColumn2"));
+                Ui.Run(() => g.CurrentCell = g.Rows[0].Cells[0]);
+                Ui.Post(() => Click(f, "ToolStripMenuItem_zd"));
+                Assert.Contains("设置成功", Ui.CloseMessageBox());
+                Assert.Equal("True", Table(s => s.materials4Downloading4C_ID(1)).Rows[0]["topMost"]);
+
+                DoubleClick(f, "dataGridView7", 0, "fileNameDataGridViewTextBoxColumn2");
+                Assert.Equal("1", Table(s => s.materials4Downloading4C_ID(1)).Rows[0]["browsedtimes"].ToString());
+                Assert.True(Ui.Run(() => Field<ToolStripItem>(f, "toolStripButton7").Visible));
+                Ui.Post(() => Click(f, "toolStripButton7"));
+                var download = Opened<downloadMaterials>();
+                Assert.Equal("http://www.coursefiles.example/AVDownload/teacher1/讲义.rar", Ui.Run(() => Field<string>(download, "url")));
+                Done(download);
+            }
+            finally { Close(f); }
+        }
+
+        // a material that costs 5: the student's balance is 0 (nobody is paid), so it is refused and the
+        // top-up page (billing stand-in) pays nothing; the balance and the download count stay
+        [Fact]
+        public void PaidMaterialIsRefusedWhenUnpaid()
+        {
+            var f = Open("student1", 2, 1);
+            try
+            {
+                Tab(f, "tabItem24");
+                Click(f, "toolStripButton90");
+                var g = Grid(f, "dataGridView7");
+                int row = Ui.Run(() => g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["iDDataGridViewTextBoxColumn6"].Value.ToString() == "91").Index);
+                DoubleClick(f, "dataGridView7", row, "fileNameDataGridViewTextBoxColumn2");
+                Ui.Post(() => Click(f, "toolStripButton7"));
+                Assert.Contains("所需积分: 5", Answer("OK"));
+                Assert.Contains("财富值不够", Answer("OK"));
+                var pay = Opened<tozhifubao>();
+                Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());
+                Assert.Contains("支付未成功", Ui.CloseMessageBox());
+                Done(pay);
+                Assert.False(Ui.Run(() => Application.OpenForms.OfType<downloadMaterials>().Any()));
+                Assert.Equal("0", Table(s => s.fxCashBalanceDetail_AccountID(9, "school.example")).Rows[0]["moneyDeposited"]);
+                Assert.Equal("0", Table(s => s.materials4Downloading4C_ID(91)).Rows[0]["downloadtimes"].ToString());
+            }
+            finally { Close(f); }
+        }
+
         [Fact]
         public void Opens()
         {
