@@ -261,6 +261,49 @@ namespace MelneTia.Tests
             finally { Close(f); }
         }
 
+        // 视听中心: the course's AV categories as a tree; the teacher adds a category, names it and deletes
+        // it; 教师列表 lists the teacher's AV items, and a double click opens the category's items (FormComEx)
+        [Fact]
+        public void VideoLibrary()
+        {
+            var f = Open("teacher1", 1, 1);
+            try
+            {
+                Tab(f, "tabItem7");
+                var tree = Ui.Run(() => Field<TreeView>(f, "treeView1"));
+                Assert.Equal("第一单元", Ui.Run(() => tree.Nodes.Cast<TreeNode>().Single().Text));
+                Click(f, "toolStripButton163");
+                Ui.Run(() => tree.SelectedNode = tree.Nodes[0]);
+                Click(f, "toolStripMenuItem7");
+                Click(f, "toolStripButtonRfsh");
+                TreeNode added = Ui.Run(() => tree.Nodes[0].Nodes.Cast<TreeNode>().Single());
+                Assert.Equal("default", Ui.Run(() => added.Text));
+                int id = Convert.ToInt32(Ui.Run(() => added.Tag));
+                Ui.Run(() =>
+                {
+                    tree.SelectedNode = added;
+                    typeof(TreeView).GetMethod("OnAfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { new NodeLabelEditEventArgs(added, "听力") });
+                });
+                DataRow row = Table(s => s.ICAVCenter_ID(id)).Rows[0];
+                Assert.Equal("听力", row["className"]);
+                Assert.Equal("1", row["Type"].ToString());
+                Assert.Equal("ENG101", row["courseCode"]);
+                Ui.Post(() => Click(f, "toolStripMenuItem11"));
+                Assert.Contains("删除成功", Ui.CloseMessageBox());
+                Assert.Equal(0, Table(s => s.ICAVCenter_ID(id)).Rows.Count);
+                Assert.Equal(0, Ui.Run(() => tree.Nodes[0].Nodes.Count));
+
+                Click(f, "toolStripButton15");
+                var g = Grid(f, "dataGridView6");
+                int lesson = Ui.Run(() => g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["nameDataGridViewTextBoxColumn"].Value) == "lesson1.wmv").Index);
+                Ui.Post(() => DoubleClick(f, "dataGridView6", lesson, "nameDataGridViewTextBoxColumn"));
+                var items = Opened<FormComEx>();
+                Assert.Contains(Ui.Run(() => Field<DataGridView>(items, "dataGridView_av").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["FileName"].Value)).ToList()), n => n == "lesson1.wmv");
+                Done(items);
+            }
+            finally { Close(f); }
+        }
+
         [Fact]
         public void Opens()
         {
