@@ -18,9 +18,9 @@ namespace MelneTia.Tests
         public ClassRoomDataTests(StandIns fixture) { this.fixture = fixture; }
 
         // Curriculum.2.cs: Login (Loginykt's user), Connect, LoginclassRoom, then the room form
-        ClassRoomForm Open(string name, int userID, int room)
+        ClassRoomForm Open(string name, int userID, int room, string password = "123456")
         {
-            var user = new User { userName = name, userPWD = "123456", userID = userID };
+            var user = new User { userName = name, userPWD = password, userID = userID };
             var cc = new ClientConnection("127.0.0.1", fixture.ClassroomPort, fixture.ClassroomPort);
             var login = new BlockingCollection<bool>();
             var entered = new BlockingCollection<ClassRoom>();
@@ -42,7 +42,13 @@ namespace MelneTia.Tests
 
         // as Curriculum closes the room (IsUserClose false: no confirm box)
         // then the connection goes, as when the program ends
-        static void Done(Form f) => Ui.Run(() => { f.Close(); f.Dispose(); });
+        // closes a dialog as its close box does and, once its modal loop has ended, disposes it
+        static void Done(Form f)
+        {
+            Ui.Run(() => f.Close());
+            Assert.True(Ui.WaitFor(() => !f.Visible));
+            Ui.Run(() => f.Dispose());
+        }
 
         static void Close(ClassRoomForm f)
         {
@@ -300,6 +306,97 @@ namespace MelneTia.Tests
                 var items = Opened<FormComEx>();
                 Assert.Contains(Ui.Run(() => Field<DataGridView>(items, "dataGridView_av").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["FileName"].Value)).ToList()), n => n == "lesson1.wmv");
                 Done(items);
+            }
+            finally { Close(f); }
+        }
+
+        // 我的账户 of the course's teacher: balance, turnover (the sum of Income), income details, and the
+        // course's price list, where the teacher adds a priced item and saves it
+        [Fact]
+        public void Payments()
+        {
+            var f = Open("teacher1", 1, 1);
+            try
+            {
+                Click(f, "ribbonTabItem11");
+                Assert.True(Ui.Run(() => Field<ToolStripItem>(f, "buttonItem158").Visible));
+                Assert.False(Ui.Run(() => Field<ToolStripItem>(f, "buttonItem166").Visible));
+                Ui.Post(() => Click(f, "buttonItem160"));
+                Assert.Contains("本课程充值卡上您还有:0元", Ui.CloseMessageBox());
+                Ui.Post(() => Click(f, "buttonItem162"));
+                Assert.Contains("您的总营业额为:0元", Ui.CloseMessageBox());
+                Ui.Post(() => Click(f, "buttonItem163"));
+                var income = Opened<checkDetail4Teacher>();
+                Assert.Equal(Table(s => s.fxCashBalanceDetail_4Teacher("teacher1", "school.example")).Rows.Count, Rows(Grid(income, "dataGridView1")));
+                Done(income);
+
+                Click(f, "buttonItem184");
+                var prices = Opened<ICPriceList>();
+                Ui.Run(() =>
+                {
+                    var table = (DataTable)Field<DataGridView>(prices, "dataGridView_price").DataSource;
+                    DataRow row = table.NewRow();
+                    row["ItemForPricing"] = "VIP答疑（每月）";
+                    row["UnitPrice"] = "20";
+                    table.Rows.Add(row);
+                });
+                Ui.Post(() => ((ToolStripItem)Field<object>(prices, "toolStripButton_save")).PerformClick());
+                Assert.Contains("价格已保存", Ui.CloseMessageBox());
+                Done(prices);
+                DataTable saved = Table(s => s.ICPriceListDisplay_courseCode("ENG101", "teacher1", "school.example"));
+                Assert.Contains(saved.Rows.Cast<DataRow>(), r => r["ItemForPricing"].ToString() == "VIP答疑（每月）" && r["UnitPrice"].ToString() == "20");
+            }
+            finally { Close(f); }
+        }
+
+        // a student pays from the course's price list: the billing stand-in answers unpaid and the
+        // account stays waiting for payment
+        [Fact]
+        public void PriceListPaymentStaysUnpaid()
+        {
+            var f = Open("student1", 2, 1);
+            try
+            {
+                Click(f, "ribbonTabItem11");
+                Assert.False(Ui.Run(() => Field<ToolStripItem>(f, "buttonItem158").Visible));
+                Click(f, "buttonItem181");
+                var prices = Opened<ICPriceList>();
+                Assert.False(Ui.Run(() => Field<ToolStripItem>(prices, "toolStripButton_save").Visible));
+                Assert.Contains("等待充值", Ui.Run(() => Field<ToolStripItem>(prices, "toolStripLabel_account").Text));
+                Ui.Post(() => ((ToolStripItem)Field<object>(prices, "toolStripButton_pay")).PerformClick());
+                var pay = Opened<tozhifubao_days>();
+                Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());
+                Assert.Contains("支付未成功", Ui.CloseMessageBox());
+                Ui.Run(() => Field<Button>(pay, "button_cancel").PerformClick());
+                Assert.True(Ui.WaitFor(() => pay.IsDisposed || !pay.Visible));
+                Assert.Contains("等待充值", Ui.Run(() => Field<ToolStripItem>(prices, "toolStripLabel_account").Text));
+                Done(prices);
+                Assert.Equal("等待充值", Table(s => s.fxCashBalance_ID(9)).Rows[0]["Status"]);
+            }
+            finally { Close(f); }
+        }
+
+        // the dean's and the organisation's accounts: turnover of the dean's teachers and the details
+        [Fact]
+        public void DeanAndOrganisationAccounts()
+        {
+            var f = Open("superadmin", 4, 1, "admin888");
+            try
+            {
+                Click(f, "ribbonTabItem11");
+                Assert.True(Ui.Run(() => Field<ToolStripItem>(f, "buttonItem166").Visible));
+                Ui.Post(() => Click(f, "buttonItem167"));
+                Assert.Contains("您所辖教师的总营业额为:0元", Ui.CloseMessageBox());
+                Ui.Post(() => Click(f, "buttonItem168"));
+                var dean = Opened<checkDetail4Dean>();
+                Assert.True(Rows(Grid(dean, "dataGridView1")) > 0);
+                Done(dean);
+                Ui.Post(() => Click(f, "buttonItem164"));
+                Assert.Contains("您所辖各部门的总营业额为:0元", Ui.CloseMessageBox());
+                Ui.Post(() => Click(f, "buttonItem165"));
+                var organ = Opened<checkDetail4Organ>();
+                Assert.Equal(Table(s => s.fxCashBalanceDetail_4Organ("school.example")).Rows.Count, Rows(Grid(organ, "dataGridView1")));
+                Done(organ);
             }
             finally { Close(f); }
         }
