@@ -627,9 +627,9 @@ namespace MelneTia
             TreeNode node = new TreeNode();
             node.Text = "default";
             node.BeginEdit();
-            this.treeView2.SelectedNode.Nodes.Add(node);
-            this.treeView2.SelectedNode.Expand();
-            int iD = Convert.ToInt32(this.treeView2.SelectedNode.Tag);
+            this.treeView3.SelectedNode.Nodes.Add(node);
+            this.treeView3.SelectedNode.Expand();
+            int iD = Convert.ToInt32(this.treeView3.SelectedNode.Tag);
             DataSet set = new DataSet();
             DataTable table = new DataTable();
             Service1 service = new Service1();
@@ -704,13 +704,13 @@ namespace MelneTia
         private void ShowTV3Nodes()
         {
             Service1 service = new Service1();
-            DataTable table = service.t_article_addRoots(this.textBox_roomName.Text.Trim(), this.textBox_authorizeto.Text.Trim()).Tables[0];
-            foreach (DataRow row in table.Select("categoryRank = '1'"))
+            DataTable table = service.ICArticles_ThisCourse(1, 0, this.textBox_roomName.Text.Trim(), this.textBox_authorizeto.Text.Trim()).Tables[0];
+            foreach (DataRow row in table.Rows)
             {
                 TreeNode node = new TreeNode(row["nodeName"].ToString());
                 node.Tag = row["ID"];
                 this.treeView3.Nodes.Add(node);
-                foreach (DataRow row2 in table.Select("categoryRank = '2' and parentID = '" + row["ID"] + "'"))
+                foreach (DataRow row2 in service.ICArticles_ThisCourse(2, Convert.ToInt32(row["ID"]), this.textBox_roomName.Text.Trim(), this.textBox_authorizeto.Text.Trim()).Tables[0].Rows)
                 {
                     TreeNode node2 = new TreeNode(row2["nodeName"].ToString());
                     node2.Tag = row2["ID"];

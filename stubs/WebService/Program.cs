@@ -65,6 +65,7 @@ namespace WebService
             { "t_article_addRootsForShared", "t_article|isShared = true AND parentID = 0" },
             { "t_article_viewRoots_shared", "t_article|isShared = true AND parentID = 0" },
             { "taskViaExecuter", "taskmanagement" },
+            { "TeachingPlan_ID", "t_article" },
             { "UserInfo_Allteachers4Server", "UserInfo|Post = 'Teacher'" },
             { "UserInfo_search", "UserInfo|userName LIKE '{keyWord}' OR RealName LIKE '{keyWord}'" },
             { "UserInfo_searchAll", "UserInfo|userName LIKE '{keyWord}' OR RealName LIKE '{keyWord}'" },

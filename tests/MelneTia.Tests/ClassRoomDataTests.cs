@@ -401,6 +401,42 @@ namespace MelneTia.Tests
             finally { Close(f); }
         }
 
+        // 教学计划: the course's plan as a tree of chapters and sections; the teacher adds a section under
+        // a chapter, names it and deletes it
+        [Fact]
+        public void TeachingPlan()
+        {
+            var f = Open("teacher1", 1, 1);
+            try
+            {
+                Tab(f, "tabItem60");
+                var tree = Ui.Run(() => Field<TreeView>(f, "treeView3"));
+                TreeNode chapter = Ui.Run(() => tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "第一章"));
+                Assert.Equal(new[] { "第一节" }, Ui.Run(() => chapter.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
+                Ui.Run(() => tree.SelectedNode = chapter);
+                Click(f, "toolStripMenuItem17");
+                Tab(f, "tabItem60");
+                chapter = Ui.Run(() => tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "第一章"));
+                TreeNode added = Ui.Run(() => chapter.Nodes.Cast<TreeNode>().Single(n => n.Text != "第一节"));
+                int id = Convert.ToInt32(Ui.Run(() => added.Tag));
+                Ui.Run(() =>
+                {
+                    tree.SelectedNode = added;
+                    typeof(TreeView).GetMethod("OnAfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { new NodeLabelEditEventArgs(added, "第二节") });
+                });
+                DataRow row = Table(s => s.t_article_ID(id)).Rows[0];
+                Assert.Equal("第二节", row["nodeName"]);
+                Assert.Equal("2", row["categoryRank"].ToString());
+                Assert.Equal("ENG101", row["courseCode"]);
+                Ui.Post(() => Click(f, "toolStripMenuItem20"));
+                Assert.Contains("删除成功", Ui.CloseMessageBox());
+                Assert.Equal(0, Table(s => s.t_article_ID(id)).Rows.Count);
+                chapter = Ui.Run(() => tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "第一章"));
+                Assert.Equal(1, Ui.Run(() => chapter.Nodes.Count));
+            }
+            finally { Close(f); }
+        }
+
         [Fact]
         public void Opens()
         {
