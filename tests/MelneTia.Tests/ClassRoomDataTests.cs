@@ -42,11 +42,12 @@ namespace MelneTia.Tests
 
         // as Curriculum closes the room (IsUserClose false: no confirm box)
         // then the connection goes, as when the program ends
-        // closes a dialog as its close box does and, once its modal loop has ended, disposes it
+        // closes a dialog as its close box does and, once its modal loop has ended (Mono's loop would
+        // otherwise go on with the disposed dialog as its main form), disposes it
         static void Done(Form f)
         {
             Ui.Run(() => f.Close());
-            Assert.True(Ui.WaitFor(() => !f.Visible));
+            Assert.True(Ui.WaitFor(() => !f.Visible && !f.Modal));
             Ui.Run(() => f.Dispose());
         }
 
@@ -433,6 +434,64 @@ namespace MelneTia.Tests
                 Assert.Equal(0, Table(s => s.t_article_ID(id)).Rows.Count);
                 chapter = Ui.Run(() => tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "第一章"));
                 Assert.Equal(1, Ui.Run(() => chapter.Nodes.Count));
+            }
+            finally { Close(f); }
+        }
+
+        // 预约实时答疑: the course's live-class plans with the time left; the teacher adds a plan, edits it,
+        // reads its introduction and deletes it; booking through the billing stand-in stays unpaid
+        [Fact]
+        public void Schedule()
+        {
+            var f = Open("teacher1", 1, 1);
+            try
+            {
+                Tab(f, "tabItem22");
+                var g = Grid(f, "dataGridView15");
+                Assert.Equal(1, Rows(g));
+                Assert.StartsWith("离上课时间还有", Cell(g, 0, "lectureTimeLeft"));
+                Assert.True(Ui.Run(() => g.Columns["ModifyPlan"].Visible));
+
+                Ui.Post(() => Click(f, "toolStripButton105"));
+                var add = Opened<AddRTPlan>();
+                Ui.Run(() =>
+                {
+                    Field<TextBox>(add, "textBox_courseName").Text = "听力答疑";
+                    Field<TextBox>(add, "textBox_courseIntro").Text = "第一单元听力";
+                    Field<DateTimePicker>(add, "dateTimePicker_lecturetime").Value = DateTime.Today.AddDays(3).AddHours(19);
+                });
+                Ui.Post(() => Field<Button>(add, "button_save").PerformClick());
+                Assert.Contains("保存成功", Ui.CloseMessageBox());
+                Done(add);
+                Click(f, "toolStripButton68");
+                Assert.Equal(2, Rows(g));
+                int row = Ui.Run(() => g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["courseNameDataGridViewTextBoxColumn"].Value) == "听力答疑").Index);
+                int id = int.Parse(Cell(g, row, "dataGridViewTextBoxColumn45"));
+
+                Ui.Post(() => DoubleClick(f, "dataGridView15", row, "ModifyPlan"));
+                var edit = Opened<EditRTPlan>();
+                Assert.Equal("第一单元听力", Ui.Run(() => Field<TextBox>(edit, "textBox_courseIntro").Text));
+                Ui.Run(() => Field<TextBox>(edit, "textBox_courseName").Text = "听力与口语答疑");
+                Ui.Post(() => Field<Button>(edit, "button_save").PerformClick());
+                Assert.Contains("修改成功", Ui.CloseMessageBox());
+                Done(edit);
+                Assert.Equal("听力与口语答疑", Table(s => s.realtimeClassInfo_ID(id)).Rows[0]["courseName"]);
+
+                Ui.Post(() => DoubleClick(f, "dataGridView15", row, "courseIntroDataGridViewTextBoxColumn"));
+                var intro = Opened<courseIntro>();
+                Assert.Contains("第一单元听力", Ui.Run(() => Field<TextBox>(intro, "textBox_intro").Text));
+                Done(intro);
+
+                Ui.Post(() => DoubleClick(f, "dataGridView15", row, "ZFBPayment"));
+                var pay = Opened<tozhifubao4RTC>();
+                Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());
+                Assert.Contains("支付未成功", Ui.CloseMessageBox());
+                Done(pay);
+
+                Ui.Post(() => DoubleClick(f, "dataGridView15", row, "DelethisItem"));
+                Answer("Yes");
+                Assert.Contains("删除成功", Ui.CloseMessageBox());
+                Assert.Equal(0, Table(s => s.realtimeClassInfo_ID(id)).Rows.Count);
             }
             finally { Close(f); }
         }
