@@ -130,6 +130,7 @@ namespace MelneTia
             this.classRoom = classRoom;
 
             textBox_roomName.Text = classRoom.classRoomName;
+            textBox_courseCode.Text = classRoom.classRoomName;
 
             //禁止加载视频,音频的右键功能按钮
             button_video2.Visible = false;

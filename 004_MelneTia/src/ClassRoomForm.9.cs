@@ -551,7 +551,7 @@ namespace MelneTia
 
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string str = dataGridView5.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string str = Convert.ToString(dataGridView5.SelectedCells[e.ColumnIndex].Value);
                         string id = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID = Convert.ToInt32(id);
                         DataSet ds = new DataSet();
@@ -588,7 +588,7 @@ namespace MelneTia
 
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string str = dataGridView5.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string str = Convert.ToString(dataGridView5.SelectedCells[e.ColumnIndex].Value);
                         string id = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID = Convert.ToInt32(id);
                         DataSet ds = new DataSet();

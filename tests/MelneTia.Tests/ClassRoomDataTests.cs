@@ -164,6 +164,23 @@ namespace MelneTia.Tests
                 Assert.Equal("teacher1", saved["teacherName"]);
                 Click(f, "toolStripButton2");
                 Assert.Equal(3, Rows(g));
+
+                // 预览 selects the item; 编辑 opens it in NavForm_edit, where its answer is changed and saved
+                int row = Ui.Run(() => g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["ID1"].Value) == "1").Index);
+                Ui.Post(() => DoubleClick(f, "dataGridView5", row, "previewing"));
+                Assert.True(Ui.WaitFor(() => Field<ToolStripItem>(f, "toolStripStatusLabel2").Text == "1"));
+                Assert.Null(Ui.MessageBoxText());
+                Ui.Run(() => Field<ToolStripSplitButton>(f, "toolStripSplitButton2").PerformButtonClick());
+                var edit = Opened<NavForm_edit>();
+                Ui.Run(() =>
+                {
+                    var info = Field<DataGridView>(edit, "dataGridView_info");
+                    info.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Tag == "answer").Cells[1].Value = "am（be 动词）";
+                });
+                Ui.Post(() => Field<Button>(edit, "button_save").PerformClick());
+                Assert.Contains("本题已修改", Ui.CloseMessageBox());
+                Done(edit);
+                Assert.Equal("am（be 动词）", Table(s => s.examDatabase_ID(1)).Rows[0]["answer"]);
             }
             finally { Close(f); }
         }
@@ -492,6 +509,54 @@ namespace MelneTia.Tests
                 Answer("Yes");
                 Assert.Contains("删除成功", Ui.CloseMessageBox());
                 Assert.Equal(0, Table(s => s.realtimeClassInfo_ID(id)).Rows.Count);
+            }
+            finally { Close(f); }
+        }
+
+        // 课程导航 (a supervisor): the navigation rows; add one that opens the schedule, run it, rename it,
+        // delete it
+        [Fact]
+        public void Navigation()
+        {
+            var f = Open("superadmin", 4, 1, "admin888");
+            try
+            {
+                Tab(f, "tabItem29");
+                var g = Grid(f, "dataGridView2");
+                Assert.True(Ui.Run(() => g.Columns["add2011"].Visible));
+                int before = Rows(g);
+                DoubleClick(f, "dataGridView2", 0, "add2011");
+                var add = Opened<navAdd>();
+                Ui.Run(() =>
+                {
+                    var info = Field<DataGridView>(add, "dataGridView_info");
+                    info.Rows[0].Cells[1].Value = "实时答疑安排";
+                    info.Rows[1].Cells[1].Value = "tabItem22_Click";
+                });
+                Ui.Post(() => Field<Button>(add, "button_save").PerformClick());
+                Assert.Contains("增加成功", Ui.CloseMessageBox());
+                Assert.True(Ui.WaitFor(() => add.IsDisposed));
+                Tab(f, "tabItem29");
+                Assert.Equal(before + 1, Rows(g));
+                int row = Ui.Run(() => g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["buttonName"].Value) == "实时答疑安排").Index);
+                int id = int.Parse(Cell(g, row, "ID2011"));
+
+                DoubleClick(f, "dataGridView2", row, "buttonName");
+                Assert.Equal("tabItem22", Ui.Run(() => Field<DevComponents.DotNetBar.TabControl>(f, "tabControl1").SelectedTab.Name));
+                Assert.Equal(Table(s => s.realtimeClassInfo_thisCourse("ENG101")).Rows.Count, Rows(Grid(f, "dataGridView15")));
+
+                DoubleClick(f, "dataGridView2", row, "modify2011");
+                var edit = Opened<navEdit>();
+                Ui.Run(() => Field<DataGridView>(edit, "dataGridView_info").Rows[0].Cells[1].Value = "答疑安排");
+                Ui.Post(() => Field<Button>(edit, "button_save").PerformClick());
+                Assert.Contains("修改成功", Ui.CloseMessageBox());
+                Assert.True(Ui.WaitFor(() => edit.IsDisposed));
+                Assert.Equal("答疑安排", Table(s => s.Navigation_ID(id)).Rows[0]["name"]);
+
+                Ui.Post(() => DoubleClick(f, "dataGridView2", row, "delete2011"));
+                Answer("OK");
+                Assert.Contains("删除成功", Ui.CloseMessageBox());
+                Assert.Equal(0, Table(s => s.Navigation_ID(id)).Rows.Count);
             }
             finally { Close(f); }
         }
