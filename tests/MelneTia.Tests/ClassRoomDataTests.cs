@@ -10,8 +10,9 @@ using Xunit;
 
 namespace MelneTia.Tests
 {
-    // The data tabs of the live classroom, through ClassRoomForm as Curriculum opens it for a teacher
-    // (ClientConnection login, LoginclassRoom, then the form) against the stand-ins.
+    // The data tabs of the live classroom and the dialogs they open, through ClassRoomForm as Curriculum
+    // opens it for the course's teacher, a student or a supervisor (ClientConnection login,
+    // LoginclassRoom, then the form) against the stand-ins; then the paid/VIP checks they rest on.
     public class ClassRoomDataTests : IClassFixture<StandIns>
     {
         readonly StandIns fixture;
@@ -40,8 +41,6 @@ namespace MelneTia.Tests
             return frm;
         }
 
-        // as Curriculum closes the room (IsUserClose false: no confirm box)
-        // then the connection goes, as when the program ends
         // closes a dialog as its close box does and, once its modal loop has ended (Mono's loop would
         // otherwise go on with the disposed dialog as its main form), disposes it
         static void Done(Form f)
@@ -51,8 +50,12 @@ namespace MelneTia.Tests
             Ui.Run(() => f.Dispose());
         }
 
+        // closes the room as Curriculum does (IsUserClose false: no confirm box), once the form's
+        // background count (5 s, then a web-service call) is done; then the connection goes, as when
+        // the program ends
         static void Close(ClassRoomForm f)
         {
+            Assert.True(Ui.WaitFor(() => !Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy));
             Ui.Run(() => { f.IsUserClose = false; f.Close(); f.Dispose(); });
             Field<System.Net.Sockets.Socket>(Field<ClientConnection>(f, "clientCon"), "sock").Close();
         }
@@ -93,7 +96,7 @@ namespace MelneTia.Tests
         // answers the open message box with the button of the given text (Yes, No, OK, Cancel); returns its text
         static string Answer(string button)
         {
-            string text = Ui.MessageBoxText();
+            string text = null;
             Assert.True(Ui.WaitFor(() => (text = Ui.MessageBoxText()) != null), "no message box");
             Ui.Run(() =>
             {
@@ -103,9 +106,8 @@ namespace MelneTia.Tests
             return text;
         }
 
+        // what the web service holds now
         static DataTable Table(Func<MelneTia.WebReference.Service1, DataSet> call) => call(new MelneTia.WebReference.Service1()).Tables[0];
-
-        static void Shot(string n) => System.Diagnostics.Process.Start("import", "-window root -display :217 /tmp/cd-" + n + ".png").WaitForExit();
 
         // 考试结果: the student's saved exam papers of this course; read one, delete one
         [Fact]
@@ -164,6 +166,8 @@ namespace MelneTia.Tests
                 Assert.Equal("teacher1", saved["teacherName"]);
                 Click(f, "toolStripButton2");
                 Assert.Equal(3, Rows(g));
+                Click(f, "buttonItem177");   // 考试数据 is for data managers only
+                Assert.False(Ui.Run(() => Application.OpenForms.OfType<examData>().Any()));
 
                 // 预览 selects the item; 编辑 opens it in NavForm_edit, where its answer is changed and saved
                 int row = Ui.Run(() => g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["ID1"].Value) == "1").Index);
@@ -213,6 +217,14 @@ namespace MelneTia.Tests
                 Ui.Post(() => ((ToolStripItem)Field<object>(mng, "toolStripButton_save")).PerformClick());
                 Assert.Contains("已保存1条", Ui.CloseMessageBox());
                 Done(mng);
+
+                Ui.Post(() => Click(f, "buttonItem21"));
+                var upload = Opened<Form_addNewScorelist>();
+                Ui.Run(() => ((DataTable)Field<DataGridView>(upload, "dataGridView_scores").DataSource).Rows.Add(null, "student2", "ENG101", "ENG101", "70", "75", "80", "85"));
+                Ui.Post(() => ((ToolStripItem)Field<object>(upload, "toolStripButton_upload")).PerformClick());
+                Assert.Contains("成绩已上传", Ui.CloseMessageBox());
+                Done(upload);
+                Assert.Equal("80", Table(s => s.examTermScoreList("ENG101", "student2", "123456", "school.example")).Rows.Cast<DataRow>().Single()["Score_hm3"]);
             }
             finally { Close(f); }
 
@@ -390,6 +402,19 @@ namespace MelneTia.Tests
                 Assert.Contains("等待充值", Ui.Run(() => Field<ToolStripItem>(prices, "toolStripLabel_account").Text));
                 Done(prices);
                 Assert.Equal("等待充值", Table(s => s.fxCashBalance_ID(9)).Rows[0]["Status"]);
+
+                Ui.Post(() => Click(f, "buttonItem161"));
+                var detail = Opened<checkDetail4students>();
+                Assert.Equal("ORD0009", Cell(Grid(detail, "dataGridView1"), 0, "orderNoDataGridViewTextBoxColumn"));
+                Done(detail);
+
+                Ui.Post(() => Click(f, "buttonItem157"));
+                var info = Opened<StudentInfo>();
+                Ui.Run(() => Field<DataGridView>(info, "dataGridView_info").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Tag == "Mail").Cells[1].Value = "liming@school.example");
+                Ui.Post(() => Field<Button>(info, "button_save").PerformClick());
+                Assert.Contains("保存成功", Ui.CloseMessageBox());
+                Done(info);
+                Assert.Equal("liming@school.example", Table(s => s.UserInfo_userName("student1")).Rows[0]["Mail"]);
             }
             finally { Close(f); }
         }
@@ -451,6 +476,14 @@ namespace MelneTia.Tests
                 Assert.Equal(0, Table(s => s.t_article_ID(id)).Rows.Count);
                 chapter = Ui.Run(() => tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "第一章"));
                 Assert.Equal(1, Ui.Run(() => chapter.Nodes.Count));
+
+                Ui.Post(() => Click(f, "MenuItem_CInfo"));
+                var course = Opened<courseInfo1>();
+                Ui.Run(() => Field<DataGridView>(course, "dataGridView_info").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Tag == "maxNumber").Cells[1].Value = "60");
+                Ui.Post(() => Field<Button>(course, "button_save").PerformClick());
+                Assert.Contains("课程信息已保存", Ui.CloseMessageBox());
+                Done(course);
+                Assert.Equal("60", Table(s => s.CourseSelectionListPub_courseCode("ENG101")).Rows[0]["maxNumber"].ToString());
             }
             finally { Close(f); }
         }
@@ -561,14 +594,42 @@ namespace MelneTia.Tests
             finally { Close(f); }
         }
 
+        // 考试数据 (for data managers; the teacher's click opens nothing, see ItemBank): the course's
+        // item counts and items
         [Fact]
-        public void Opens()
+        public void ExamData()
         {
-            var f = Open("teacher1", 1, 1);
-            Ui.Run(() => f.WindowState = FormWindowState.Maximized);
-            System.Threading.Thread.Sleep(2000);
-            Shot("t1");
-            Close(f);
+            var f = Open("superadmin", 4, 1, "admin888");
+            try
+            {
+                Ui.Post(() => Click(f, "buttonItem177"));
+                var data = Opened<examData>();
+                Assert.Equal(Table(s => s.examDatabase_thisSubject("ENG101")).Rows.Count, Rows(Grid(data, "dataGridView_items")));
+                Assert.Equal(1, Rows(Grid(data, "dataGridView_counting")));
+                Done(data);
+            }
+            finally { Close(f); }
+        }
+
+        // saving an exam paper (htmlFullScreen, opened with the page the room shows) by a student with
+        // no free saves left: the VIP check refuses, the top-up page pays nothing and nothing is saved
+        [Fact]
+        public void ExamPaperSaveIsRefusedWithoutVip()
+        {
+            int papers = Table(s => s.examResultPapers_CurrentCourse("student1", "ENG101", "school.example")).Rows.Count;
+            var screen = Ui.Run(() => { var h = new htmlFullScreen("http://www.classroom-portal.example/classicPaper_danxuanti.aspx?userName='student1'", "student1", "teacher1", "ENG101"); h.Show(); return h; });
+            try
+            {
+                Ui.Post(() => ((ToolStripItem)Field<object>(screen, "toolStripButton1")).PerformClick());
+                Assert.Contains("您尚未获得VIP权限", Answer("OK"));
+                var pay = Opened<tozhifubao_days>();
+                Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());
+                Assert.Contains("支付未成功", Ui.CloseMessageBox());
+                Done(pay);
+                Assert.Equal(papers, Table(s => s.examResultPapers_CurrentCourse("student1", "ENG101", "school.example")).Rows.Count);
+                Assert.Equal("等待充值", Table(s => s.fxCashBalanceDetail_AccountID(9, "school.example")).Rows[0]["Status"]);
+            }
+            finally { Done(screen); }
         }
     }
 }
