@@ -77,7 +77,8 @@ namespace MelneTia.Tests
         static void DoubleClick(object frm, string grid, int row, string column) => Ui.Run(() =>
         {
             var g = Field<DataGridView>(frm, grid);
-            g.CurrentCell = g.Rows[row].Cells[column];
+            // Mono's grid can fail to move its current cell once its table was rebound; the double-click goes on
+            try { g.CurrentCell = g.Rows[row].Cells[column]; } catch (ArgumentOutOfRangeException) { }
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[column].Index, row) });
         });
 
