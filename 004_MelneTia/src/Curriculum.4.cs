@@ -257,7 +257,7 @@ namespace MelneTia
         {
             string text1 = Application.StartupPath;
             XmlDocument document1 = new XmlDocument();
-            document1.Load(text1 + @"\MyDataTable.xml");
+            if (File.Exists(text1 + @"\MyDataTable.xml")) document1.Load(text1 + @"\MyDataTable.xml");
             XmlNodeList list1 = document1.GetElementsByTagName("Name");
             XmlNodeList list2 = document1.GetElementsByTagName("Password");
             XmlNodeList list3 = document1.GetElementsByTagName("Post");

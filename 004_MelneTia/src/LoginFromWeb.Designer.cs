@@ -1132,6 +1132,7 @@ namespace MelneTia
             this.textBox_authorizeto.Name = "textBox_authorizeto";
             this.textBox_authorizeto.Size = new System.Drawing.Size(10, 21);
             this.textBox_authorizeto.TabIndex = 83;
+            this.textBox_authorizeto.Text = "school.example";
             this.textBox_authorizeto.Visible = false;
             // 
             // LoginFromWeb
