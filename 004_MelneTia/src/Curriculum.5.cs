@@ -578,7 +578,7 @@ namespace MelneTia
         private void showphoto()
         {
            
-                string userName = this.toolStripLabel_user.Text;
+                string userName = this.user.userName;
                 WebReference.Service1 service = new WebReference.Service1();
                 DataSet ds = service.upImage_userName(userName);
                 DataTable table = ds.Tables[0];
