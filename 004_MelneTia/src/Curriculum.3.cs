@@ -651,6 +651,9 @@ namespace MelneTia
                 e.Cancel = true;
                 Hide();
                 notifyIcon = new NotifyIcon(components);
+                notifyIcon.Icon = Icon;
+                notifyIcon.ContextMenu = notifyMenu;
+                notifyIcon.MouseDoubleClick += new MouseEventHandler(notifyIcon_MouseDoubleClick);
                 notifyIcon.Visible = true;
             }
         }
