@@ -18,7 +18,7 @@ namespace MelneTia.Tests
         public void CourseListReturnsTheSeededCourses()
         {
             DataTable table = Service().CourseSelectionListPub_all("school.example").Tables[0];
-            Assert.Equal(8, table.Rows.Count);
+            Assert.Equal(9, table.Rows.Count);
             DataRow course = Service().CourseSelectionListPub_courseCode("ENG101").Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal("teacher1", course["teacherName"].ToString());
             Assert.Equal("False", course["isEncrypted"].ToString());
