@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Net.Sockets;
@@ -29,6 +30,9 @@ namespace MelneTia.Tests
             throw new MissingFieldException(o.GetType().Name, name);
         }
         static T Get<T>(object o, string name) => (T)Get(o, name);
+
+        // The SelectedTab of a DevComponents tab control (the stand-in's, over the WinForms one).
+        static PropertyInfo Selected(object tabs) => tabs.GetType().GetProperty("SelectedTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
 
         // A click on a ribbon, bar or tab item.
         static void Click(object item)
@@ -67,7 +71,7 @@ namespace MelneTia.Tests
             Ui.Run(() =>
             {
                 object tabs = Get(dialog, "tabControl1");
-                PropertyInfo selected = tabs.GetType().GetProperty("SelectedTab", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                PropertyInfo selected = Selected(tabs);
                 selected.SetValue(tabs, Get(dialog, teacher ? "tabItem1" : "tabItem2"));
                 Get<Button>(dialog, teacher ? "buttonX5" : "buttonX6").PerformClick();
                 DoubleClick(Get<DataGridView>(dialog, "dataGridView1"), "courseCode123", "ENG101");
@@ -104,6 +108,8 @@ namespace MelneTia.Tests
                     {
                         typeof(ClientConnection).GetField("NetError", Any).SetValue(cc, null);
                         Get<Socket>(cc, "sock").Close();
+                        object udp = Get(cc, "udpClient");
+                        udp.GetType().GetMethod("Stop").Invoke(udp, null);
                     }
                     f.Dispose();
                 }
@@ -125,7 +131,7 @@ namespace MelneTia.Tests
             return text;
         }
 
-        static System.Collections.Generic.IEnumerable<Control> AllControls(Control c) =>
+        static IEnumerable<Control> AllControls(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 
         static string[] Codes(DataGridView grid) => Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().Select(r => "" + r.Cells["courseCode123"].Value).ToArray());
@@ -269,8 +275,7 @@ namespace MelneTia.Tests
                 main = Session(false, "student1", out dialog);
                 Ui.Run(() => Click(Get(main, "tabItem34")));
                 string[] codes = Codes(Get<DataGridView>(main, "dataGridView1"));
-                Assert.Subset(new System.Collections.Generic.HashSet<string>(codes),
-                    new System.Collections.Generic.HashSet<string> { "ENG101", "RTC101", "AV101", "TEST101", "PREP101", "VOD101", "QA101", "PAY101", "SEC101" });
+                Assert.Subset(new HashSet<string>(codes), new HashSet<string> { "ENG101", "RTC101", "AV101", "TEST101", "PREP101", "VOD101", "QA101", "PAY101", "SEC101" });
             }
             finally { Close(main, dialog); }
         }
@@ -296,6 +301,166 @@ namespace MelneTia.Tests
                 Assert.Equal(course, Ui.Run(() => ((NetMSG.ClassRoom)Get(room, "classRoom")).classRoomName));
             }
             finally { Close(room, main, dialog); }
+        }
+    
+        // 在线考场 is a web page: the browser is started with the course's testing page.
+        [Fact]
+        public void TheTestingRoomOpensTheBrowserOnTheCoursesPage()
+        {
+            Form dialog = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(false, "student1", out dialog);
+                Ui.Run(() => Click(Get(main, "tabItem34")));
+                Ui.Run(() => DoubleClick(Get<DataGridView>(main, "dataGridView1"), "OnlineTesting", "TEST101"));
+                string url = "http://www.school.example/onlinetesting.aspx?courseCode=TEST101";
+                Assert.True(Ui.WaitFor(() => fx.BrowserUrls().Contains(url)), string.Join(" ", fx.BrowserUrls()));
+            }
+            finally { Close(main, dialog); }
+        }
+
+        // An encrypted course asks the room's password first; a wrong one is refused, the right one lets the user in.
+        [Fact]
+        public void AnEncryptedCourseAsksItsPasswordBeforeTheRoomOpens()
+        {
+            Form dialog = null, ask = null, room = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(false, "student1", out dialog);
+                Ui.Run(() => Click(Get(main, "tabItem34")));
+                Ui.Post(() => DoubleClick(Get<DataGridView>(main, "dataGridView1"), "courseCode", "SEC101"));
+                ask = Open("pwverifying");
+                Ui.Run(() => Get<TextBox>(ask, "textBox_pwd").Text = "room8");
+                Ui.Post(() => Get<Button>(ask, "button_ok").PerformClick());
+                Assert.Contains("教室密码不正确，请重输！", Ui.CloseMessageBox());
+                Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f is ClassRoomForm));
+                Ui.Run(() => { Get<TextBox>(ask, "textBox_pwd").Text = "room9"; Get<Button>(ask, "button_ok").PerformClick(); });
+                room = Open("ClassRoomForm");
+                Assert.Equal("SEC101", Ui.Run(() => ((NetMSG.ClassRoom)Get(room, "classRoom")).classRoomName));
+            }
+            finally { Close(room, main, dialog, ask); }
+        }
+
+        // The teacher's own course: 教师工作室, 课程顾问空间 and 课程管理 open their windows for it.
+        [Theory]
+        [InlineData("preparelessons", "examData")]
+        [InlineData("Column_creative", "studentStudio")]
+        [InlineData("课程管理", "courseInfo1")]
+        public void TheTeacherOpensTheCoursesStudioSpaceAndManagement(string column, string window)
+        {
+            Form dialog = null, opened = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(true, "teacher1", out dialog);
+                Ui.Run(() => Click(Get(main, "tabItem34")));
+                Ui.Post(() => DoubleClick(Get<DataGridView>(main, "dataGridView1"), column, "ENG101"));
+                opened = Open(window);
+            }
+            finally { Close(opened, main, dialog); }
+        }
+
+        [Fact]
+        public void AStudentIsRefusedTheTeachersStudio()
+        {
+            Form dialog = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(false, "student1", out dialog);
+                Ui.Run(() => Click(Get(main, "tabItem34")));
+                Ui.Post(() => DoubleClick(Get<DataGridView>(main, "dataGridView1"), "preparelessons", "ENG101"));
+                Assert.Contains("您的权限不够！", Ui.CloseMessageBox());
+            }
+            finally { Close(main, dialog); }
+        }
+
+        // 添加教室: a new classroom of the school, found afterwards by the course search.
+        [Fact]
+        public void AddClassroomRegistersANewCourse()
+        {
+            Form dialog = null, add = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(true, "teacher1", out dialog);
+                Ui.Run(() => Get<ToolStripButton>(main, "toolStripButton_addnewc").PerformClick());
+                add = Open("AddClassroom");
+                Ui.Run(() =>
+                {
+                    Get<TextBox>(add, "textBox_deanID").Text = "superadmin";
+                    Get<TextBox>(add, "textBox_deanName").Text = "管理员";
+                    Get<TextBox>(add, "textBox_courseCode").Text = "ENGLISH201";
+                    Get<TextBox>(add, "textBox_teacherName").Text = "teacher1";
+                    Get<TextBox>(add, "textBox_teacherRealName").Text = "张老师";
+                });
+                Ui.Post(() => Get<Button>(add, "button1").PerformClick());
+                Assert.Contains("添加成功！", Ui.CloseMessageBox());
+                TextBox words = Get<TextBox>(main, "textBoxX1");
+                Ui.Run(() => { Click(Get(main, "buttonItem33")); words.Text = "ENGLISH2"; Get<Button>(main, "buttonX3").PerformClick(); });
+                Assert.Equal(new[] { "ENGLISH201" }, Codes(Get<DataGridView>(main, "dataGridView1")));
+            }
+            finally { Close(add, main, dialog); }
+        }
+
+        // Links start the browser with their page; the forum opens in the window's own browser tab.
+        [Fact]
+        public void LinksOpenTheBrowserAndTheForumOpensInItsTab()
+        {
+            Form dialog = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(false, "student1", out dialog);
+                Ui.Run(() => Click(Get(main, "buttonItem20")));   // 自助平台
+                Assert.True(Ui.WaitFor(() => fx.BrowserUrls().Contains("http://www.telletro.example/login_SelfAssistant.aspx")));
+                Ui.Run(() => Click(Get(main, "buttonItem10")));   // 公共信箱
+                object tabs = Get(main, "tabControl_Office"), forum = Get(main, "tabItem30");
+                Assert.Same(forum, Ui.Run(() => Selected(tabs).GetValue(tabs)));
+                Assert.Equal("公共信箱", Ui.Run(() => forum.GetType().GetProperty("Text").GetValue(forum)));
+            }
+            finally { Close(main, dialog); }
+        }
+
+        [Fact]
+        public void AboutShowsTheVersion()
+        {
+            Form dialog = null, about = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(false, "student1", out dialog);
+                Ui.Run(() => Click(Get(main, "buttonItem6")));
+                about = Open("AboutICSystem");
+                Assert.Equal("版本：2013.1.1.83", Ui.Run(() => Get<Label>(about, "label_version").Text));
+                Ui.Run(() => Get<Button>(about, "button_ok").PerformClick());
+                Assert.True(Ui.WaitFor(() => about.IsDisposed || !about.Visible));
+            }
+            finally { Close(about, main, dialog); }
+        }
+
+        // Closing the window asks: 最小化到托盘 hides it behind the tray icon, whose menu brings it back.
+        [Fact]
+        public void ClosingToTheTrayHidesTheWindowAndTheTrayMenuBringsItBack()
+        {
+            Form dialog = null, ask = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(false, "student1", out dialog);
+                Ui.Post(() => main.Close());
+                ask = Open("closethis");
+                Ui.Run(() => Get<Button>(ask, "button_tray").PerformClick());
+                Assert.True(Ui.WaitFor(() => !main.Visible));
+                NotifyIcon tray = Ui.Run(() => Get<NotifyIcon>(main, "notifyIcon"));
+                Assert.True(Ui.Run(() => tray.Visible));
+                MenuItem show = Ui.Run(() => tray.ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "显示主窗口"));
+                Ui.Run(() => show.PerformClick());
+                Assert.True(Ui.WaitFor(() => main.Visible));
+            }
+            finally { Close(main, dialog, ask); }
         }
     }
 }
