@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
@@ -184,6 +185,30 @@ namespace MelneTia.Tests
             finally { Close(main, dialog, ask); }
         }
     
+        // 保存登录信息: the next login dialog comes filled in with the remembered user.
+        [Fact]
+        public void ARememberedLoginFillsTheNextDialog()
+        {
+            Form dialog = null, next = null;
+            Curriculum main = null;
+            try
+            {
+                main = Start(() => new Curriculum());
+                dialog = Open("Loginykt");
+                Ui.Run(() => Get<CheckBox>(dialog, "checkBox_student").Checked = true);
+                LogIn(dialog, false, "student1", "123456");
+                Assert.True(Ui.WaitFor(() => Get<Label>(main, "labelX1").Text != ""), Ui.MessageBoxText());
+                next = Ui.Run(() => new Loginykt(new NetMSG.User()));
+                Assert.Equal(new[] { "student1", "123456", "2", "True" }, Ui.Run(() => new[] { Get<TextBox>(next, "textBox_StuID").Text,
+                    Get<TextBox>(next, "textBox_StuPWD").Text, Get<TextBox>(next, "textBox_userID").Text, "" + Get<CheckBox>(next, "checkBox_student").Checked }));
+            }
+            finally
+            {
+                Close(main, dialog, next);
+                File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MyDataTable.xml"));
+            }
+        }
+
         // Program.Main("'3'&'student1'"): Curriculum(courseid, username) logs the user in and enters
         // the course's live room (SynchroAV) at once.
         [Fact]
