@@ -5,11 +5,13 @@
 // font as 宋体, generator, view kind), so that the length the program compares with an empty
 // box's (188 for 宋体, 175 for Arial) means the same here. AppendRtf adds the text of an RTF
 // document run by run: Mono's RichTextBox writes Chinese characters in a form it cannot read back
-// and loses the paragraph breaks of RTF it inserts.
+// and loses the paragraph breaks of RTF it inserts. Mono's box misplaces pictures and gives none
+// back, so a picture stands in the text as the mark U+FFFC and the box keeps its image.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Text;
 using System.Windows.Forms;
 
@@ -25,6 +27,10 @@ namespace Khendys.Controls
     {
         public RtfColor TextColor { get; set; }
         public RtfColor HiglightColor { get; set; } = RtfColor.White;
+
+        private const char Mark = '\uFFFC';
+        // the images of the marks in the text, in their order
+        private readonly List<Image> pictures = new List<Image>();
 
         public string RtfText
         {
@@ -46,6 +52,13 @@ namespace Khendys.Controls
                 {
                     Font font;
                     Color color;
+                    if (text[start] == Mark)
+                    {
+                        int n = Marks(text, start);
+                        if (n < pictures.Count) Picture(body, pictures[n]);
+                        end = start + 1;
+                        continue;
+                    }
                     end = RunEnd(this, text, start, out font, out color);
                     if (!fonts.Contains(font.Name)) fonts.Add(font.Name);
                     if (!colors.Contains(color)) colors.Add(color);
@@ -100,13 +113,22 @@ namespace Khendys.Controls
             for (; end < text.Length; end++)
             {
                 box.Select(end, 1);
-                if (!Equals(box.SelectionFont, font) || box.SelectionColor != color) break;
+                if (!Equals(box.SelectionFont, font) || box.SelectionColor != color || text[end] == Mark) break;
             }
             return end;
         }
 
         public void AppendRtf(string rtf)
         {
+            List<Image> images = new List<Image>();
+            rtf = Regex.Replace(rtf, @"\{\\pict(?:\\[a-z]+-?\d*)* ?([0-9a-fA-F\s]*)\}", m =>
+            {
+                string hex = Regex.Replace(m.Groups[1].Value, @"\s", "");
+                byte[] data = new byte[hex.Length / 2];
+                for (int i = 0; i < data.Length; i++) data[i] = System.Convert.ToByte(hex.Substring(i * 2, 2), 16);
+                images.Add(Image.FromStream(new MemoryStream(data)));
+                return @"\u-4?";
+            });
             using (RichTextBox source = new RichTextBox())
             {
                 source.Rtf = rtf;
@@ -115,6 +137,13 @@ namespace Khendys.Controls
                 {
                     Font font;
                     Color color;
+                    if (text[start] == Mark)
+                    {
+                        Select(TextLength, 0);
+                        InsertImage(images[Marks(text, start)]);
+                        end = start + 1;
+                        continue;
+                    }
                     end = RunEnd(source, text, start, out font, out color);
                     int at = TextLength;
                     Select(at, 0);
@@ -129,17 +158,36 @@ namespace Khendys.Controls
 
         public void InsertImage(Image image)
         {
-            StringBuilder rtf = new StringBuilder();
+            pictures.Insert(Marks(Text, SelectionStart), image);
+            SelectedText = Mark.ToString();
+        }
+
+        // a picture's marks gone from the text take their images with them
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            int n = Marks(Text, TextLength);
+            if (n < pictures.Count) pictures.RemoveRange(n, pictures.Count - n);
+            base.OnTextChanged(e);
+        }
+
+        private static int Marks(string text, int before)
+        {
+            int n = 0;
+            for (int i = 0; i < before; i++) if (text[i] == Mark) n++;
+            return n;
+        }
+
+        private static void Picture(StringBuilder rtf, Image image)
+        {
             using (MemoryStream png = new MemoryStream())
             {
                 image.Save(png, ImageFormat.Png);
                 // picwgoal/pichgoal are in twips, 15 to a pixel at 96 dpi.
-                rtf.Append(@"{\rtf1{\pict\pngblip\picw").Append(image.Width).Append(@"\pich").Append(image.Height)
+                rtf.Append(@"{\pict\pngblip\picw").Append(image.Width).Append(@"\pich").Append(image.Height)
                     .Append(@"\picwgoal").Append(image.Width * 15).Append(@"\pichgoal").Append(image.Height * 15).Append(' ');
                 foreach (byte b in png.ToArray()) rtf.Append(b.ToString("x2"));
             }
-            rtf.Append("}}");
-            SelectedRtf = rtf.ToString();
+            rtf.Append('}');
         }
     }
 }

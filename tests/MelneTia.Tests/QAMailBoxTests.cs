@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelneTia;
+using NetMSG;
+using Xunit;
+
+namespace MelneTia.Tests
+{
+    // The Q&A room (QAMailBox) as the main window opens it for the "qamailbox" course (Curriculum.2.cs:636-650):
+    // the teacher who owns the course gets (clientCon, classRoom, user), anyone else (clientCon, classRoom).
+    public class QAMailBoxTests : IClassFixture<StandIns>
+    {
+        const int Course = 7; // QA101 in the seed, the room the main window enters for "qamailbox"
+        readonly StandIns fixture;
+        static StandIns loggedInTo;
+        static readonly Dictionary<string, Member> members = new Dictionary<string, Member>();
+
+        public QAMailBoxTests(StandIns fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        class Member
+        {
+            public ClientConnection cc;
+            public User user;
+            public readonly BlockingCollection<ClassRoom> entered = new BlockingCollection<ClassRoom>();
+            public readonly BlockingCollection<bool> kicked = new BlockingCollection<bool>();
+        }
+
+        // The connection the main window makes at login (Curriculum.2.cs:852-873), one a user for the class.
+        Member Login(string name, int id)
+        {
+            if (loggedInTo != fixture) { members.Clear(); loggedInTo = fixture; }
+            Member m;
+            if (members.TryGetValue(name, out m)) return m;
+            m = new Member { cc = new ClientConnection("127.0.0.1", fixture.ClassroomPort, fixture.ClassroomPort) };
+            m.user = new User { userID = id, userName = name, userPWD = "123456", usertype = id == 1 ? UserType.Teacher : UserType.Student };
+            var login = new BlockingCollection<bool>();
+            m.cc.LoginResult += (result, userName) => login.Add(result);
+            m.cc.LoginclassRoomSuccessful += room => m.entered.Add(room);
+            m.cc.OutContrl += () => m.kicked.Add(true);
+            Assert.True(m.cc.Connect(m.user));
+            bool ok;
+            Assert.True(login.TryTake(out ok, 10000) && ok);
+            members[name] = m;
+            return m;
+        }
+
+        // LoginclassRoom and the room form as Curriculum's LoginclassRoomSuccessful handler opens it.
+        QAMailBox Enter(string name, int id)
+        {
+            Member m = Login(name, id);
+            m.cc.LoginclassRoom(Course, "");
+            ClassRoom room;
+            Assert.True(m.entered.TryTake(out room, 10000));
+            QAMailBox f = Ui.Run(() =>
+            {
+                var form = room.classRoomOwnerName.ToLower() == m.user.userName.ToLower() ? new QAMailBox(m.cc, room, m.user) : new QAMailBox(m.cc, room);
+                form.Show();
+                return form;
+            });
+            Assert.True(Ui.WaitFor(() => Members(f).Contains(name)), name + " not in the member list");
+            return f;
+        }
+
+        // As the main window closes a room it is told to leave (Curriculum.3.cs:117-120).
+        static void Leave(params QAMailBox[] forms)
+        {
+            foreach (QAMailBox f in forms)
+                Ui.Run(() => { if (!f.IsDisposed) { f.IsUserClose = false; f.Close(); } f.Dispose(); });
+        }
+
+        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        static string[] Members(QAMailBox f) => Field<ListView>(f, "listView_userlist").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+
+        static void Click(QAMailBox f, string name) => Ui.Run(() =>
+        {
+            object c = Field<object>(f, name);
+            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick();
+            else if (c is Button) ((Button)c).PerformClick();
+            else c.GetType().GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        });
+
+        [Fact]
+        public void TheRoomOpensWithItsMembersAndTellsTeacherFromStudent()
+        {
+            QAMailBox teacher = Enter("teacher1", 1), student = Enter("student1", 2);
+            try
+            {
+                Assert.True(Ui.WaitFor(() => Members(teacher).Contains("student1")));
+                Assert.Equal(new[] { "student1", "teacher1" }, Ui.Run(() => Members(student).OrderBy(n => n).ToArray()));
+                Assert.Contains("您是本课程《问答中心》的老师", Ui.Run(() => Field<ToolStripItem>(teacher, "tsStatus_label").Text));
+                Assert.Contains("欢迎student1同学", Ui.Run(() => Field<ToolStripItem>(student, "tsStatus_label").Text));
+            }
+            finally { Leave(student, teacher); }
+        }
+
+        static void Mouse(Control c, string on, int x, int y, int clicks = 1) =>
+            typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, x, y, 0) });
+
+        [Fact]
+        public void ChatWithAScreenshotReachesTheTeacher()
+        {
+            QAMailBox teacher = Enter("teacher1", 1), student = Enter("student1", 2);
+            try
+            {
+                // 截取当前屏幕: drag over a region of the screen, double-click in it
+                Ui.Post(() => Field<ToolStripMenuItem>(student, "ToolStripMenuItem_current").PerformClick());
+                CaptureForm capture = null;
+                Assert.True(Ui.WaitFor(() => (capture = Application.OpenForms.OfType<CaptureForm>().FirstOrDefault()) != null));
+                Ui.Run(() =>
+                {
+                    Mouse(capture, "OnMouseDown", 10, 10);
+                    Mouse(capture, "OnMouseMove", 90, 70);
+                    Mouse(capture, "OnMouseUp", 90, 70);
+                    Mouse(capture, "OnMouseDoubleClick", 50, 40, 2);
+                });
+                var send = Field<RichTextBox>(student, "richTextBox_send");
+                Assert.True(Ui.WaitFor(() => send.Text.Length > 0));
+                Ui.Run(() => send.AppendText("老师请看"));
+                Click(student, "button_Send");
+
+                var received = Field<RichTextBox>(teacher, "richTextBox_receive");
+                Assert.True(Ui.WaitFor(() => received.Text.Contains("老师请看")));
+                string rtf = Ui.Run(() => ((Khendys.Controls.ExRichTextBox)received).Rtf);
+                Assert.Contains(@"\pict\pngblip\picw80\pich60", rtf);
+                Assert.StartsWith("student1(", Ui.Run(() => received.Text));
+                Assert.Equal("", Ui.Run(() => send.Text));
+            }
+            finally { Leave(student, teacher); }
+        }
+    }
+}
