@@ -136,5 +136,95 @@ namespace MelneTia.Tests
             }
             finally { Leave(student, teacher); }
         }
+
+        static int ImageOf(QAMailBox f, string name) => Field<ListView>(f, "listView_userlist").Items.Cast<ListViewItem>().First(i => i.Text == name).ImageIndex;
+
+        [Fact]
+        public void AStudentAppliesToSpeakAndTheTeacherSeesIt()
+        {
+            QAMailBox teacher = Enter("teacher1", 1), student = Enter("student1", 2);
+            try
+            {
+                Assert.True(Ui.WaitFor(() => Members(teacher).Contains("student1")));
+                int plain = Ui.Run(() => ImageOf(teacher, "student1"));
+                Assert.NotEqual(0, plain);
+                Ui.Run(() => Field<CheckBox>(student, "checkBox_Apply").Checked = true);
+                Assert.True(Ui.WaitFor(() => ImageOf(teacher, "student1") == 0));
+                Ui.Run(() => Field<CheckBox>(student, "checkBox_Apply").Checked = false);
+                Assert.True(Ui.WaitFor(() => ImageOf(teacher, "student1") == plain));
+            }
+            finally { Leave(student, teacher); }
+        }
+
+        [Fact]
+        public void TheTeachersPageIsPushedToTheStudent()
+        {
+            QAMailBox teacher = Enter("teacher1", 1), student = Enter("student1", 2);
+            try
+            {
+                const string url = "http://www.qa-portal.example/DefaultForWIN.aspx?subject=QA101";
+                Ui.Run(() => Field<ToolStripComboBox>(teacher, "toolStripComboBox_Url").Text = url);
+                Click(teacher, "toolStripButton_goto");
+                Assert.True(Ui.WaitFor(() => Field<ToolStripComboBox>(student, "toolStripComboBox_Url").Text == url));
+                Assert.Same(Field<object>(student, "tabItem6"), Ui.Run(() => Field<DevComponents.DotNetBar.TabControl>(student, "tabControl1").SelectedTab));
+            }
+            finally { Leave(student, teacher); }
+        }
+
+        [Fact]
+        public void TheTeacherSendsAStudentOutOfTheRoom()
+        {
+            QAMailBox teacher = Enter("teacher1", 1), student = Enter("student1", 2);
+            try
+            {
+                Assert.True(Ui.WaitFor(() => Members(teacher).Contains("student1")));
+                var list = Field<ListView>(teacher, "listView_userlist");
+                Ui.Run(() => list.Items.Cast<ListViewItem>().First(i => i.Text == "student1").Selected = true);
+                Click(teacher, "toolStripMenuItemOut");
+                bool kicked;
+                Assert.True(members["student1"].kicked.TryTake(out kicked, 10000));
+                Leave(student); // the main window closes the room it is sent out of
+                Assert.True(Ui.WaitFor(() => !Members(teacher).Contains("student1")));
+                Assert.Contains("teacher1", Ui.Run(() => Members(teacher)));
+            }
+            finally { Leave(student, teacher); }
+        }
+
+        // The stand-in camera's picture (steel blue with a moving white bar), as 160x120 frames show it.
+        static bool IsCameraFrame(System.Drawing.Image image)
+        {
+            var b = image as System.Drawing.Bitmap;
+            if (b == null || b.Width != 160 || b.Height != 120) return false;
+            int blue = 0;
+            for (int y = 5; y < 120; y += 10)
+                for (int x = 5; x < 160; x += 10)
+                {
+                    System.Drawing.Color c = b.GetPixel(x, y);
+                    if (Math.Abs(c.R - 70) + Math.Abs(c.G - 130) + Math.Abs(c.B - 180) < 40) blue++;
+                }
+            return blue > 16 * 12 * 6 / 10;
+        }
+
+        [Fact]
+        public void TheTeachersVideoAndVoiceReachTheStudent()
+        {
+            QAMailBox teacher = Enter("teacher1", 1), student = Enter("student1", 2);
+            try
+            {
+                // 音频: on a 64-bit machine (the code's WMI check) it starts microphone, speakers and camera, then opens the voice test
+                foreach (QAMailBox f in new[] { student, teacher })
+                {
+                    Ui.Post(() => Field<ToolStripItem>(f, "buttonItem114").PerformClick());
+                    recordingtest voiceTest = null;
+                    Assert.True(Ui.WaitFor(() => (voiceTest = Application.OpenForms.OfType<recordingtest>().FirstOrDefault()) != null));
+                    Ui.Run(() => voiceTest.Close());
+                }
+                var picture = Field<PictureBox>(student, "pictureBox_video1");
+                Assert.True(Ui.WaitFor(() => IsCameraFrame(picture.Image)), "the teacher's camera is not seen");
+                Assert.True(Ui.WaitFor(() => Field<Multimedia.WaveOut[]>(student, "waveout")[0].writeTimes > 0), "the teacher is not heard");
+                Assert.Equal(0, Field<Multimedia.WaveOut[]>(teacher, "waveout")[0].writeTimes); // the student sends nothing
+            }
+            finally { Leave(student, teacher); }
+        }
     }
 }
