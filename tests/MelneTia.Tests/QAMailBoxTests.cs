@@ -226,5 +226,31 @@ namespace MelneTia.Tests
             }
             finally { Leave(student, teacher); }
         }
+
+        bool Browsed(string url) => Ui.WaitFor(() => fixture.BrowserUrls().Contains(url));
+
+        [Fact]
+        public void TheMailBoxAndNoticePagesOpenForTeacherAndStudent()
+        {
+            QAMailBox teacher = Enter("teacher1", 1);
+            try
+            {
+                // the room opens on the mail box (答疑信箱)
+                Assert.True(Browsed("http://www.portal.example/DefaultForWIN.aspx?subject=QA101&userIDType=Teacher&userName=teacher1&teacherName=teacher1&private='0'"));
+                Click(teacher, "buttonItem17"); // 教师公告
+                Assert.True(Browsed("http://www.classroom-portal.example/DefaultForWIN.aspx?subject=QA101&userIDType=Teacher&userName=teacher1&teacherName=teacher1&private='3'"));
+                Assert.Equal("教师公告", Ui.Run(() => Field<DevComponents.DotNetBar.TabItem>(teacher, "tabItem6").Text));
+            }
+            finally { Leave(teacher); }
+            QAMailBox student = Enter("student1", 2);
+            try
+            {
+                Assert.True(Browsed("http://www.portal.example/DefaultForWIN.aspx?subject=QA101&userIDType=Student&userName=student1&teacherName=teacher1&private='2'"));
+                Click(student, "buttonItem176"); // 与老师单独交流
+                Assert.True(Browsed("http://www.qa-portal.example/DefaultForWIN.aspx?subject=QA101&userIDType=Student&userName=student1&teacherName=teacher1&private='1'"));
+                Assert.Equal("答疑信箱", Ui.Run(() => Field<DevComponents.DotNetBar.TabItem>(student, "tabItem6").Text));
+            }
+            finally { Leave(student); }
+        }
     }
 }

@@ -43,6 +43,7 @@ namespace MelneTia.Tests
             Start(Path.GetFullPath(Path.Combine(bin, "../../../../stubs/mailsink/mailsink")), Q(MailDir), SmtpPort);
 
             Environment.SetEnvironmentVariable("MELNETIA_BROWSER_LOG", BrowserLog);
+            Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit"); // the page engine stand-in (stubs/MonoWebKit) logs there too
             Setting("MelneTia_WebReference_Service1", Url);
         }
 
