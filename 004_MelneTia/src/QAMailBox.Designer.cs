@@ -405,7 +405,7 @@ namespace MelneTia
                             string goalUrl = dataGridView15.Rows[e.RowIndex].Cells["dataGridViewLinkColumn16"].Value.ToString();  //url
                             string roomID = dataGridView15.Rows[e.RowIndex].Cells["classroomIDDataGridViewTextBoxColumn"].Value.ToString();//roomID
                             string courseName = dataGridView15.Rows[e.RowIndex].Cells["courseNameDataGridViewTextBoxColumn"].Value.ToString();//courseName
-                            string courseIntro = dataGridView15.Rows[e.RowIndex].Cells["courseIntroDataGridViewTextBoxColumn"].Value.ToString();//courseIntro
+                            string courseIntro = Convert.ToString(dataGridView15.Rows[e.RowIndex].Cells["courseIntroDataGridViewTextBoxColumn"].Value);//courseIntro
                             string totalhours = dataGridView15.Rows[e.RowIndex].Cells["Column2_totalhours"].Value.ToString();//总课时
 
                             string lecturer=dataGridView15.Rows[e.RowIndex].Cells["collegeNameDataGridViewTextBoxColumn2"].Value.ToString(); //学院名称
@@ -450,7 +450,7 @@ namespace MelneTia
                         string goalUrl = dataGridView15.Rows[e.RowIndex].Cells["dataGridViewLinkColumn16"].Value.ToString();  //url
                         string roomID = dataGridView15.Rows[e.RowIndex].Cells["classroomIDDataGridViewTextBoxColumn"].Value.ToString();//roomID
                         string courseName = dataGridView15.Rows[e.RowIndex].Cells["courseNameDataGridViewTextBoxColumn"].Value.ToString();//courseName
-                        string courseIntro = dataGridView15.Rows[e.RowIndex].Cells["courseIntroDataGridViewTextBoxColumn"].Value.ToString();//courseIntro
+                        string courseIntro = Convert.ToString(dataGridView15.Rows[e.RowIndex].Cells["courseIntroDataGridViewTextBoxColumn"].Value);//courseIntro
                         string totalhours = dataGridView15.Rows[e.RowIndex].Cells["Column2_totalhours"].Value.ToString();//总课时
 
                         string lecturer = dataGridView15.Rows[e.RowIndex].Cells["collegeNameDataGridViewTextBoxColumn2"].Value.ToString(); //学院名称

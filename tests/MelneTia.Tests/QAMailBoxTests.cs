@@ -69,9 +69,22 @@ namespace MelneTia.Tests
             return f;
         }
 
+        // A dialog the room opens; Leave disposes it (a closed modal dialog is only hidden).
+        static readonly List<Form> dialogs = new List<Form>();
+        static T Dialog<T>() where T : Form
+        {
+            T dialog = null;
+            Assert.True(Ui.WaitFor(() => (dialog = Application.OpenForms.OfType<T>().FirstOrDefault()) != null), typeof(T).Name + " did not open: " + Ui.MessageBoxText());
+            dialogs.Add(dialog);
+            return dialog;
+        }
+
         // As the main window closes a room it is told to leave (Curriculum.3.cs:117-120).
         static void Leave(params QAMailBox[] forms)
         {
+            foreach (Form d in dialogs)
+                Ui.Run(() => { if (d.Visible) d.Close(); d.Dispose(); });
+            dialogs.Clear();
             foreach (QAMailBox f in forms)
                 Ui.Run(() => { if (!f.IsDisposed) { f.IsUserClose = false; f.Close(); } f.Dispose(); });
         }
@@ -113,8 +126,7 @@ namespace MelneTia.Tests
             {
                 // 截取当前屏幕: drag over a region of the screen, double-click in it
                 Ui.Post(() => Field<ToolStripMenuItem>(student, "ToolStripMenuItem_current").PerformClick());
-                CaptureForm capture = null;
-                Assert.True(Ui.WaitFor(() => (capture = Application.OpenForms.OfType<CaptureForm>().FirstOrDefault()) != null));
+                CaptureForm capture = Dialog<CaptureForm>();
                 Ui.Run(() =>
                 {
                     Mouse(capture, "OnMouseDown", 10, 10);
@@ -215,8 +227,7 @@ namespace MelneTia.Tests
                 foreach (QAMailBox f in new[] { student, teacher })
                 {
                     Ui.Post(() => Field<ToolStripItem>(f, "buttonItem114").PerformClick());
-                    recordingtest voiceTest = null;
-                    Assert.True(Ui.WaitFor(() => (voiceTest = Application.OpenForms.OfType<recordingtest>().FirstOrDefault()) != null));
+                    recordingtest voiceTest = Dialog<recordingtest>();
                     Ui.Run(() => voiceTest.Close());
                 }
                 var picture = Field<PictureBox>(student, "pictureBox_video1");
@@ -251,6 +262,77 @@ namespace MelneTia.Tests
                 Assert.Equal("答疑信箱", Ui.Run(() => Field<DevComponents.DotNetBar.TabItem>(student, "tabItem6").Text));
             }
             finally { Leave(student); }
+        }
+
+        // Presses the button of an open MessageBox that gives choice, and returns the box's text.
+        static string Answer(DialogResult choice)
+        {
+            Button button = null;
+            Assert.True(Ui.WaitFor(() =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                button = box == null ? null : Field<Button[]>(box, "buttons").FirstOrDefault(b => b != null && b.Text == choice.ToString()); // Mono names them OK, Yes, No, ...
+                return button != null;
+            }), "no message box to answer " + choice + ": " + Ui.MessageBoxText());
+            string text = Ui.MessageBoxText();
+            Ui.Run(() => button.PerformClick());
+            return text;
+        }
+
+        static void DoubleClick(DataGridView grid, string column, int row) =>
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
+
+        static string Cell(DataGridView grid, string column) => Ui.Run(() => Convert.ToString(grid.Rows[0].Cells[column].Value));
+
+        [Fact]
+        public void TheTeacherPlansEditsAndDeletesAQASession()
+        {
+            QAMailBox teacher = Enter("teacher1", 1);
+            try
+            {
+                var grid = Field<DataGridView>(teacher, "dataGridView15");
+                Click(teacher, "tabItem22"); // 预约实时答疑
+                Assert.Equal(0, Ui.Run(() => grid.Rows.Count));
+
+                Ui.Post(() => Field<ToolStripItem>(teacher, "toolStripButton105").PerformClick()); // 添加实时答疑计划
+                AddRTPlan add = Dialog<AddRTPlan>();
+                Ui.Run(() =>
+                {
+                    Field<TextBox>(add, "textBox_classroomID").Text = "7";
+                    Field<TextBox>(add, "textBox_courseName").Text = "语法答疑";
+                    Field<DateTimePicker>(add, "dateTimePicker_lecturetime").Value = DateTime.Now.AddDays(2).AddMinutes(5);
+                    Field<TextBox>(add, "textBox_paytuition").Text = "20";
+                });
+                Ui.Post(() => Field<Button>(add, "button_save").PerformClick());
+                Assert.Contains("保存成功", Answer(DialogResult.OK));
+                Click(teacher, "toolStripButton68"); // 刷新
+                Assert.Equal(1, Ui.Run(() => grid.Rows.Count));
+                Assert.Equal("语法答疑", Cell(grid, "courseNameDataGridViewTextBoxColumn"));
+                Assert.StartsWith("离上课时间还有2天0小时", Cell(grid, "lectureTimeLeftDataGridViewTextBoxColumn"));
+
+                Ui.Post(() => DoubleClick(grid, "ModifyPlan", 0)); // 修改计划
+                EditRTPlan edit = Dialog<EditRTPlan>();
+                Assert.Equal("20", Ui.Run(() => Field<TextBox>(edit, "textBox_paytuition").Text));
+                Ui.Run(() => Field<TextBox>(edit, "textBox_courseName").Text = "口语答疑");
+                Ui.Post(() => Field<Button>(edit, "button_save").PerformClick());
+                Assert.Contains("修改成功", Answer(DialogResult.OK));
+                Click(teacher, "toolStripButton68");
+                Assert.Equal("口语答疑", Cell(grid, "courseNameDataGridViewTextBoxColumn"));
+
+                // 预约: the booking is paid through the billing stand-in, which answers unpaid
+                Ui.Post(() => DoubleClick(grid, "ZFBPayment", 0));
+                tozhifubao4RTC pay = Dialog<tozhifubao4RTC>();
+                Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());
+                Assert.Contains("支付未成功", Answer(DialogResult.OK));
+                Ui.Run(() => pay.Close());
+
+                Ui.Post(() => DoubleClick(grid, "DelethisItem", 0)); // 删除
+                Assert.Contains("您真的要删除本记录吗", Answer(DialogResult.Yes));
+                Assert.Contains("删除成功", Answer(DialogResult.OK));
+                Click(teacher, "toolStripButton68");
+                Assert.Equal(0, Ui.Run(() => grid.Rows.Count));
+            }
+            finally { Leave(teacher); }
         }
     }
 }
