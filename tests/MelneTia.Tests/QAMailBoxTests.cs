@@ -334,5 +334,53 @@ namespace MelneTia.Tests
             }
             finally { Leave(teacher); }
         }
+
+        [Fact]
+        public void AStudentEmailsTheTeacher()
+        {
+            StandIns.Setting("MailServer", "127.0.0.1:" + fixture.SmtpPort);
+            QAMailBox student = Enter("student1", 2);
+            try
+            {
+                Ui.Post(() => Field<ToolStripItem>(student, "toolStripButton107").PerformClick()); // 给老师发邮件
+                sendEmail mail = Dialog<sendEmail>();
+                Assert.Equal("张老师 <teacher1@school.example>", Ui.Run(() => Field<TextBox>(mail, "textBox_recipient").Text));
+                Ui.Run(() =>
+                {
+                    Field<TextBox>(mail, "textBox_subject").Text = "作业问题";
+                    Field<TextBox>(mail, "textBox_body").Text = "第三题怎么做？";
+                });
+                Ui.Post(() => Field<Button>(mail, "button_send").PerformClick());
+                Assert.Contains("邮件已发到老师的信箱里", Answer(DialogResult.OK));
+                Assert.True(Ui.WaitFor(() => fixture.Mails().Length > 0));
+                string sent = fixture.Mails().Single();
+                Func<string, string> gb2312 = text => string.Concat(System.Text.Encoding.GetEncoding(936).GetBytes(text).Select(b => "=" + b.ToString("X2")));
+                Assert.Contains("X-RcptTo: teacher1@school.example", sent);
+                Assert.Contains("Subject: =?gb2312?Q?" + gb2312("作业问题") + "?=", sent);
+                Assert.Contains(gb2312("第三题怎么做？"), sent);
+            }
+            finally { Leave(student); }
+        }
+
+        [Fact]
+        public void TheAnswerIsLookedUpByQuestionNumber()
+        {
+            QAMailBox teacher = Enter("teacher1", 1), student = Enter("student1", 2);
+            try
+            {
+                // the teacher sees the answer and the class is shown the question's analysis page
+                Ui.Run(() => Field<ToolStripTextBox>(teacher, "toolStripTextBox_ID").Text = "1");
+                Ui.Post(() => Field<ToolStripItem>(teacher, "toolStripButton16").PerformClick()); // 求助
+                Assert.StartsWith("am|", Answer(DialogResult.OK));
+                const string analysis = "http://www.telletro.cn/SimulatedExamForItemAnalysis.aspx?ID='1'";
+                Assert.True(Ui.WaitFor(() => Field<ToolStripComboBox>(student, "toolStripComboBox_Url").Text == analysis));
+                Assert.True(Browsed(analysis));
+
+                Ui.Run(() => Field<ToolStripTextBox>(student, "toolStripTextBox_ID").Text = "第一题");
+                Ui.Post(() => Field<ToolStripItem>(student, "toolStripButton16").PerformClick());
+                Assert.Contains("输入题号才能查答案", Answer(DialogResult.OK));
+            }
+            finally { Leave(student, teacher); }
+        }
     }
 }
