@@ -83,7 +83,11 @@ namespace MelneTia.Tests
         static void Leave(params QAMailBox[] forms)
         {
             foreach (Form d in dialogs)
-                Ui.Run(() => { if (d.Visible) d.Close(); d.Dispose(); });
+                Ui.Run(() => { if (d.Visible) d.Close(); });
+            // a disposed dialog whose modal loop still runs keeps it running to the end
+            Assert.True(Ui.WaitFor(() => !Environment.StackTrace.Contains("ShowDialog")), "a modal loop did not end");
+            foreach (Form d in dialogs)
+                Ui.Run(() => d.Dispose());
             dialogs.Clear();
             foreach (QAMailBox f in forms)
                 Ui.Run(() => { if (!f.IsDisposed) { f.IsUserClose = false; f.Close(); } f.Dispose(); });

@@ -29,6 +29,8 @@ namespace MelneTia.Tests
             {
                 host = new Control();
                 host.CreateControl();
+                // a tick a user's input would give: Mono's modal loop sees its dialog closed only after a message of its own
+                new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
                 ready.Set();
                 Application.Run();
             }) { IsBackground = true, Name = "UI" };
