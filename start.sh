@@ -36,9 +36,4 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 sleep 1
 cd "$app"
-if [ -f MelneTia.exe ]; then
-  mono MelneTia.exe "$@"
-else
-  echo "MelneTia.exe does not build yet (004 joins the build file by file); the stand-ins run until Ctrl+C."
-  wait
-fi
+mono MelneTia.exe "$@"
