@@ -306,9 +306,10 @@ namespace MelneTia.Tests
                 Assert.Equal(new[] { "teacher1", "讲义.txt", "下载", new FileInfo(file).Length + "byte" }, row);
 
                 s.Tab("tabControl1", "tabItem12");
+                int seen = fixture.BrowserUrls().Length; // the pages other tests browsed are logged there too
                 Activate(docs, 1);      // 下载
-                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Length > 0));
-                string url = fixture.BrowserUrls().Last();
+                string url = null;
+                Assert.True(Ui.WaitFor(() => (url = fixture.BrowserUrls().Skip(seen).FirstOrDefault(u => u.Contains("/shared/"))) != null));
                 Assert.StartsWith("http://127.0.0.1:" + fixture.WebPort + "/shared/ENG101/", url);
                 Assert.Equal("第一课讲义", new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(url));
             }
