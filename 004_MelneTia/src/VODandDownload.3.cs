@@ -406,6 +406,7 @@ namespace MelneTia
             webBrowser1.DocumentText = ShareDoc.HtmlDoc;
             shareDoc = new ShareDoc();
             shareDoc.Doc = webBrowser1.Document;
+            if (shareDoc.Doc == null) shareDoc.ShowList(webBrowser1, SelectDoc);
             string UN = classRoom.classRoomOwnerName.ToString();
             string CN = classRoom.classRoomName.ToString();
             this.tabControl3.SelectedTab = tabItem19;

@@ -393,5 +393,47 @@ namespace MelneTia.Tests
                 Assert.True(Ui.WaitFor(() => s.Get<Multimedia.WaveOut[]>("waveout")[0].writeTimes > 0));
             }
         }
+        // closes a dialog as its close box does and disposes it once its modal loop has ended
+        static void Done(Form f)
+        {
+            Ui.Run(() => f.Close());
+            Assert.True(Ui.WaitFor(() => !f.Visible && !f.Modal));
+            Ui.Run(() => f.Dispose());
+        }
+
+        static T Opened<T>() where T : Form
+        {
+            T f = null;
+            Assert.True(Ui.WaitFor(() => (f = Application.OpenForms.OfType<T>().FirstOrDefault()) != null), typeof(T).Name + " did not open " + Ui.MessageBoxText());
+            return f;
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        [Fact]
+        public void SharedDocument()
+        {
+            string file = Path.Combine(fixture.Dir, "点播讲义.txt");
+            File.WriteAllText(file, "点播讲义");
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")));
+                // 文档共享: the table's 添加文档 row, then the file the teacher chooses
+                Func<Side, ListView> docs = side => Ui.Run(() => side.Get<WebBrowser>("webBrowser1").Parent.Controls.OfType<ListView>().Single());
+                Ui.Run(() => ClickTab(t, "tabControl5", "tabItem39"));
+                ListView list = docs(t);
+                Ui.Post(() => { list.Items[0].Selected = true; typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty }); });
+                ChooseFile(() => t.Get<OpenFileDialog>("openFileDialog1"), file);
+                // the student's table gets the row; its 下载 opens the document's address in the browser
+                list = docs(s);
+                Assert.True(Ui.WaitFor(() => list.Items.Count == 2));
+                Assert.Equal(new[] { "teacher1", "点播讲义.txt", "下载" }, Ui.Run(() => list.Items[1].SubItems.Cast<ListViewItem.ListViewSubItem>().Take(3).Select(i => i.Text).ToArray()));
+                int opened = fixture.BrowserUrls().Length;
+                Ui.Run(() => { list.Items[1].Selected = true; typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty }); });
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Length > opened));
+                Assert.Equal("点播讲义", new WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(fixture.BrowserUrls().Last()));
+            }
+        }
     }
 }
