@@ -43,7 +43,7 @@ namespace MelneTia
                             string courseName = dataGridView15.Rows[e.RowIndex].Cells["courseNameDataGridViewTextBoxColumn"].Value.ToString();
 
                             string courseIntro1 = dataGridView15.Rows[e.RowIndex].Cells["courseIntroDataGridViewTextBoxColumn"].Value.ToString();
-                            string lectureTimeDataGridViewTextBoxColumn = dataGridView15.Rows[e.RowIndex].Cells["lectureTimeDataGridViewTextBoxColumn"].Value.ToString();
+                            string lectureTimeDataGridViewTextBoxColumn = dataGridView15.Rows[e.RowIndex].Cells["lecturetimeDataGridViewTextBoxColumn"].Value.ToString();
                             string collegeName = dataGridView15.Rows[e.RowIndex].Cells["collegeNameDataGridViewTextBoxColumn2"].Value.ToString();
 
                             string deanID = dataGridView15.Rows[e.RowIndex].Cells["deanIDDataGridViewTextBoxColumn2"].Value.ToString();

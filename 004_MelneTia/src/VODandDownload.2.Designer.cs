@@ -3774,6 +3774,7 @@
             // courseIntroDataGridViewTextBoxColumn
             // 
             this.courseIntroDataGridViewTextBoxColumn.FillWeight = 60f;
+            this.courseIntroDataGridViewTextBoxColumn.DataPropertyName = "courseIntro";
             this.courseIntroDataGridViewTextBoxColumn.HeaderText = "课程简介";
             this.courseIntroDataGridViewTextBoxColumn.LinkBehavior = LinkBehavior.HoverUnderline;
             this.courseIntroDataGridViewTextBoxColumn.Name = "courseIntroDataGridViewTextBoxColumn";

@@ -435,5 +435,51 @@ namespace MelneTia.Tests
                 Assert.Equal("点播讲义", new WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(fixture.BrowserUrls().Last()));
             }
         }
+
+        [Fact]
+        public void LiveClassPlans()
+        {
+            using (Side t = Enter("teacher1", 1))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("teacher1")));
+                // 预约实时答疑: the course's plans with the time left
+                Ui.Run(() => ClickTab(t, "tabControl1", "tabItem22"));
+                DataGridView grid = t.Get<DataGridView>("dataGridView15");
+                Assert.StartsWith("离上课时间还有", Ui.Run(() => Convert.ToString(grid.Rows[0].Cells["lectureTimeLeftDataGridViewTextBoxColumn"].Value)));
+                // 添加实时答疑计划
+                Ui.Post(() => Click(t, "toolStripButton105"));
+                var add = Opened<AddRTPlan>();
+                Ui.Run(() =>
+                {
+                    Field<TextBox>(add, "textBox_courseName").Text = "点播听力答疑";
+                    Field<DateTimePicker>(add, "dateTimePicker_lecturetime").Value = DateTime.Today.AddDays(3).AddHours(19);
+                });
+                Ui.Post(() => Field<Button>(add, "button_save").PerformClick());
+                Assert.Contains("保存成功", Ui.CloseMessageBox());
+                Done(add);
+                Ui.Run(() => Click(t, "toolStripButton68"));
+                int row = Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["courseNameDataGridViewTextBoxColumn"].Value) == "点播听力答疑").Index);
+                int id = Ui.Run(() => Convert.ToInt32(grid.Rows[row].Cells["dataGridViewTextBoxColumn45"].Value));
+                // 修改计划
+                Ui.Post(() => DoubleClickCell(grid, row, "ModifyPlan"));
+                var edit = Opened<EditRTPlan>();
+                Ui.Run(() => Field<TextBox>(edit, "textBox_courseName").Text = "点播口语答疑");
+                Ui.Post(() => Field<Button>(edit, "button_save").PerformClick());
+                Assert.Contains("修改成功", Ui.CloseMessageBox());
+                Done(edit);
+                Assert.Equal("点播口语答疑", Row("realtimeClassInfo", id)["courseName"]);
+                // 预约: the billing stand-in answers unpaid
+                Ui.Post(() => DoubleClickCell(grid, row, "ZFBPayment"));
+                var pay = Opened<tozhifubao4RTC>();
+                Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());
+                Assert.Contains("支付未成功", Ui.CloseMessageBox());
+                Done(pay);
+                // 删除
+                Ui.Post(() => DoubleClickCell(grid, row, "DelethisItem"));
+                Answer(true, "您真的要删除本记录吗");
+                Assert.Contains("删除成功", Ui.CloseMessageBox());
+                Assert.Null(Row("realtimeClassInfo", id));
+            }
+        }
     }
 }
