@@ -306,8 +306,9 @@ namespace MelneTia.Tests
                 Assert.Equal(new[] { "teacher1", "讲义.txt", "下载", new FileInfo(file).Length + "byte" }, row);
 
                 s.Tab("tabControl1", "tabItem12");
+                int opened = fixture.BrowserUrls().Length;   // the pages the rooms' browsers went to are logged too
                 Activate(docs, 1);      // 下载
-                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Length > 0));
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Length > opened));
                 string url = fixture.BrowserUrls().Last();
                 Assert.StartsWith("http://127.0.0.1:" + fixture.WebPort + "/shared/ENG101/", url);
                 Assert.Equal("第一课讲义", new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(url));
