@@ -393,5 +393,93 @@ namespace MelneTia.Tests
                 Assert.True(Ui.WaitFor(() => s.Get<Multimedia.WaveOut[]>("waveout")[0].writeTimes > 0));
             }
         }
+        // closes a dialog as its close box does and disposes it once its modal loop has ended
+        static void Done(Form f)
+        {
+            Ui.Run(() => f.Close());
+            Assert.True(Ui.WaitFor(() => !f.Visible && !f.Modal));
+            Ui.Run(() => f.Dispose());
+        }
+
+        static T Opened<T>() where T : Form
+        {
+            T f = null;
+            Assert.True(Ui.WaitFor(() => (f = Application.OpenForms.OfType<T>().FirstOrDefault()) != null), typeof(T).Name + " did not open " + Ui.MessageBoxText());
+            return f;
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        [Fact]
+        public void SharedDocument()
+        {
+            string file = Path.Combine(fixture.Dir, "点播讲义.txt");
+            File.WriteAllText(file, "点播讲义");
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")));
+                // 文档共享: the table's 添加文档 row, then the file the teacher chooses
+                Func<Side, ListView> docs = side => Ui.Run(() => side.Get<WebBrowser>("webBrowser1").Parent.Controls.OfType<ListView>().Single());
+                Ui.Run(() => ClickTab(t, "tabControl5", "tabItem39"));
+                ListView list = docs(t);
+                Ui.Post(() => { list.Items[0].Selected = true; typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty }); });
+                ChooseFile(() => t.Get<OpenFileDialog>("openFileDialog1"), file);
+                // the student's table gets the row; its 下载 opens the document's address in the browser
+                list = docs(s);
+                Assert.True(Ui.WaitFor(() => list.Items.Count == 2));
+                Assert.Equal(new[] { "teacher1", "点播讲义.txt", "下载" }, Ui.Run(() => list.Items[1].SubItems.Cast<ListViewItem.ListViewSubItem>().Take(3).Select(i => i.Text).ToArray()));
+                int opened = fixture.BrowserUrls().Length;
+                Ui.Run(() => { list.Items[1].Selected = true; typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty }); });
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Length > opened));
+                Assert.Equal("点播讲义", new WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(fixture.BrowserUrls().Last()));
+            }
+        }
+
+        [Fact]
+        public void LiveClassPlans()
+        {
+            using (Side t = Enter("teacher1", 1))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("teacher1")));
+                // 预约实时答疑: the course's plans with the time left
+                Ui.Run(() => ClickTab(t, "tabControl1", "tabItem22"));
+                DataGridView grid = t.Get<DataGridView>("dataGridView15");
+                Assert.StartsWith("离上课时间还有", Ui.Run(() => Convert.ToString(grid.Rows[0].Cells["lectureTimeLeftDataGridViewTextBoxColumn"].Value)));
+                // 添加实时答疑计划
+                Ui.Post(() => Click(t, "toolStripButton105"));
+                var add = Opened<AddRTPlan>();
+                Ui.Run(() =>
+                {
+                    Field<TextBox>(add, "textBox_courseName").Text = "点播听力答疑";
+                    Field<DateTimePicker>(add, "dateTimePicker_lecturetime").Value = DateTime.Today.AddDays(3).AddHours(19);
+                });
+                Ui.Post(() => Field<Button>(add, "button_save").PerformClick());
+                Assert.Contains("保存成功", Ui.CloseMessageBox());
+                Done(add);
+                Ui.Run(() => Click(t, "toolStripButton68"));
+                int row = Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["courseNameDataGridViewTextBoxColumn"].Value) == "点播听力答疑").Index);
+                int id = Ui.Run(() => Convert.ToInt32(grid.Rows[row].Cells["dataGridViewTextBoxColumn45"].Value));
+                // 修改计划
+                Ui.Post(() => DoubleClickCell(grid, row, "ModifyPlan"));
+                var edit = Opened<EditRTPlan>();
+                Ui.Run(() => Field<TextBox>(edit, "textBox_courseName").Text = "点播口语答疑");
+                Ui.Post(() => Field<Button>(edit, "button_save").PerformClick());
+                Assert.Contains("修改成功", Ui.CloseMessageBox());
+                Done(edit);
+                Assert.Equal("点播口语答疑", Row("realtimeClassInfo", id)["courseName"]);
+                // 预约: the billing stand-in answers unpaid
+                Ui.Post(() => DoubleClickCell(grid, row, "ZFBPayment"));
+                var pay = Opened<tozhifubao4RTC>();
+                Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());
+                Assert.Contains("支付未成功", Ui.CloseMessageBox());
+                Done(pay);
+                // 删除
+                Ui.Post(() => DoubleClickCell(grid, row, "DelethisItem"));
+                Answer(true, "您真的要删除本记录吗");
+                Assert.Contains("删除成功", Ui.CloseMessageBox());
+                Assert.Null(Row("realtimeClassInfo", id));
+            }
+        }
     }
 }
