@@ -71,7 +71,7 @@ namespace MelneTia.Tests
 
         // A dialog the room opens; Leave disposes it (a closed modal dialog is only hidden).
         static readonly List<Form> dialogs = new List<Form>();
-        static T Dialog<T>() where T : Form
+        internal static T Dialog<T>() where T : Form
         {
             T dialog = null;
             Assert.True(Ui.WaitFor(() => (dialog = Application.OpenForms.OfType<T>().FirstOrDefault()) != null), typeof(T).Name + " did not open: " + Ui.MessageBoxText());
@@ -93,7 +93,15 @@ namespace MelneTia.Tests
                 Ui.Run(() => { if (!f.IsDisposed) { f.IsUserClose = false; f.Close(); } f.Dispose(); });
         }
 
-        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        internal static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
 
         static string[] Members(QAMailBox f) => Field<ListView>(f, "listView_userlist").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
 
@@ -269,17 +277,20 @@ namespace MelneTia.Tests
         }
 
         // Presses the button of an open MessageBox that gives choice, and returns the box's text.
-        static string Answer(DialogResult choice)
+        internal static string Answer(DialogResult choice)
         {
+            Form box = null;
             Button button = null;
             Assert.True(Ui.WaitFor(() =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible); // the topmost
                 button = box == null ? null : Field<Button[]>(box, "buttons").FirstOrDefault(b => b != null && b.Text == choice.ToString()); // Mono names them OK, Yes, No, ...
                 return button != null;
             }), "no message box to answer " + choice + ": " + Ui.MessageBoxText());
-            string text = Ui.MessageBoxText();
+            string text = Ui.Run(() => Field<string>(box, "msgbox_text"));
             Ui.Run(() => button.PerformClick());
+            // it goes, unless a box opened over it meanwhile (then it goes when that one is answered)
+            Assert.True(Ui.WaitFor(() => !box.Visible || Application.OpenForms.Cast<Form>().Any(f => f != box && f.GetType().Name == "MessageBoxForm" && f.Visible)));
             return text;
         }
 
@@ -375,7 +386,7 @@ namespace MelneTia.Tests
                 // the teacher sees the answer and the class is shown the question's analysis page
                 Ui.Run(() => Field<ToolStripTextBox>(teacher, "toolStripTextBox_ID").Text = "1");
                 Ui.Post(() => Field<ToolStripItem>(teacher, "toolStripButton16").PerformClick()); // 求助
-                Assert.StartsWith("am|", Answer(DialogResult.OK));
+                Assert.Equal("am", Answer(DialogResult.OK));
                 const string analysis = "http://www.telletro.cn/SimulatedExamForItemAnalysis.aspx?ID='1'";
                 Assert.True(Ui.WaitFor(() => Field<ToolStripComboBox>(student, "toolStripComboBox_Url").Text == analysis));
                 Assert.True(Browsed(analysis));

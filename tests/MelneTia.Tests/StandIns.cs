@@ -13,7 +13,8 @@ namespace MelneTia.Tests
     // The stand-in servers as the start command runs them, each on a free port, for the tests of the
     // program's screens: the web service on a copy of its seed (the organisation's classroom port set
     // to the one started here), the classroom server on the same store, the FTP server of the shared
-    // documents (served over HTTP by the web service under /shared) and the mail sink. The program's
+    // documents (served over HTTP by the web service under /shared; as root, also the upload and download
+    // hosts on port 80) and the mail sink. The program's
     // service URL points at them, and the browser stand-in logs into BrowserLog.
     public sealed class StandIns : IDisposable
     {
@@ -35,7 +36,10 @@ namespace MelneTia.Tests
             store.Tables["OrganizationInfo"].Rows[0]["Port"] = ClassroomPort;
             store.WriteXml(Data, XmlWriteMode.WriteSchema);
 
-            Start("mono", Q(Path.Combine(bin, "WebService.exe")) + " " + WebPort + " " + Q(Data) + " " + Q(Files), WebPort);
+            // as root it also answers the file hosts of the upload and download forms on port 80, as the start
+            // command runs it (tests/run points those host names at this machine in the hosts file)
+            string fileHosts = Environment.UserName == "root" && Free(80) ? " 80" : "";
+            Start("mono", Q(Path.Combine(bin, "WebService.exe")) + " " + WebPort + " " + Q(Data) + " " + Q(Files) + fileHosts, WebPort);
             Start("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + FtpPort + " -w -d " + Q(Path.Combine(Files, "shared")) + " -u melnetia -P melnetia", FtpPort);
             // the courseware the room lists is the program's own folder of it (ClassRoomForm plays <startup>\temp\temp\<file>)
             Directory.CreateDirectory(Path.Combine(bin, "temp", "temp"));
@@ -82,6 +86,12 @@ namespace MelneTia.Tests
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
             return port;
+        }
+
+        static bool Free(int port)
+        {
+            try { var l = new TcpListener(IPAddress.Any, port); l.Start(); l.Stop(); return true; }
+            catch (SocketException) { return false; }
         }
 
         void Start(string file, string args, int listensOn)
