@@ -215,10 +215,6 @@ namespace MelneTia
                                 rService.Dispose();
 
                                 MessageBox.Show("保存成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-
-                                // Closes the dialog while the asynchronous upload may still be
-                                // running.
-                                this.Close();
                             }
                             catch (Exception ex)
                             {

@@ -67,9 +67,9 @@ namespace MelneTia
 
         void button_selectFile_Click(object sender, EventArgs e)
         {
-            // The preview copy goes to temp\media under the application folder. That folder must
-            // already exist, because File.Copy does not create it.
+            // The preview copy goes to temp\media under the application folder.
             string sPath = Application.StartupPath + "\\temp\\";
+            Directory.CreateDirectory(sPath + "media");
             fdlg.Title = "选择媒体文件";
             fdlg.DefaultExt = "*.wmv, *.mp3, *.mp4,*.rm,*.rmvb,*.flv";
             fdlg.Filter = "媒体文件(*.wmv,*.mp3,*.mp4,*.rm,*.rmvb,*.flv)|*wmv;*.mp3;*.mp4;*.rm;*.rmvb;*.flv";

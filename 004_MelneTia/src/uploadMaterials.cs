@@ -256,7 +256,6 @@ namespace MelneTia
                                     uploadDT.Dispose();
                                     service.Dispose();
                                     MessageBox.Show("保存成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    this.Close();
                                 }
                                 catch (System.Exception ex)
                                 {
@@ -359,7 +358,6 @@ namespace MelneTia
                                 uploadDT.Dispose();
                                 service.Dispose();
                                 MessageBox.Show("保存成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                this.Close();
                            
                             }
                             catch (System.Exception ex)

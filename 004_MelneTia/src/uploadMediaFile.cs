@@ -127,7 +127,7 @@ namespace MelneTia
                                 string method = "PUT";
 
                                 // UploadFileAsync returns at once. The database row below is
-                                // written and the form closed before the PUT finishes, so a record
+                                // written before the PUT finishes, so a record
                                 // can exist for an upload that later fails or is cancelled.
                                 this.client.UploadFileAsync(uri, method, sourcePath);
                                 this.isBusy = true;
@@ -174,7 +174,6 @@ namespace MelneTia
                                     dtable1.Dispose();
                                     ws1.Dispose();
                                     MessageBox.Show("保存成功！","系统提示：",MessageBoxButtons.OK,MessageBoxIcon.Information);
-                                    this.Close();
                                 }
                                 catch (Exception ex)
                                 {

@@ -256,7 +256,6 @@ namespace MelneTia
                                 dt1.Dispose();
                                 d.Dispose();
                                 MessageBox.Show("保存成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                this.Close();
                                 #endregion
                             }
                             catch (Exception ex)
