@@ -46,14 +46,16 @@ namespace MelneTia.Tests
             });
         }
 
-        // Opens the form as its caller does, picks the file and confirms.
-        static void Upload(Form form, string file, bool modal = true)
+        // Opens the form as its caller does, picks the file, names it where the form asks for a name, and confirms.
+        static void Upload(Form form, string file, bool modal = true, string name = null)
         {
             Ui.Post(() => { if (modal) form.ShowDialog(); else form.Show(); });
             Assert.True(Ui.WaitFor(() => form.Visible));
             Ui.Post(() => Field<Button>(form, "button_selectFile").PerformClick());
             PickFile(file);
-            Assert.True(Ui.WaitFor(() => Field<TextBox>(form, "textBox_uploadedFile").Text == file), "the file was not taken");
+            Assert.True(Ui.WaitFor(() => Field<TextBox>(form, "textBox_uploadedFile").Text == file), "the file was not taken: " + Ui.MessageBoxText());
+            if (name != null)
+                Ui.Run(() => Field<TextBox>(form, "textBox_fileDesc").Text = name);
             Ui.Post(() => Field<Button>(form, "button_confirmupload").PerformClick());
         }
 
@@ -71,30 +73,153 @@ namespace MelneTia.Tests
             return store.Tables[table].Rows.Cast<DataRow>().Where(r => Convert.ToString(r[column]) == value).ToArray();
         }
 
-        // The form saves its catalogue row (保存成功) while the upload runs; the upload ends with 上传成功.
-        static void Saved()
+        // The form saves its catalogue row (保存成功) while the upload runs; the upload's end (上传成功) comes
+        // while that box is still up, and the form stays open until then. The boxes are answered inner first.
+        static void Saved(Form form)
         {
-            string[] said = { Answer(DialogResult.OK), Answer(DialogResult.OK) };
+            Form[] boxes = null;
+            Assert.True(Ui.WaitFor(() => (boxes = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray()).Length == 2), "saved and uploaded were not both told: " + Ui.MessageBoxText());
+            string[] said = Ui.Run(() => boxes.Select(b => Field<string>(b, "msgbox_text")).ToArray());
             Assert.Contains(said, t => t.Contains("保存成功"));
             Assert.Contains(said, t => t.Contains("上传成功"));
+            foreach (Form box in boxes.OrderBy(b => Ui.Run(() => Field<string>(b, "msgbox_text")).Contains("上传成功") ? 0 : 1))
+            {
+                Ui.Run(() => Field<Button[]>(box, "buttons").First(b => b != null && b.Text == "OK").PerformClick());
+                Assert.True(Ui.WaitFor(() => !box.Visible));
+            }
+            Assert.True(Ui.Run(() => form.Visible), "the form closed before its upload ended");
         }
 
-        static void Done(Form form) => Ui.Run(() => { if (form.Visible) form.Close(); form.Dispose(); });
+        // Closes the form as its close button does, once its modal loop (if any) has ended disposes it.
+        static void Done(Form form)
+        {
+            Ui.Run(() => { if (form.Visible) form.Close(); });
+            Assert.True(Ui.WaitFor(() => !Environment.StackTrace.Contains("ShowDialog")), "a modal loop did not end");
+            Ui.Run(() => form.Dispose());
+        }
 
         [Fact]
-        public void CourseMaterialsAreUploaded()
+        public void CourseMaterialsAreUploadedToTheTeachersFolder()
         {
-            // VODandDownload.8.cs:704, the course's teacher uploading course files
+            // VODandDownload.8.cs:704 (添加课程资料), the course's teacher
             string file = Sample(".rar");
             var form = Ui.Run(() => new uploadMaterials("teacher1", "VOD101", "teacher1", "外国语学院", "语言", "school.example"));
             try
             {
                 Upload(form, file);
-                Saved();
+                Saved(form);
                 Uploaded(file, "AVDownload/teacher1");
                 DataRow row = Rows("materials4Downloading", "FilePath", Path.GetFileName(file)).Single();
                 Assert.Equal(Path.GetFileNameWithoutExtension(file), row["FileName"]);
                 Assert.Equal("courseFiles", row["FileType"]);
+                Assert.Equal("VOD101", row["courseCode"]);
+            }
+            finally { Done(form); }
+        }
+
+        [Fact]
+        public void SharedFilesAreUploadedToTheSharedFolder()
+        {
+            // VODandDownload.8.cs:721 (添加共享资料)
+            string file = Sample(".swf");
+            var form = Ui.Run(() => new uploadSharedFiles("teacher1", "VOD101", "teacher1", "外国语学院", "语言", "school.example"));
+            try
+            {
+                Upload(form, file);
+                Saved(form);
+                Uploaded(file, "AVDownload/sharedFiles");
+                DataRow row = Rows("materials4Downloading", "FilePath", Path.GetFileName(file)).Single();
+                Assert.Equal("sharedFiles", row["FileType"]);
+                Assert.Equal("VOD101", row["courseCode"]);
+            }
+            finally { Done(form); }
+        }
+
+        [Fact]
+        public void AdvertisingVideoIsUploadedAsASharedFile()
+        {
+            // VODandDownload.12.cs:675 (视频广告上传), category VideoADOnMainpage
+            string file = Sample(".flv");
+            var form = Ui.Run(() => new uploadADVideoFiles("teacher1", "", "teacher1", "", "VideoADOnMainpage", "school.example"));
+            try
+            {
+                Upload(form, file);
+                Saved(form);
+                Uploaded(file, "AVDownload/sharedFiles");
+                DataRow row = Rows("materials4Downloading", "FilePath", Path.GetFileName(file)).Single();
+                Assert.Equal("sharedFiles", row["FileType"]);
+                Assert.Equal("VideoADOnMainpage", row["category"]);
+            }
+            finally { Done(form); }
+        }
+
+        [Fact]
+        public void MediaFileIsUploadedAsASharedFile()
+        {
+            // no screen opens uploadMediaFile; built with the six arguments its siblings take
+            string file = Sample(".flv");
+            var form = Ui.Run(() => new uploadMediaFile("teacher1", "VOD101", "teacher1", "外国语学院", "语言", "school.example"));
+            try
+            {
+                Upload(form, file);
+                Saved(form);
+                Uploaded(file, "AVDownload/sharedFiles");
+                Assert.Equal("sharedFiles", Rows("materials4Downloading", "FilePath", Path.GetFileName(file)).Single()["FileType"]);
+            }
+            finally { Done(form); }
+        }
+
+        [Fact]
+        public void AudioLessonIsUploadedAndCataloguedOnceItHasArrived()
+        {
+            // VODandDownload.12.cs:757 (音频课件上传), shown modeless
+            string file = Sample(".mp3");
+            var form = Ui.Run(() => new uploadAudioFiles("teacher1", "VOD101", "teacher1", "school.example"));
+            try
+            {
+                Upload(form, file, modal: false, name: "第二单元听力");
+                Assert.Contains("上传成功", Answer(DialogResult.OK));
+                Uploaded(file, "AVDownload");
+                DataRow row = Rows("ICAVCenter", "FileName", Path.GetFileName(file)).Single();
+                Assert.Equal("第二单元听力", row["name"]);
+                Assert.Equal("audiocourse", row["fileType"]);
+                Assert.Equal("VOD101", row["courseCode"]);
+            }
+            finally { Done(form); }
+        }
+
+        [Fact]
+        public void SharedCoursewareIsUploadedIntoTheChosenUnit()
+        {
+            // VODandDownload.11.cs:385 (分享资源文件), uploadFiles' job with the shared mark
+            string file = Sample(".wmv");
+            var form = Ui.Run(() => new uploadFiles4AVCenter("VOD101", "teacher1", "shared", "teacher1", "school.example"));
+            try
+            {
+                Upload(form, file);
+                Assert.Contains("上传成功", Answer(DialogResult.OK));
+                Uploaded(file, "AVDownload/teacher1");
+                DataRow row = Rows("ICAVCenter", "FileName", Path.GetFileName(file)).Single();
+                Assert.Equal("61", Convert.ToString(row["nclass"])); // the course's unit 第一单元
+                Assert.Equal(true, row["isShared"]);
+                Assert.Equal("VOD101", row["courseCode"]);
+            }
+            finally { Done(form); }
+        }
+
+        [Fact]
+        public void OpenCourseVideoIsUploaded()
+        {
+            // VODandDownload.12.cs:733 (普通视频课件上传), shown modeless
+            string file = Sample(".mp4");
+            var form = Ui.Run(() => new uploadOpenCourses("VOD101", "teacher1", "OpenCourse", "teacher1", "school.example"));
+            try
+            {
+                Upload(form, file, modal: false);
+                Assert.Contains("上传成功", Answer(DialogResult.OK));
+                Uploaded(file, "AVDownload");
+                DataRow row = Rows("ICAVCenter", "FileName", Path.GetFileName(file)).Single();
+                Assert.Equal("OpenCourse", row["fileType"]);
                 Assert.Equal("VOD101", row["courseCode"]);
             }
             finally { Done(form); }
