@@ -307,7 +307,8 @@ namespace MelneTia.Tests
 
                 s.Tab("tabControl1", "tabItem12");
                 Activate(docs, 1);      // 下载
-                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Length > 0));
+                // the browser stand-in logs it when it has started (an earlier test's page is in the log before it)
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().LastOrDefault()?.Contains("/shared/") == true));
                 string url = fixture.BrowserUrls().Last();
                 Assert.StartsWith("http://127.0.0.1:" + fixture.WebPort + "/shared/ENG101/", url);
                 Assert.Equal("第一课讲义", new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(url));
