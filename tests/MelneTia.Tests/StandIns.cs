@@ -15,7 +15,7 @@ namespace MelneTia.Tests
     // to the one started here), the classroom server on the same store, the FTP server of the shared
     // documents (served over HTTP by the web service under /shared; as root, also the upload and download
     // hosts on port 80) and the mail sink. The program's
-    // service URL points at them, and the browser stand-in logs into BrowserLog.
+    // service URL (and the photo and file URLs on it) points at them, and the browser stand-in logs into BrowserLog.
     public sealed class StandIns : IDisposable
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "standins-" + Guid.NewGuid().ToString("N"));
@@ -52,6 +52,8 @@ namespace MelneTia.Tests
             Environment.SetEnvironmentVariable("MELNETIA_BROWSER_LOG", BrowserLog);
             Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit"); // the page engine stand-in (stubs/MonoWebKit) logs there too
             Setting("MelneTia_WebReference_Service1", Url);
+            Setting("ProductPhotoUrl", "http://127.0.0.1:" + WebPort + "/ProductPhoto/");
+            Setting("UploadedFiles4stuUrl", "http://127.0.0.1:" + WebPort + "/uploadedFiles4stu/");
         }
 
         // Sets one of the program's settings (Properties.Settings) for this run.
