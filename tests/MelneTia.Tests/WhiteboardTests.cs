@@ -78,7 +78,7 @@ namespace MelneTia.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.AcceptButton == null || !f.Visible) continue;
+                    if (f.AcceptButton == null || !f.Visible || f.GetType().Name != "DialogForm" && f.GetType().Name != "FrmSelect") continue; // not another test's window
                     var box = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (box != null) box.Text = path;
                     else f.Controls.OfType<ComboBox>().Single().SelectedItem = page;
