@@ -100,6 +100,9 @@ namespace MelneTia.Tests
         // again) and the windows go.
         static void Close(params Form[] forms)
         {
+            // a live room's background worker asks the web service when it ends: let it end while the stand-ins run
+            foreach (ClassRoomForm room in forms.OfType<ClassRoomForm>())
+                Ui.WaitFor(() => !Get<System.ComponentModel.BackgroundWorker>(room, "backgroundWorker1").IsBusy);
             Ui.Run(() =>
             {
                 foreach (Form f in forms.Where(f => f != null))
