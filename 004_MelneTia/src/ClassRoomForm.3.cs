@@ -195,7 +195,7 @@ namespace MelneTia
         }
 
         // 解码出的一帧（160×120，每行 480 字节）复制进 Bitmap 自己的内存：libgdiplus 把外来内存上的 24 位 Bitmap 按每像素 4 字节读
-        private static Bitmap FrameBitmap(IntPtr data)
+        internal static Bitmap FrameBitmap(IntPtr data)
         {
             Bitmap bmp = new Bitmap(160, 120, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             System.Drawing.Imaging.BitmapData bits = bmp.LockBits(new Rectangle(0, 0, 160, 120), System.Drawing.Imaging.ImageLockMode.WriteOnly, bmp.PixelFormat);

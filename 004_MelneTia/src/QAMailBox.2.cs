@@ -615,12 +615,7 @@ namespace MelneTia
                     {
                         ptr = VideoDecoder1.DecoderGetOutputData(out ptrLen);
 
-                        bitmap = new Bitmap(160, 120, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                        BitmapData bits = bitmap.LockBits(new System.Drawing.Rectangle(0, 0, 160, 120), ImageLockMode.WriteOnly, bitmap.PixelFormat);
-                        byte[] rgb = new byte[160 * 120 * 3];
-                        Marshal.Copy(ptr, rgb, 0, rgb.Length);
-                        Marshal.Copy(rgb, 0, bits.Scan0, rgb.Length);
-                        bitmap.UnlockBits(bits);
+                        bitmap = ClassRoomForm.FrameBitmap(ptr);
                         copyBitmap = (Bitmap)bitmap.Clone();
                         this.pictureBox_video1.Image = bitmap;
                         if (bigVideo[0] != null)

@@ -699,12 +699,7 @@ namespace MelneTia
                        if (1 == VideoDecoder1.DecoderProcessData(data, data.Length))
                         {
                             output = VideoDecoder1.DecoderGetOutputData(out datalen);
-                            vbitmap = new Bitmap(160, 120, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                            BitmapData vbd = vbitmap.LockBits(new Rectangle(0, 0, 160, 120), ImageLockMode.WriteOnly, vbitmap.PixelFormat);
-                            byte[] pixels = new byte[160 * 120 * 3];
-                            Marshal.Copy(output, pixels, 0, pixels.Length);
-                            Marshal.Copy(pixels, 0, vbd.Scan0, pixels.Length);
-                            vbitmap.UnlockBits(vbd);
+                            vbitmap = ClassRoomForm.FrameBitmap(output);
                             copybitmap = (Bitmap)vbitmap.Clone();
                             pictureBox_video1.Image = vbitmap;
                             if(bigVideo[0]!=null)
