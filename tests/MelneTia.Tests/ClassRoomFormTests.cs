@@ -125,18 +125,6 @@ namespace MelneTia.Tests
 
         static bool IsVideo(Image i) => i != null && i.Width == 160 && i.Height == 120 && SteelBlue(i) > 0.6;
 
-        // Answers Mono's file dialog with a path
-        static void AnswerFile(string path)
-        {
-            Assert.True(Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.AcceptButton != null && f.Controls.OfType<ComboBox>().Any())));
-            Ui.Run(() =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().First(d => d.Visible && d.AcceptButton != null && d.Controls.OfType<ComboBox>().Any());
-                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                ((Button)f.AcceptButton).PerformClick();
-            });
-        }
-
         // The shared-document table of the 共享文档 tab; a row is activated as by a double click
         static ListView Docs(Side s) => Ui.Run(() => s.Get<WebBrowser>("webBrowser1").Parent.Controls.OfType<ListView>().Single());
         static void Activate(ListView list, int row) => Ui.Post(() =>
@@ -299,7 +287,7 @@ namespace MelneTia.Tests
                 File.WriteAllText(file, "第一课讲义");
                 t.Tab("tabControl1", "tabItem12");
                 Activate(Docs(t), 0);   // 添加文档
-                AnswerFile(file);
+                LoggedIn.ChooseFile(file);
                 ListView docs = Docs(s);
                 Assert.True(Ui.WaitFor(() => docs.Items.Count == 2));
                 string[] row = Ui.Run(() => docs.Items[1].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text).ToArray());

@@ -82,12 +82,7 @@ namespace MelneTia.Tests
         // As the main window closes a room it is told to leave (Curriculum.3.cs:117-120).
         static void Leave(params QAMailBox[] forms)
         {
-            foreach (Form d in dialogs)
-                Ui.Run(() => { if (d.Visible) d.Close(); });
-            // a disposed dialog whose modal loop still runs keeps it running to the end
-            Assert.True(Ui.WaitFor(() => !Environment.StackTrace.Contains("ShowDialog")), "a modal loop did not end");
-            foreach (Form d in dialogs)
-                Ui.Run(() => d.Dispose());
+            Ui.Dispose(dialogs.ToArray());
             dialogs.Clear();
             foreach (QAMailBox f in forms)
                 Ui.Run(() => { if (!f.IsDisposed) { f.IsUserClose = false; f.Close(); } f.Dispose(); });

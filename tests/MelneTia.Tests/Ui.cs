@@ -66,8 +66,23 @@ namespace MelneTia.Tests
         {
             string text = null;
             WaitFor(() => (text = MessageBoxTextHere()) != null, ms);
-            if (text != null) Run(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.Close(); });
+            if (text != null) CloseMessageBoxes();
             return text;
+        }
+
+        // Closes every open MessageBox.
+        public static void CloseMessageBoxes() =>
+            Run(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.Close(); });
+
+        // Closes the forms and disposes them once their modal loops have ended: a disposed dialog whose
+        // ShowDialog still runs keeps that loop running to the end (and the run hangs at exit).
+        public static void Dispose(params Form[] forms)
+        {
+            foreach (Form f in forms)
+                Run(() => { if (f.Visible) f.Close(); });
+            Xunit.Assert.True(WaitFor(() => !Environment.StackTrace.Contains("ShowDialog")), "a modal loop did not end");
+            foreach (Form f in forms)
+                Run(() => f.Dispose());
         }
 
         static string MessageBoxTextHere()

@@ -33,7 +33,7 @@ namespace MelneTia.Tests
         // says it is done or shows a MessageBox, which is read and closed.
         static (string label, string close, int progress, string box) Download(string url, string localPath)
         {
-            Ui.Run(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.Close(); }); // boxes the main window's tests left
+            Ui.CloseMessageBoxes(); // boxes the main window's tests left
             var form = Ui.Run(() => { var f = new downloadRARFiles(url, localPath); f.Show(); return f; });
             Ui.Run(() => ((Button)form.Controls["downloadButton"]).PerformClick());
             var cancel = form.Controls["button_cancel"];

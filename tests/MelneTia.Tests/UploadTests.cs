@@ -33,26 +33,13 @@ namespace MelneTia.Tests
             return path;
         }
 
-        // Types the path into the open file dialog and presses its open button.
-        static void PickFile(string path)
-        {
-            Form dialog = null;
-            Assert.True(Ui.WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm")) != null), "no file dialog");
-            Ui.Run(() =>
-            {
-                object fileDialog = Field<object>(dialog, "owner");
-                Field<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
-                Field<Button>(fileDialog, "openSaveButton").PerformClick();
-            });
-        }
-
         // Opens the form as its caller does, picks the file, names it where the form asks for a name, and confirms.
         static void Upload(Form form, string file, bool modal = true, string name = null)
         {
             Ui.Post(() => { if (modal) form.ShowDialog(); else form.Show(); });
             Assert.True(Ui.WaitFor(() => form.Visible));
             Ui.Post(() => Field<Button>(form, "button_selectFile").PerformClick());
-            PickFile(file);
+            LoggedIn.ChooseFile(file);
             Assert.True(Ui.WaitFor(() => Field<TextBox>(form, "textBox_uploadedFile").Text == file), "the file was not taken: " + Ui.MessageBoxText());
             if (name != null)
                 Ui.Run(() => Field<TextBox>(form, "textBox_fileDesc").Text = name);
@@ -90,14 +77,6 @@ namespace MelneTia.Tests
             Assert.True(Ui.Run(() => form.Visible), "the form closed before its upload ended");
         }
 
-        // Closes the form as its close button does, once its modal loop (if any) has ended disposes it.
-        static void Done(Form form)
-        {
-            Ui.Run(() => { if (form.Visible) form.Close(); });
-            Assert.True(Ui.WaitFor(() => !Environment.StackTrace.Contains("ShowDialog")), "a modal loop did not end");
-            Ui.Run(() => form.Dispose());
-        }
-
         [Fact]
         public void CourseMaterialsAreUploadedToTheTeachersFolder()
         {
@@ -114,7 +93,7 @@ namespace MelneTia.Tests
                 Assert.Equal("courseFiles", row["FileType"]);
                 Assert.Equal("VOD101", row["courseCode"]);
             }
-            finally { Done(form); }
+            finally { Ui.Dispose(form); }
         }
 
         [Fact]
@@ -132,7 +111,7 @@ namespace MelneTia.Tests
                 Assert.Equal("sharedFiles", row["FileType"]);
                 Assert.Equal("VOD101", row["courseCode"]);
             }
-            finally { Done(form); }
+            finally { Ui.Dispose(form); }
         }
 
         [Fact]
@@ -150,7 +129,7 @@ namespace MelneTia.Tests
                 Assert.Equal("sharedFiles", row["FileType"]);
                 Assert.Equal("VideoADOnMainpage", row["category"]);
             }
-            finally { Done(form); }
+            finally { Ui.Dispose(form); }
         }
 
         [Fact]
@@ -166,7 +145,7 @@ namespace MelneTia.Tests
                 Uploaded(file, "AVDownload/sharedFiles");
                 Assert.Equal("sharedFiles", Rows("materials4Downloading", "FilePath", Path.GetFileName(file)).Single()["FileType"]);
             }
-            finally { Done(form); }
+            finally { Ui.Dispose(form); }
         }
 
         [Fact]
@@ -185,7 +164,7 @@ namespace MelneTia.Tests
                 Assert.Equal("audiocourse", row["fileType"]);
                 Assert.Equal("VOD101", row["courseCode"]);
             }
-            finally { Done(form); }
+            finally { Ui.Dispose(form); }
         }
 
         [Fact]
@@ -204,7 +183,7 @@ namespace MelneTia.Tests
                 Assert.Equal(true, row["isShared"]);
                 Assert.Equal("VOD101", row["courseCode"]);
             }
-            finally { Done(form); }
+            finally { Ui.Dispose(form); }
         }
 
         [Fact]
@@ -222,7 +201,7 @@ namespace MelneTia.Tests
                 Assert.Equal("OpenCourse", row["fileType"]);
                 Assert.Equal("VOD101", row["courseCode"]);
             }
-            finally { Done(form); }
+            finally { Ui.Dispose(form); }
         }
     }
 }

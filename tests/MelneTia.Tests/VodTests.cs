@@ -110,14 +110,6 @@ namespace MelneTia.Tests
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
         }
 
-        // a user's answer to a file dialog the program opens: the file's path typed in, then Open or Save
-        static void ChooseFile(Func<FileDialog> dialog, string path)
-        {
-            Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog());
-            Assert.True(Ui.WaitFor(() => dialog() != null && ((Form)typeof(CommonDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog())).Visible));
-            Ui.Run(() => { ((ComboBox)field("fileNameComboBox")).Text = path; ((Button)field("openSaveButton")).PerformClick(); });
-        }
-
         // a user's double-click on a tree node
         static void DoubleClickNode(TreeView tree, TreeNode node)
         {
@@ -266,7 +258,7 @@ namespace MelneTia.Tests
                 Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<downloadMaterials>().Any()));
                 downloadMaterials dm = Ui.Run(() => Application.OpenForms.OfType<downloadMaterials>().First());
                 Ui.Post(() => ((Button)((Form)dm).Controls.Find("button_download", true)[0]).PerformClick());
-                ChooseFile(() => (FileDialog)typeof(downloadMaterials).GetField("saveFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dm), saved);
+                LoggedIn.ChooseFile(saved);
                 Assert.Contains("下载成功", Ui.CloseMessageBox());
                 Assert.Equal("rar data", File.ReadAllText(saved));
                 Assert.Equal(1, Row("materials4Downloading", 61)["downloadtimes"]);
@@ -424,7 +416,7 @@ namespace MelneTia.Tests
                 Ui.Run(() => ClickTab(t, "tabControl5", "tabItem39"));
                 ListView list = docs(t);
                 Ui.Post(() => { list.Items[0].Selected = true; typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty }); });
-                ChooseFile(() => t.Get<OpenFileDialog>("openFileDialog1"), file);
+                LoggedIn.ChooseFile(file);
                 // the student's table gets the row; its 下载 opens the document's address in the browser
                 list = docs(s);
                 Assert.True(Ui.WaitFor(() => list.Items.Count == 2));
