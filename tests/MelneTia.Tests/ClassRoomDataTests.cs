@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using MelneTia;
 using NetMSG;
 using Xunit;
+using static MelneTia.Tests.QAMailBoxTests;
 
 namespace MelneTia.Tests
 {
@@ -43,7 +44,7 @@ namespace MelneTia.Tests
 
         // closes a dialog as its close box does and, once its modal loop has ended (Mono's loop would
         // otherwise go on with the disposed dialog as its main form), disposes it
-        static void Done(Form f)
+        internal static void Done(Form f)
         {
             Ui.Run(() => f.Close());
             Assert.True(Ui.WaitFor(() => !f.Visible && !f.Modal));
@@ -59,8 +60,6 @@ namespace MelneTia.Tests
             Ui.Run(() => { f.IsUserClose = false; f.Close(); f.Dispose(); });
             Field<System.Net.Sockets.Socket>(Field<ClientConnection>(f, "clientCon"), "sock").Close();
         }
-
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
         static void Click(object o, string name) => Ui.Run(() => ((ToolStripItem)Field<object>(o, name)).PerformClick());
 
@@ -87,10 +86,10 @@ namespace MelneTia.Tests
         static string Cell(DataGridView g, int row, string column) => Ui.Run(() => Convert.ToString(g.Rows[row].Cells[column].Value));
 
         // the open form of a type (a dialog the user's click opened)
-        static T Opened<T>() where T : Form
+        internal static T Opened<T>() where T : Form
         {
             T f = null;
-            Assert.True(Ui.WaitFor(() => (f = Application.OpenForms.OfType<T>().FirstOrDefault()) != null), typeof(T).Name + " did not open");
+            Assert.True(Ui.WaitFor(() => (f = Application.OpenForms.OfType<T>().FirstOrDefault()) != null), typeof(T).Name + " did not open " + Ui.MessageBoxText());
             return f;
         }
 

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using MelneTia;
 using NetMSG;
 using Xunit;
+using static MelneTia.Tests.QAMailBoxTests;
 
 namespace MelneTia.Tests
 {
@@ -104,8 +105,6 @@ namespace MelneTia.Tests
             Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<T>().Contains(dialog)));
             Ui.Run(() => dialog.Dispose());
         }
-
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
         // The share of pixels near the camera stand-in's steel blue (JPEG on the way moves them a little)
         static double SteelBlue(Image image)

@@ -10,6 +10,8 @@ using System.Windows.Forms;
 using MelneTia;
 using NetMSG;
 using Xunit;
+using static MelneTia.Tests.ClassRoomDataTests;
+using static MelneTia.Tests.QAMailBoxTests;
 
 namespace MelneTia.Tests
 {
@@ -385,23 +387,6 @@ namespace MelneTia.Tests
                 Assert.True(Ui.WaitFor(() => s.Get<Multimedia.WaveOut[]>("waveout")[0].writeTimes > 0));
             }
         }
-        // closes a dialog as its close box does and disposes it once its modal loop has ended
-        static void Done(Form f)
-        {
-            Ui.Run(() => f.Close());
-            Assert.True(Ui.WaitFor(() => !f.Visible && !f.Modal));
-            Ui.Run(() => f.Dispose());
-        }
-
-        static T Opened<T>() where T : Form
-        {
-            T f = null;
-            Assert.True(Ui.WaitFor(() => (f = Application.OpenForms.OfType<T>().FirstOrDefault()) != null), typeof(T).Name + " did not open " + Ui.MessageBoxText());
-            return f;
-        }
-
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
         [Fact]
         public void SharedDocument()
         {
