@@ -1859,6 +1859,7 @@ namespace MelneTia
 
             this.toolStripTextBox_ID.Name = "toolStripTextBox_ID";
             this.toolStripTextBox_ID.Size = new Size(40, 0x19);
+            this.toolStripTextBox_ID.TextBox.MinimumSize = new Size(40, 0);
 
             this.toolStripButton16.ForeColor = Color.Black;
             this.toolStripButton16.Name = "toolStripButton16";
@@ -2017,6 +2018,7 @@ namespace MelneTia
             this.toolStrip25.Name = "toolStrip25";
 
             this.toolStripTextBox1.Name = "toolStripTextBox1";
+            this.toolStripTextBox1.TextBox.MinimumSize = new Size(100, 0);
 
             this.toolStripButton69.Name = "toolStripButton69";
             this.toolStripButton69.Text = "查询";
@@ -2142,6 +2144,7 @@ namespace MelneTia
             this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click_1);
 
             this.toolStripTextBox2.Name = "toolStripTextBox2";
+            this.toolStripTextBox2.TextBox.MinimumSize = new Size(100, 0);
             this.toolStripTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.toolStripTextBox2_KeyDown);
 
             this.toolStripButton58.Name = "toolStripButton58";

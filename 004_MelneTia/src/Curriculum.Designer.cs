@@ -2079,6 +2079,7 @@ namespace MelneTia
             // 
             this.toolStripTextBox2.Name = "toolStripTextBox2";
             this.toolStripTextBox2.Size = new System.Drawing.Size(100, 25);
+            this.toolStripTextBox2.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // toolStripButton34
             // 
@@ -2102,6 +2103,7 @@ namespace MelneTia
             // 
             this.toolStripTextBox1.Name = "toolStripTextBox1";
             this.toolStripTextBox1.Size = new System.Drawing.Size(100, 25);
+            this.toolStripTextBox1.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.toolStripTextBox1.Visible = false;
             // 
             // toolStripButton2
@@ -3592,6 +3594,7 @@ namespace MelneTia
             // 
             this.toolStripTextBox3.Name = "toolStripTextBox3";
             this.toolStripTextBox3.Size = new System.Drawing.Size(100, 25);
+            this.toolStripTextBox3.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // toolStripButton52
             // 
@@ -3814,6 +3817,7 @@ namespace MelneTia
             // 
             this.toolStripTextBox4.Name = "toolStripTextBox4";
             this.toolStripTextBox4.Size = new System.Drawing.Size(100, 25);
+            this.toolStripTextBox4.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // toolStripDropDownButton1
             // 
@@ -4125,6 +4129,7 @@ namespace MelneTia
             // 
             this.toolStripTextBox_search.Name = "toolStripTextBox_search";
             this.toolStripTextBox_search.Size = new System.Drawing.Size(100, 25);
+            this.toolStripTextBox_search.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // toolStripButton14
             // 

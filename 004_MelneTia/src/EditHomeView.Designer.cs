@@ -55,6 +55,7 @@ namespace MelneTia
             // 
             this.toolStripTextBox_status.Name = "toolStripTextBox_status";
             this.toolStripTextBox_status.Size = new System.Drawing.Size(100, 25);
+            this.toolStripTextBox_status.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // toolStripButton_save
             // 

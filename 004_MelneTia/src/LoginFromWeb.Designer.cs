@@ -1090,6 +1090,7 @@ namespace MelneTia
             this.TextBox_searchString.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
             this.TextBox_searchString.Name = "TextBox_searchString";
             this.TextBox_searchString.Size = new System.Drawing.Size(100, 25);
+            this.TextBox_searchString.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.TextBox_searchString.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TextBox_searchString_KeyDown);
             // 
             // toolStripButton9_Search

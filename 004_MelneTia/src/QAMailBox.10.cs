@@ -538,6 +538,7 @@ namespace MelneTia
         this.toolStripButton_goto.Click += new EventHandler(this.toolStripButton_goto_Click);
         this.toolStripTextBox_ID.Name = "toolStripTextBox_ID";
         this.toolStripTextBox_ID.Size = new Size(40, 0x19);
+        this.toolStripTextBox_ID.TextBox.MinimumSize = new Size(40, 0);
         this.toolStripButton16.ForeColor = Color.Black;
         this.toolStripButton16.Image = (Image) resources.GetObject("toolStripButton16.Image");
         this.toolStripButton16.ImageTransparentColor = Color.Magenta;

@@ -3145,6 +3145,7 @@
             // 
             this.toolStripTextBox_ID.Name = "toolStripTextBox_ID";
             this.toolStripTextBox_ID.Size = new Size(40, 25);
+            this.toolStripTextBox_ID.TextBox.MinimumSize = new Size(40, 0);
             // 
             // toolStripButton16
             // 

@@ -63,6 +63,7 @@ namespace MelneTia
             // 
             this.toolStripTextBox_year.Name = "toolStripTextBox_year";
             this.toolStripTextBox_year.Size = new System.Drawing.Size(100, 25);
+            this.toolStripTextBox_year.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // toolStripButton_search
             // 

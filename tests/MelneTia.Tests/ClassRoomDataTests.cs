@@ -198,14 +198,14 @@ namespace MelneTia.Tests
             try
             {
                 Tab(f, "tabItem44");
-                Ui.Run(() => Field<ToolStripTextBox>(f, "toolStripTextBox1").Text = "作业一");
+                Ui.Type(Field<ToolStripTextBox>(f, "toolStripTextBox1"), "作业一");
                 Click(f, "toolStripButton69");
                 var g = Grid(f, "dataGridView10");
                 Assert.Equal(1, Rows(g));
                 string id = Cell(g, 0, "dataGridViewTextBoxColumn2");
                 Ui.Post(() => DoubleClick(f, "dataGridView10", 0, "dataGridViewLinkColumn10"));
                 var mark = Opened<EditHomeView>();
-                Ui.Run(() => Field<ToolStripTextBox>(mark, "toolStripTextBox_status").Text = "已批改");
+                Ui.Type(Field<ToolStripTextBox>(mark, "toolStripTextBox_status"), "已批改");
                 Ui.Post(() => ((ToolStripItem)Field<object>(mark, "toolStripButton_save")).PerformClick());
                 Assert.Contains("保存成功", Ui.CloseMessageBox());
                 Done(mark);

@@ -254,7 +254,7 @@ namespace MelneTia.Tests
         [Fact]
         public void ACourseIsPublishedAsATeachingServiceProduct()
         {
-            Ui.Run(() => on.Get<ToolStripTextBox>("toolStripTextBox2").Text = "RTC101");
+            Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox2"), "RTC101");
             on.Click("toolStripButton34");
             Assert.Contains("是否确认发布", LoggedIn.AnswerOK());
             var form = on.Open<ManageProducts>();
@@ -337,7 +337,7 @@ namespace MelneTia.Tests
         public void DiscountCodesAreMadeListedAndSentByMail()
         {
             on.ClickTab("tabControl_Office", "tabItem36");
-            Ui.Run(() => on.Get<ToolStripTextBox>("toolStripTextBox4").Text = "1");
+            Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox4"), "1");
             on.Click("toolStripButton58");
             Assert.Contains("添加完毕！", Box());
             Assert.Equal(4, on.Rows("discountCode", "isused = false").Length);
@@ -357,10 +357,10 @@ namespace MelneTia.Tests
         public void TuitionIsLookedUpByUserNameAndBySchoolNumber()
         {
             on.ClickTab("tabControl_Office", "tabItem36");
-            Ui.Run(() => on.Get<ToolStripTextBox>("toolStripTextBox4").Text = "student1");
+            Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox4"), "student1");
             on.Click("按用户名查询ToolStripMenuItem");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView10").Rows.Count > 0 && Convert.ToString(Grid("dataGridView10").Rows[0].Cells["schoolno"].Value) == "S001"));
-            Ui.Run(() => on.Get<ToolStripTextBox>("toolStripTextBox4").Text = "S999");
+            Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox4"), "S999");
             on.Click("按学号查询ToolStripMenuItem");
             Assert.Contains("此用户不存在！", Box());
         }
@@ -408,7 +408,7 @@ namespace MelneTia.Tests
             Assert.Contains("添加成功！", Box());
             Assert.Equal("school.example", on.Rows("UserInfo", "userName = 'student9'").Single()["authorizeto"]);
 
-            Ui.Run(() => on.Get<ToolStripTextBox>("toolStripTextBox_search").Text = "student9");
+            Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox_search"), "student9");
             on.Click("toolStripButton14");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count > 0 && Convert.ToString(Grid("dataGridView13").Rows[0].Cells["RealName"].Value) == "赵九"));
             LoggedIn.ClickCell(Grid("dataGridView13"), 0, "nameDataGridViewTextBoxColumn");

@@ -379,14 +379,14 @@ namespace MelneTia.Tests
             try
             {
                 // the teacher sees the answer and the class is shown the question's analysis page
-                Ui.Run(() => Field<ToolStripTextBox>(teacher, "toolStripTextBox_ID").Text = "1");
+                Ui.Type(Field<ToolStripTextBox>(teacher, "toolStripTextBox_ID"), "1");
                 Ui.Post(() => Field<ToolStripItem>(teacher, "toolStripButton16").PerformClick()); // 求助
                 Assert.Equal("am", Answer(DialogResult.OK));
                 const string analysis = "http://www.telletro.cn/SimulatedExamForItemAnalysis.aspx?ID='1'";
                 Assert.True(Ui.WaitFor(() => Field<ToolStripComboBox>(student, "toolStripComboBox_Url").Text == analysis));
                 Assert.True(Browsed(analysis));
 
-                Ui.Run(() => Field<ToolStripTextBox>(student, "toolStripTextBox_ID").Text = "第一题");
+                Ui.Type(Field<ToolStripTextBox>(student, "toolStripTextBox_ID"), "第一题");
                 Ui.Post(() => Field<ToolStripItem>(student, "toolStripButton16").PerformClick());
                 Assert.Contains("输入题号才能查答案", Answer(DialogResult.OK));
             }

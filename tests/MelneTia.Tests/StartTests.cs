@@ -188,6 +188,24 @@ namespace MelneTia.Tests
             finally { Close(main, dialog, ask); }
         }
     
+        // The login dialog's 课程列表: a keyword typed into 关键字 lists the courses that hold it.
+        [Fact]
+        public void TheLoginDialogsCourseListIsSearchedByKeyword()
+        {
+            Curriculum main = Start(() => new Curriculum());
+            Form dialog = Open("Loginykt");
+            try
+            {
+                Ui.Run(() => Selected(Get(dialog, "tabControl1")).SetValue(Get(dialog, "tabControl1"), Get(dialog, "tabItem3")));
+                Ui.Type(Get<ToolStripTextBox>(dialog, "TextBox_searchString"), "ENG");
+                Ui.Run(() => Get<ToolStripButton>(dialog, "toolStripButton9_Search").PerformClick());
+                Assert.Equal(new[] { "ENG101" }, Codes(Get<DataGridView>(dialog, "dataGridView1")));
+                LogIn(dialog, false, "student1", "123456");
+                Assert.True(Ui.WaitFor(() => Get<Label>(main, "labelX1").Text == "student1同学, 你好！"));
+            }
+            finally { Close(main, dialog); }
+        }
+
         // 保存登录信息: the next login dialog comes filled in with the remembered user.
         [Fact]
         public void ARememberedLoginFillsTheNextDialog()

@@ -46,6 +46,13 @@ namespace MelneTia.Tests
         // Starts a on the UI thread without waiting (for what opens a modal dialog).
         public static void Post(Action a) => host.BeginInvoke(a);
 
+        // Types text into a tool strip's text box as a user would: the box must be laid out wide enough to click.
+        public static void Type(ToolStripTextBox box, string text) => Run(() =>
+        {
+            Xunit.Assert.True(box.Width > 20, box.Name + " is " + box.Width + " px wide");
+            box.Text = text;
+        });
+
         // Waits until condition (checked on the UI thread) holds, at most ms.
         public static bool WaitFor(Func<bool> condition, int ms = 15000)
         {

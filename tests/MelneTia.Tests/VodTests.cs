@@ -328,7 +328,7 @@ namespace MelneTia.Tests
                 Ui.Run(() => ClickTab(s, "tabControl1", "tabItem6"));
                 foreach (var ask in new[] { new[] { "1", "am" }, new[] { "第一题", "输入题号才能查答案" } })
                 {
-                    Ui.Run(() => s.Get<ToolStripItem>("toolStripTextBox_ID").Text = ask[0]);
+                    Ui.Type(s.Get<ToolStripTextBox>("toolStripTextBox_ID"), ask[0]);
                     Ui.Post(() => Click(s, "toolStripButton16"));
                     Assert.StartsWith(ask[1], Ui.CloseMessageBox());
                 }
