@@ -4822,7 +4822,6 @@ namespace MelneTia
             this.ribbonTabItem2.Text = "教师专区";
             this.ribbonTabItem2.Click += new System.EventHandler(this.ribbonTabItem2_Click);
 
-            this.ribbonTabItem3.Visible = false;
             this.ribbonTabItem3.Panel = this.ribbonPanel3;
             this.ribbonTabItem3.Name = "ribbonTabItem3";
             this.ribbonTabItem3.Text = "成绩管理";

@@ -211,6 +211,10 @@ namespace MelneTia.Tests
                 Done(mark);
                 Assert.Equal("已批改", Table(s => s.examResultPapers_ID(int.Parse(id))).Rows[0]["Status"]);
 
+                // the ribbon's 成绩管理 tab leads to its 成绩管理 and 上传成绩
+                Assert.True(Ui.Run(() => Field<ToolStripItem>(f, "ribbonTabItem3").Visible));
+                Click(f, "ribbonTabItem3");
+                Assert.True(Ui.Run(() => Field<ToolStripItem>(f, "buttonItem21").Visible));
                 Ui.Post(() => Click(f, "buttonItem22"));
                 var mng = Opened<scoreMng>();
                 Ui.Run(() => ((DataTable)Field<DataGridView>(mng, "dataGridView_scores").DataSource).Rows[0]["Score_hm1"] = "95");
