@@ -3307,7 +3307,6 @@
             this.modify1.HeaderText = "修改";
             this.modify1.Text = "修改";
             this.modify1.UseColumnTextForLinkValue = true;
-            this.modify1.Visible = false;
             // 
             // deleteItem
             // 
@@ -3315,7 +3314,6 @@
             this.deleteItem.HeaderText = "删除";
             this.deleteItem.Text = "删除";
             this.deleteItem.UseColumnTextForLinkValue = true;
-            this.deleteItem.Visible = false;
             // 
             // typeDataGridViewTextBoxColumn1
             // 

@@ -108,6 +108,7 @@ namespace MelneTia.Tests
         // a user's double-click on a grid cell
         static void DoubleClickCell(DataGridView grid, int row, string column)
         {
+            Assert.True(grid.Columns[column].Visible, column + " can't be seen");
             grid.CurrentCell = grid.Rows[row].Cells[column];
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
         }
@@ -316,6 +317,10 @@ namespace MelneTia.Tests
                 Assert.Contains("修改成功", Ui.CloseMessageBox());
                 Assert.Equal("第一课.mp3", Row("AudioFiles", 1)["FileName"]);
                 Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<editAudioFile>().Any()));
+                // 删除: another lesson
+                Ui.Post(() => DoubleClickCell(grid, 1, "deleteItem"));
+                Assert.Contains("删除成功", Ui.CloseMessageBox());
+                Assert.Null(Row("AudioFiles", 2));
             }
         }
 
