@@ -544,6 +544,11 @@ namespace MelneTia
                         {
                             axWindowsMediaPlayer.URL = str + media.fileName;
                         }
+                        string path = str + media.fileName;
+                        if (!File.Exists(path))
+                        {
+                            toolStripLabeCaption.Text = "老师正在播放课件,请注意必须初始化课件后才能视听！";
+                        }
                         break;
                     case MediaControlType.Play:
                         axWindowsMediaPlayer.Ctlcontrols.play();
@@ -559,12 +564,6 @@ namespace MelneTia
                         break;
                 }
                 tabControl1.SelectedTab = tabItem7;
-
-                string path = str + media.fileName;
-                if (!File.Exists(path))
-                {
-                    toolStripLabeCaption.Text = "老师正在播放课件,请注意必须初始化课件后才能视听！";
-                }
             }
 
         }

@@ -337,6 +337,9 @@ namespace MelneTia.Tests
                     Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:3:42"), Player(s));
                     Ui.Run(() => control.stop());
                     Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:1:0"), Player(s));
+                    // the file is there: no message after the open, nor after the controls (they carry no file name)
+                    string caption = Ui.Run(() => s.Get<ToolStripLabel>("toolStripLabeCaption").Text);
+                    Assert.True(string.IsNullOrEmpty(caption), caption);
                 }
             }
             finally { File.Delete(file); }
