@@ -77,6 +77,7 @@ namespace Mono.WebKit
 
         public void Go(string url, LoadFlags flags)
         {
+            if (string.IsNullOrEmpty(url)) url = "about:blank"; // as the Windows control takes an empty address
             history.RemoveRange(current + 1, history.Count - current - 1);
             history.Add(url);
             current = history.Count - 1;

@@ -182,9 +182,14 @@ namespace MelneTia.Tests
             try
             {
                 const string url = "http://www.qa-portal.example/DefaultForWIN.aspx?subject=QA101";
+                int blank = fixture.BrowserUrls().Count(u => u == "about:blank");
+                Click(teacher, "toolStripButton_goto"); // an empty address: a blank page on both sides, as on Windows
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Count(u => u == "about:blank") == blank + 2));
                 Ui.Run(() => Field<ToolStripComboBox>(teacher, "toolStripComboBox_Url").Text = url);
                 Click(teacher, "toolStripButton_goto");
                 Assert.True(Ui.WaitFor(() => Field<ToolStripComboBox>(student, "toolStripComboBox_Url").Text == url));
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Count(u => u == url) == 2));
+                Assert.False(Ui.Run(() => teacher.IsDisposed || student.IsDisposed));
                 Assert.Same(Field<object>(student, "tabItem6"), Ui.Run(() => Field<DevComponents.DotNetBar.TabControl>(student, "tabControl1").SelectedTab));
             }
             finally { Leave(student, teacher); }
