@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
@@ -35,12 +36,39 @@ namespace MelneTia
             if (dt.Columns.Contains("courseCode")) dt.Columns["courseCode"].DefaultValue = courseCode;
             if (dt.Columns.Contains("teacherName")) dt.Columns["teacherName"].DefaultValue = teacherName;
             if (dt.Columns.Contains("authorizeto")) dt.Columns["authorizeto"].DefaultValue = authorizeto;
-            dataGridView_items.DataSource = dt;
+            // 表格逐行填入题目（不绑定数据源：Mono 的表格绑定时，在新行录入的题会被撤销），保存时写回
+            dataGridView_items.Columns.Clear();
+            foreach (DataColumn dc in dt.Columns)
+            {
+                DataGridViewColumn column = dc.DataType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                column.Name = column.HeaderText = dc.ColumnName;
+                column.ValueType = dc.DataType;
+                dataGridView_items.Columns.Add(column);
+            }
+            foreach (DataRow dr in dt.Rows)
+                dataGridView_items.Rows[dataGridView_items.Rows.Add(dr.ItemArray)].Tag = dr;
         }
 
         private void toolStripButton_save_Click(object sender, EventArgs e)
         {
             dataGridView_items.EndEdit();
+            // 新录入的题加入题库，改过的值写回，表格里删去的题删除
+            DataTable dt = ds.Tables[0];
+            List<DataRow> items = new List<DataRow>();
+            foreach (DataGridViewRow row in dataGridView_items.Rows)
+            {
+                if (row.IsNewRow) continue;
+                DataRow dr = row.Tag as DataRow;
+                if (dr == null) dt.Rows.Add(dr = dt.NewRow());
+                items.Add(dr);
+                foreach (DataColumn dc in dt.Columns)
+                {
+                    object value = row.Cells[dc.ColumnName].Value;
+                    if (value != null && !value.Equals(dr[dc])) dr[dc] = value;
+                }
+            }
+            foreach (DataRow dr in dt.Select())
+                if (!items.Contains(dr)) dr.Delete();
             DataSet changes = ds.GetChanges();
             if (changes == null)
             {

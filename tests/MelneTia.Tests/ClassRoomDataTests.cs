@@ -81,6 +81,18 @@ namespace MelneTia.Tests
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[column].Index, row) });
         });
 
+        // keys typed into a grid as the message loop hands them to the focused control (the grid, or its
+        // cell's editing box once typing began): its key pre-processing first (Tab), then the control (a character)
+        static void TypeInto(DataGridView g, string keys)
+        {
+            foreach (char c in keys)
+            {
+                Control focused = g.EditingControl ?? g;
+                var m = Message.Create(focused.Handle, c == '\t' ? 0x100 : 0x102, (IntPtr)c, IntPtr.Zero);   // WM_KEYDOWN Tab, WM_CHAR
+                if (!focused.PreProcessMessage(ref m)) typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(focused, new object[] { m });
+            }
+        }
+
         static DataGridView Grid(object frm, string name) => Ui.Run(() => Field<DataGridView>(frm, name));
         static int Rows(DataGridView g) => Ui.Run(() => g.Rows.Count);
         static string Cell(DataGridView g, int row, string column) => Ui.Run(() => Convert.ToString(g.Rows[row].Cells[column].Value));
@@ -150,20 +162,18 @@ namespace MelneTia.Tests
                 Assert.True(Ui.Run(() => g.Columns["answer"].Visible));
                 Click(f, "buttonItem20");
                 var mng = Opened<testingDataMNG>();
+                var items = Grid(mng, "dataGridView_items");
                 Ui.Run(() =>
                 {
-                    var items = (DataTable)Field<DataGridView>(mng, "dataGridView_items").DataSource;
-                    DataRow row = items.NewRow();
-                    row["type"] = "单选题";
-                    row["question"] = "She ___ a teacher.";
-                    row["answer"] = "is";
-                    items.Rows.Add(row);
+                    items.CurrentCell = items.Rows[items.NewRowIndex].Cells["question"];   // the user's click into the new row
+                    TypeInto(items, "She ___ a teacher.\tis\t");
                 });
                 Ui.Post(() => ((ToolStripItem)Field<object>(mng, "toolStripButton_save")).PerformClick());
                 Assert.Equal("题库已保存！", Ui.CloseMessageBox().Split('|').First(t => t.Contains("题库")));
                 Done(mng);
                 DataRow saved = Table(s => s.examDatabase_thisSubject("ENG101")).Rows.Cast<DataRow>().Single(r => r["question"].ToString() == "She ___ a teacher.");
                 Assert.Equal("teacher1", saved["teacherName"]);
+                Assert.Equal("is", saved["answer"]);
                 Click(f, "toolStripButton2");
                 Assert.Equal(3, Rows(g));
                 Click(f, "buttonItem177");   // 考试数据 is for data managers only
