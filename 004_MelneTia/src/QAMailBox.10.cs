@@ -529,6 +529,7 @@ namespace MelneTia
         this.toolStripButton8.Size = new Size(0x17, 0x16);
         this.toolStripComboBox_Url.Name = "toolStripComboBox_Url";
         this.toolStripComboBox_Url.Size = new Size(120, 0x19);
+        this.toolStripComboBox_Url.KeyPress += new KeyPressEventHandler(this.toolStripComboBox_Url_KeyPress);
         this.toolStripButton_goto.DisplayStyle = ToolStripItemDisplayStyle.Image;
         this.toolStripButton_goto.Image = (Image) resources.GetObject("toolStripButton_goto.Image");
         this.toolStripButton_goto.ImageTransparentColor = Color.Magenta;

@@ -186,7 +186,8 @@ namespace MelneTia.Tests
                 Click(teacher, "toolStripButton_goto"); // an empty address: a blank page on both sides, as on Windows
                 Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Count(u => u == "about:blank") == blank + 2));
                 Ui.Run(() => Field<ToolStripComboBox>(teacher, "toolStripComboBox_Url").Text = url);
-                Click(teacher, "toolStripButton_goto");
+                // Return in the address box goes there too
+                Ui.Run(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<ToolStripComboBox>(teacher, "toolStripComboBox_Url").ComboBox, new object[] { new KeyPressEventArgs('\r') }));
                 Assert.True(Ui.WaitFor(() => Field<ToolStripComboBox>(student, "toolStripComboBox_Url").Text == url));
                 Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Count(u => u == url) == 2));
                 Assert.False(Ui.Run(() => teacher.IsDisposed || student.IsDisposed));
