@@ -227,6 +227,7 @@ namespace MelneTia.Tests
                 Assert.True(Ui.Run(() => Field<ToolStripItem>(f, "buttonItem21").Visible));
                 Ui.Post(() => Click(f, "buttonItem22"));
                 var mng = Opened<scoreMng>();
+                Assert.Equal(new[] { "ENG101" }, Ui.Run(() => ((DataTable)Field<DataGridView>(mng, "dataGridView_scores").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["courseCode"]).Distinct().ToArray()));
                 Ui.Run(() => ((DataTable)Field<DataGridView>(mng, "dataGridView_scores").DataSource).Rows[0]["Score_hm1"] = "95");
                 Ui.Post(() => ((ToolStripItem)Field<object>(mng, "toolStripButton_save")).PerformClick());
                 Assert.Contains("已保存1条", Ui.CloseMessageBox());
@@ -251,6 +252,11 @@ namespace MelneTia.Tests
                 Assert.Equal(1, Rows(scores));
                 Assert.Equal("95", Cell(scores, 0, "Score_hm1"));
                 Done(list);
+                Click(f, "buttonItem179");   // 期评成绩: this course's only
+                var term = Opened<TermScoreList>();
+                Assert.Equal(1, Rows(Grid(term, "dataGridView_scores")));
+                Assert.Equal("ENG101", Cell(Grid(term, "dataGridView_scores"), 0, "courseCode"));
+                Done(term);
             }
             finally { Close(f); }
         }
