@@ -210,7 +210,7 @@ namespace MelneTia
             string userName = toolStripLabel_user.Text.Trim();
 
             this.toolStripTextBox1.Visible = true;
-            if (userName == "siteadmin")
+            if (userName == "superadmin")
             {
                 if (toolStripTextBox1.Text != "")
                 {

@@ -274,6 +274,25 @@ namespace MelneTia.Tests
         }
 
         [Fact]
+        public void ACourseIsDeletedByItsID()
+        {
+            // 删除课程 shows the ID box; an ID that is no course changes nothing, then 加密教室 (SEC101, ID 9) goes
+            on.Click("toolStripButton2");
+            Assert.True(Ui.WaitFor(() => on.Get<ToolStripTextBox>("toolStripTextBox1").Visible));
+            int courses = on.Rows("CourseSelectionListPub", "").Length;
+            Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox1"), "99");
+            on.Click("toolStripButton2");
+            Assert.Null(Ui.CloseMessageBox(2000));
+            Assert.Equal(courses, on.Rows("CourseSelectionListPub", "").Length);
+            Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox1"), "9");
+            on.Click("toolStripButton2");
+            Assert.Contains("您确实要删除第9课程吗？", LoggedIn.AnswerOK());
+            Assert.Contains("删除成功！", Box());
+            Assert.Empty(on.Rows("CourseSelectionListPub", "courseCode = 'SEC101'"));
+            Assert.Equal(courses - 1, on.Rows("CourseSelectionListPub", "").Length);
+        }
+
+        [Fact]
         public void PublishAllGivesEachCourseAServiceProduct()
         {
             on.Click("buttonItem45");
