@@ -585,11 +585,11 @@ namespace MelneTia
                     clientCon.MediaOpenMSG(form.FileName);
                     axWindowsMediaPlayer.network.bufferingTime = 60;
                     axWindowsMediaPlayer.URL = str + form.FileName;
-                }
-                string path = str + form.FileName;
-                if (!File.Exists(path))
-                {
-                    toolStripLabeCaption.Text = "老师正在播放课件,请注意必须初始化课件后才能视听！";
+                    string path = str + form.FileName;
+                    if (!File.Exists(path))
+                    {
+                        toolStripLabeCaption.Text = "老师正在播放课件,请注意必须初始化课件后才能视听！";
+                    }
                 }
             }
 

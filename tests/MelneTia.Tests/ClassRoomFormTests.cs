@@ -320,6 +320,10 @@ namespace MelneTia.Tests
                 using (Side s = Enter("student1", 2))
                 {
                     t.Tab("tabControl1", "tabItem7");
+                    t.Click("toolStripButton36");   // 同步课件, then 取消: no message for the teacher
+                    Answer<ChooseMediaForm>(f => Field<Button>(f, "button_cancel").PerformClick());
+                    string mine = Ui.Run(() => t.Get<ToolStripLabel>("toolStripLabeCaption").Text);
+                    Assert.True(string.IsNullOrEmpty(mine), mine);
                     t.Click("toolStripButton36");   // 同步课件
                     Answer<ChooseMediaForm>(f =>
                     {
