@@ -11,18 +11,27 @@ namespace MelneTia
     /// </summary>
     public partial class Form_addNewScorelist : Form
     {
+        private string authorizeto;
         private DataSet ds = new DataSet();
 
         public Form_addNewScorelist(string teacherName, string authorizeto)
         {
             InitializeComponent();
+            this.authorizeto = authorizeto;
             this.Text = "上传成绩 - " + teacherName;
             WebReference.Service1 ws = new MelneTia.WebReference.Service1();
             DataTable dt = ws.exam_scoreSearch("", "", authorizeto).Tables[0].Clone();
             ws.Dispose();
             if (dt.Columns.Contains("authorizeto")) dt.Columns["authorizeto"].DefaultValue = authorizeto;
             ds.Tables.Add(dt);
-            dataGridView_scores.DataSource = dt;
+            // 表格逐行填入成绩（不绑定数据源：Mono 的表格绑定时，在新行录入的成绩会错行、丢失），上传时写回
+            foreach (DataColumn dc in dt.Columns)
+            {
+                DataGridViewColumn column = new DataGridViewTextBoxColumn();
+                column.Name = column.HeaderText = dc.ColumnName;
+                column.ValueType = dc.DataType;
+                dataGridView_scores.Columns.Add(column);
+            }
         }
 
         private void toolStripButton_import_Click(object sender, EventArgs e)
@@ -33,7 +42,6 @@ namespace MelneTia
             {
                 return;
             }
-            DataTable dt = ds.Tables[0];
             string[] lines = File.ReadAllLines(dialog.FileName, Encoding.Default);
             char[] separators = { ',', '\t' };
             string[] names = lines.Length > 0 ? lines[0].Split(separators) : new string[0];
@@ -44,23 +52,35 @@ namespace MelneTia
                     continue;
                 }
                 string[] values = lines[i].Split(separators);
-                DataRow dr = dt.NewRow();
+                DataGridViewRow row = dataGridView_scores.Rows[dataGridView_scores.Rows.Add()];
                 for (int j = 0; j < names.Length && j < values.Length; j++)
                 {
                     string name = names[j].Trim();
-                    if (name != "ID" && dt.Columns.Contains(name))
+                    if (name != "ID" && dataGridView_scores.Columns.Contains(name))
                     {
-                        dr[name] = values[j].Trim();
+                        row.Cells[name].Value = values[j].Trim();
                     }
                 }
-                dt.Rows.Add(dr);
             }
-            this.toolStripLabel_count.Text = "共" + dt.Rows.Count + "条";
+            this.toolStripLabel_count.Text = "共" + (dataGridView_scores.Rows.Count - 1) + "条";
         }
 
         private void toolStripButton_upload_Click(object sender, EventArgs e)
         {
             dataGridView_scores.EndEdit();
+            // 新录入、导入的成绩加入，改过的值写回
+            DataTable dt = ds.Tables[0];
+            foreach (DataGridViewRow row in dataGridView_scores.Rows)
+            {
+                if (row.IsNewRow) continue;
+                DataRow dr = row.Tag as DataRow;
+                if (dr == null) dt.Rows.Add(dr = dt.NewRow());
+                foreach (DataColumn dc in dt.Columns)
+                {
+                    object value = row.Cells[dc.ColumnName].Value;
+                    if (value != null && !value.Equals(dr[dc])) dr[dc] = value;
+                }
+            }
             DataSet changes = ds.GetChanges();
             if (changes == null)
             {
@@ -69,8 +89,16 @@ namespace MelneTia
             }
             WebReference.Service1 ws = new MelneTia.WebReference.Service1();
             ws.exam_scoreEditUpdate(changes, 0);
+            // 重读表中各课程存下的成绩（新成绩带上服务端给的 ID），再逐行填入表格
+            DataTable courses = new DataView(dt).ToTable(true, "courseCode");
+            dt.Clear();
+            foreach (DataRow course in courses.Rows)
+                dt.Merge(ws.exam_scoreSearch(course[0].ToString(), "", authorizeto).Tables[0]);
             ws.Dispose();
             ds.AcceptChanges();
+            dataGridView_scores.Rows.Clear();
+            foreach (DataRow dr in dt.Rows)
+                dataGridView_scores.Rows[dataGridView_scores.Rows.Add(dr.ItemArray)].Tag = dr;
             MessageBox.Show("成绩已上传！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

@@ -234,11 +234,29 @@ namespace MelneTia.Tests
 
                 Ui.Post(() => Click(f, "buttonItem21"));
                 var upload = Opened<Form_addNewScorelist>();
-                Ui.Run(() => ((DataTable)Field<DataGridView>(upload, "dataGridView_scores").DataSource).Rows.Add(null, "student2", "ENG101", "ENG101", "70", "75", "80", "85"));
-                Ui.Post(() => ((ToolStripItem)Field<object>(upload, "toolStripButton_upload")).PerformClick());
+                var typed = Grid(upload, "dataGridView_scores");
+                foreach (string name in new[] { "guest1", "guest2" })   // two rows typed, each begun by a click into the new row
+                    Ui.Run(() =>
+                    {
+                        typed.CurrentCell = typed.Rows[typed.NewRowIndex].Cells["userName"];
+                        TypeInto(typed, name + "\tENG101\tENG101\t70\t75\t80\t85\t");
+                    });
+                string file = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllText(file, "userName,courseCode,Score_hm1\nguest3,ENG101,60\nguest4,ENG101,65\n");
+                Ui.Post(() => Click(upload, "toolStripButton_import"));
+                LoggedIn.ChooseFile(file);
+                Assert.True(Ui.WaitFor(() => Rows(typed) == 5));   // the four and the new row
+                Ui.Post(() => Click(upload, "toolStripButton_upload"));
+                Assert.Contains("成绩已上传", Ui.CloseMessageBox());
+                // 80 → 82 in the grid, uploaded again: the stored row changes, no row is added
+                Ui.Run(() => typed.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["userName"].Value) == "guest1").Cells["Score_hm3"].Value = "82");
+                Ui.Post(() => Click(upload, "toolStripButton_upload"));
                 Assert.Contains("成绩已上传", Ui.CloseMessageBox());
                 Done(upload);
-                Assert.Equal("80", Table(s => s.examTermScoreList("ENG101", "student2", "123456", "school.example")).Rows.Cast<DataRow>().Single()["Score_hm3"]);
+                var stored = new DataSet();   // the service's rows but the seed's (student1's), none of them empty
+                stored.ReadXml(fixture.Data);
+                Assert.Equal(new[] { "guest1:70,75,82,85", "guest2:70,75,80,85", "guest3:60,,,", "guest4:65,,," }, stored.Tables["exam_score"].Rows.Cast<DataRow>()
+                    .Where(r => r["userName"].ToString() != "student1").Select(r => r["userName"] + ":" + r["Score_hm1"] + "," + r["Score_hm2"] + "," + r["Score_hm3"] + "," + r["Score_hm4"]));
             }
             finally { Close(f); }
 
