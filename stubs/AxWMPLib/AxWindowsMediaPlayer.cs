@@ -2,6 +2,8 @@
 // AxHost throws on Mono, so this is a plain Control. It plays nothing: it keeps the URL, the
 // position and the play state, and raises PlayStateChange / PositionChange when the calls the
 // code makes change them (setting URL starts playing, as the player's autoStart does).
+// It draws the plainest control bar of the player: play, pause and stop buttons along its
+// bottom that call its own Ctlcontrols, enabled as Ctlenabled says.
 using System.ComponentModel;
 using System.Windows.Forms;
 using WMPLib;
@@ -33,6 +35,8 @@ namespace AxWMPLib
         private string url = "";
         private WMPPlayState state = WMPPlayState.wmppsUndefined;
         private double position;
+        private bool ctlenabled = true;
+        private readonly FlowLayoutPanel bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
 
         public event _WMPOCXEvents_PlayStateChangeEventHandler PlayStateChange;
         public event _WMPOCXEvents_PositionChangeEventHandler PositionChange;
@@ -41,6 +45,17 @@ namespace AxWMPLib
         {
             Ctlcontrols = new Controls(this);
             network = new Network();
+            bar.Controls.Add(BarButton("播放", Ctlcontrols.play));
+            bar.Controls.Add(BarButton("暂停", Ctlcontrols.pause));
+            bar.Controls.Add(BarButton("停止", Ctlcontrols.stop));
+            base.Controls.Add(bar);
+        }
+
+        private static Button BarButton(string text, System.Action action)
+        {
+            var button = new Button { Text = text, AutoSize = true };
+            button.Click += (s, e) => action();
+            return button;
         }
 
         public string URL
@@ -56,7 +71,11 @@ namespace AxWMPLib
 
         public IWMPControls Ctlcontrols { get; private set; }
         public IWMPNetwork network { get; private set; }
-        public bool Ctlenabled { get; set; } = true;
+        public bool Ctlenabled
+        {
+            get { return ctlenabled; }
+            set { ctlenabled = bar.Enabled = value; }
+        }
         public bool enableContextMenu { get; set; } = true;
         public bool fullScreen { get; set; }
 

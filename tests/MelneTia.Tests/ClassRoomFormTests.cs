@@ -328,14 +328,22 @@ namespace MelneTia.Tests
                     });
                     Assert.True(Ui.WaitFor(() => Player(t) == "第一课.wmv:3:0"), Player(t));
                     Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:3:0"), Player(s));
-                    var control = Ui.Run(() => t.Get<AxWMPLib.AxWindowsMediaPlayer>("axWindowsMediaPlayer").Ctlcontrols);
-                    Ui.Run(() => control.pause());
+                    var player = Ui.Run(() => t.Get<AxWMPLib.AxWindowsMediaPlayer>("axWindowsMediaPlayer"));
+                    var control = Ui.Run(() => player.Ctlcontrols);
+                    // a left click on a button of the player's bar, as the window system hands it to the button
+                    Action<string> press = text => Ui.Run(() =>
+                    {
+                        Button b = player.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().Single(x => x.Text == text);
+                        foreach (int m in new[] { 0x201, 0x202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP at (5, 5)
+                            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { Message.Create(b.Handle, m, (IntPtr)(m == 0x201 ? 1 : 0), (IntPtr)(5 << 16 | 5)) });
+                    });
+                    press("暂停");
                     Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:2:0"), Player(s));
                     Ui.Run(() => control.currentPosition = 42);
                     Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:2:42"), Player(s));
-                    Ui.Run(() => control.play());
+                    press("播放");
                     Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:3:42"), Player(s));
-                    Ui.Run(() => control.stop());
+                    press("停止");
                     Assert.True(Ui.WaitFor(() => Player(s) == "第一课.wmv:1:0"), Player(s));
                     // the file is there: no message after the open, nor after the controls (they carry no file name)
                     string caption = Ui.Run(() => s.Get<ToolStripLabel>("toolStripLabeCaption").Text);
