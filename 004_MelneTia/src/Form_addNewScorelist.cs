@@ -24,14 +24,7 @@ namespace MelneTia
             ws.Dispose();
             if (dt.Columns.Contains("authorizeto")) dt.Columns["authorizeto"].DefaultValue = authorizeto;
             ds.Tables.Add(dt);
-            // 表格逐行填入成绩（不绑定数据源：Mono 的表格绑定时，在新行录入的成绩会错行、丢失），上传时写回
-            foreach (DataColumn dc in dt.Columns)
-            {
-                DataGridViewColumn column = new DataGridViewTextBoxColumn();
-                column.Name = column.HeaderText = dc.ColumnName;
-                column.ValueType = dc.DataType;
-                dataGridView_scores.Columns.Add(column);
-            }
+            testingDataMNG.FillGrid(dataGridView_scores, dt);
         }
 
         private void toolStripButton_import_Click(object sender, EventArgs e)
@@ -70,17 +63,7 @@ namespace MelneTia
             dataGridView_scores.EndEdit();
             // 新录入、导入的成绩加入，改过的值写回
             DataTable dt = ds.Tables[0];
-            foreach (DataGridViewRow row in dataGridView_scores.Rows)
-            {
-                if (row.IsNewRow) continue;
-                DataRow dr = row.Tag as DataRow;
-                if (dr == null) dt.Rows.Add(dr = dt.NewRow());
-                foreach (DataColumn dc in dt.Columns)
-                {
-                    object value = row.Cells[dc.ColumnName].Value;
-                    if (value != null && !value.Equals(dr[dc])) dr[dc] = value;
-                }
-            }
+            testingDataMNG.WriteBack(dataGridView_scores, dt);
             DataSet changes = ds.GetChanges();
             if (changes == null)
             {
@@ -96,9 +79,7 @@ namespace MelneTia
                 dt.Merge(ws.exam_scoreSearch(course[0].ToString(), "", authorizeto).Tables[0]);
             ws.Dispose();
             ds.AcceptChanges();
-            dataGridView_scores.Rows.Clear();
-            foreach (DataRow dr in dt.Rows)
-                dataGridView_scores.Rows[dataGridView_scores.Rows.Add(dr.ItemArray)].Tag = dr;
+            testingDataMNG.FillGrid(dataGridView_scores, dt);
             MessageBox.Show("成绩已上传！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

@@ -36,17 +36,41 @@ namespace MelneTia
             if (dt.Columns.Contains("courseCode")) dt.Columns["courseCode"].DefaultValue = courseCode;
             if (dt.Columns.Contains("teacherName")) dt.Columns["teacherName"].DefaultValue = teacherName;
             if (dt.Columns.Contains("authorizeto")) dt.Columns["authorizeto"].DefaultValue = authorizeto;
-            // 表格逐行填入题目（不绑定数据源：Mono 的表格绑定时，在新行录入的题会被撤销），保存时写回
-            dataGridView_items.Columns.Clear();
+            FillGrid(dataGridView_items, dt);
+        }
+
+        // 表格逐行填入表中的行（不绑定数据源：Mono 的表格绑定时，在新行录入的内容会被撤销、错行），保存时由 WriteBack 写回
+        internal static void FillGrid(DataGridView grid, DataTable dt)
+        {
+            grid.Columns.Clear();
             foreach (DataColumn dc in dt.Columns)
             {
                 DataGridViewColumn column = dc.DataType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                 column.Name = column.HeaderText = dc.ColumnName;
                 column.ValueType = dc.DataType;
-                dataGridView_items.Columns.Add(column);
+                grid.Columns.Add(column);
             }
             foreach (DataRow dr in dt.Rows)
-                dataGridView_items.Rows[dataGridView_items.Rows.Add(dr.ItemArray)].Tag = dr;
+                grid.Rows[grid.Rows.Add(dr.ItemArray)].Tag = dr;
+        }
+
+        // 表格里新录入的行加入表中，改过的值写回；返回表格里的各行
+        internal static List<DataRow> WriteBack(DataGridView grid, DataTable dt)
+        {
+            List<DataRow> rows = new List<DataRow>();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (row.IsNewRow) continue;
+                DataRow dr = row.Tag as DataRow;
+                if (dr == null) dt.Rows.Add(dr = dt.NewRow());
+                rows.Add(dr);
+                foreach (DataColumn dc in dt.Columns)
+                {
+                    object value = row.Cells[dc.ColumnName].Value;
+                    if (value != null && !value.Equals(dr[dc])) dr[dc] = value;
+                }
+            }
+            return rows;
         }
 
         private void toolStripButton_save_Click(object sender, EventArgs e)
@@ -54,19 +78,7 @@ namespace MelneTia
             dataGridView_items.EndEdit();
             // 新录入的题加入题库，改过的值写回，表格里删去的题删除
             DataTable dt = ds.Tables[0];
-            List<DataRow> items = new List<DataRow>();
-            foreach (DataGridViewRow row in dataGridView_items.Rows)
-            {
-                if (row.IsNewRow) continue;
-                DataRow dr = row.Tag as DataRow;
-                if (dr == null) dt.Rows.Add(dr = dt.NewRow());
-                items.Add(dr);
-                foreach (DataColumn dc in dt.Columns)
-                {
-                    object value = row.Cells[dc.ColumnName].Value;
-                    if (value != null && !value.Equals(dr[dc])) dr[dc] = value;
-                }
-            }
+            List<DataRow> items = WriteBack(dataGridView_items, dt);
             foreach (DataRow dr in dt.Select())
                 if (!items.Contains(dr)) dr.Delete();
             DataSet changes = ds.GetChanges();
