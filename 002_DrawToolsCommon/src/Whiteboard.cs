@@ -418,7 +418,7 @@ namespace DrawToolsCommon
                     {
                         drawArea.Bitmap[drawArea.GraphicsListID] = bitmap;
                     }
-                    SetBackgroundBitmap(0, new Bitmap(bitmap));
+                    SetBackgroundBitmap(drawArea.GraphicsListID, new Bitmap(bitmap));
                 }
                 catch (Exception err)
                 {
