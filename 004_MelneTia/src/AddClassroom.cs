@@ -392,14 +392,14 @@ namespace MelneTia
             }
 
             // This is the same course-name lookup as the step above, made after it may have
-            // inserted the course. A teacher row is added only when the course still cannot be
-            // found by name.
+            // inserted the course. A teacher row is added only when the step above found no
+            // course with the chosen name, so a teacher record is written together with a new course.
             MelneTia.WebReference.Service1 webService8 = new MelneTia.WebReference.Service1();
             DataSet ds8 = new DataSet();
             DataTable dt8 = new DataTable(); //内存表
             ds8 = webService8.courses_courseName(comboBox_coursesDesc.Text.Trim());
             dt8 = ds8.Tables[0];
-            if (dt8.Rows.Count < 1)
+            if (dt5.Rows.Count < 1)
             {
                 webService8.Dispose();
                 GC.Collect();
