@@ -52,6 +52,7 @@ namespace MelneTia
             this.textBox_collegename.ReadOnly = true;
             this.textBox_authorizeto.Text = authorizeto;
             this.WindowState = FormWindowState.Normal;
+            comboBox_member_SelectedIndexChanged(this, EventArgs.Empty);
 		}
 
         /// <summary>
@@ -400,12 +401,12 @@ namespace MelneTia
                     DataSet ds9 = new DataSet();
                     DataTable dt9 = new DataTable();
                     // The course table is queried a second time after the course step. The teacher
-                    // row is added only when this lookup still finds no course with the chosen
-                    // name, so the order of these two steps decides whether a teacher record is
-                    // written.
+                    // row is added only when the lookup made before the course step found no
+                    // course with the chosen name, so a teacher record is written together with a
+                    // new course.
                     ds9 = myService9.courses_courseName(this.comboBox_coursesDesc.Text.Trim());
                     dt9 = ds9.Tables[0];
-                    if (dt9.Rows.Count < 1)
+                    if (dt6.Rows.Count < 1)
                     {
                         myService9.Dispose();
                         GC.Collect();
