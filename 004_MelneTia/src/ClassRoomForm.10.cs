@@ -49,7 +49,6 @@ namespace MelneTia
                 catch (Exception ex)
                 {
                     MessageBox.Show("An error has occured.\n" + ex.Message);
-                    dataGridView6.Dispose();
                 }
             }
 
@@ -81,7 +80,6 @@ namespace MelneTia
                 catch (Exception ex)
                 {
                     MessageBox.Show("An error has occured.\n" + ex.Message);
-                    dataGridView6.Dispose();
                 }
             }
         }
