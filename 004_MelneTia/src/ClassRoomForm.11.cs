@@ -178,8 +178,7 @@ namespace MelneTia
         }
 
         /// <summary>
-        /// Simulated fill-in-the-blank page. It sends items '20', the same request
-        /// buttonItem66_Click builds.
+        /// Simulated fill-in-the-blank page with 50 items.
         /// </summary>
         private void buttonItem68_Click(object sender, EventArgs e)
         {
@@ -190,7 +189,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+            string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
