@@ -206,7 +206,10 @@ namespace MelneTia
         //下载GRID中的文件
         private void dataGridView7_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (creater == true)
+            WebReference.Service1 myServiceM = new MelneTia.WebReference.Service1();
+            DataRow drM = myServiceM.UserInfo_userName(textBox_userName.Text.Trim()).Tables[0].Rows[0];
+            myServiceM.Dispose();
+            if (creater == true || drM["isDataMnger"].ToString() == "True")
             {
                 dataGridView7.Columns["dataGridViewLinkColumn4"].Visible = true;
                 dataGridView7.Columns["dataGridViewLinkColumn5"].Visible = true;
@@ -374,6 +377,25 @@ namespace MelneTia
                                                 {
                                                     if (filePath.Contains(".flv"))
                                                     {
+                                                        try
+                                                        {
+                                                            string str = "http://www.coursehost.example/AVDownload/sharedAVFiles/" + filePath;
+                                                            toolStripLabel_filePath.Text = str;
+                                                            DataSet myDataSet5 = new DataSet();
+                                                            DataTable myDataTable5 = new DataTable();
+                                                            WebReference.Service1 myService5 = new MelneTia.WebReference.Service1();
+                                                            myDataSet5 = myService5.mediaXMLUrl(str);
+                                                            myDataTable5 = myDataSet5.Tables[0];
+                                                            myService5.mediaXMLUrlUpdate(myDataSet5, str);
+                                                            myDataTable5.Dispose();
+                                                            myDataSet5.Dispose();
+                                                            myService5.Dispose();
+                                                            GC.Collect();
+                                                        }
+                                                        catch (Exception e1)
+                                                        {
+                                                            MessageBox.Show(e1.Message.ToString());
+                                                        }
                                                     }
                                                     else
                                                     {
