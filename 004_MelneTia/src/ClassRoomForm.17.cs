@@ -324,17 +324,30 @@ namespace MelneTia
             }
             TimeSpan span = System.DateTime.Now - start;
             e.Result = "Duration: " + span.TotalMilliseconds.ToString() + " ms.";
-            string text = this.textBox_roomName.Text.Trim();
-            string str2 = this.textBox_userName.Text.Trim();
-            if (this.dataGridView9.Rows.Count < 1)
+            string text = "";
+            string str2 = "";
+            string authorizeto = "";
+            int rowCount = 0;
+            if (this.IsDisposed) return;
+            this.Invoke((MethodInvoker)delegate
+            {
+                text = this.textBox_roomName.Text.Trim();
+                str2 = this.textBox_userName.Text.Trim();
+                authorizeto = this.textBox_authorizeto.Text.Trim();
+                rowCount = this.dataGridView9.Rows.Count;
+            });
+            if (rowCount < 1)
             {
                 DataSet set = new DataSet();
                 DataTable table = new DataTable();
                 Service1 service = new Service1();
-                set = service.fxCashBalance_CurrentCourse(str2, text, this.textBox_authorizeto.Text.Trim());
+                set = service.fxCashBalance_CurrentCourse(str2, text, authorizeto);
                 table = set.Tables[0];
                 int count = table.Rows.Count;
-                this.toolStripStatusLabel_ziliudi.Text = "现有记录: " + count.ToString() + "条";
+                if (!this.IsDisposed) this.Invoke((MethodInvoker)delegate
+                {
+                    this.toolStripStatusLabel_ziliudi.Text = "现有记录: " + count.ToString() + "条";
+                });
                 table.Dispose();
                 set.Dispose();
                 service.Dispose();
