@@ -517,7 +517,7 @@ namespace MelneTia
                 string outString = "离上课时间还有" + day.ToString() + "天" + hours.ToString() + "小时" + minutes.ToString() + "分" + secods + "秒";
                 dr1["lectureTimeLeft"] = outString.ToString();
 
-                if (hours < -8)
+                if (ts.TotalHours < -8)
                 {
                     dt1.Rows[i].Delete();
                 }
@@ -755,6 +755,13 @@ namespace MelneTia
             WebReference.Service1 ws = new MelneTia.WebReference.Service1();
             ds = ws.fxCashBalance_CurrentCourse(userName, textBox_roomName.Text.Trim(), textBox_authorizeto.Text.Trim());
             dt = ds.Tables[0];
+            if (dt.Rows.Count == 0)
+            {
+                dt.Dispose();
+                ds.Dispose();
+                ws.Dispose();
+                return;
+            }
             DataRow dr = dt.Rows[0];
             int partID = System.Convert.ToInt32(dr["ID"].ToString());
             dt.Dispose();
