@@ -348,6 +348,10 @@ namespace MelneTia
 
         private void dataGridView10_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
             if (dataGridView10.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn8")
             {
                 try
