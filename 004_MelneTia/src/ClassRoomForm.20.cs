@@ -641,10 +641,9 @@ namespace MelneTia
 			openFileDlg.Filter="PNG 图像格式(*.png)|*.png|JPEG 图像格式(*.jpg)|*.jpg|GIF 图像格式(*.gif)|*.gif|BMP 图像格式(*.bmp)|*.bmp|TIFF 图像格式(*.tif)|*.tif|所有图像格式 (*.jpg, *.gif, *.bmp, *.png, *.tif, *.rtc)|*.jpg;*.gif;*.bmp;*.png;*.tif";            
 			if(openFileDlg.ShowDialog(this)==System.Windows.Forms.DialogResult.OK)
 			{
-				// The array length comes from the length of the file path plus 3, not the file's
-				// size, so this test compares the 1024000 limit against the path length.
-				byte[] fn=new byte[openFileDlg.FileName.Length+3];
-				if(fn.Length > 1024000)
+				// The 1024000 limit is compared against the size of the chosen file on disk.
+				long fileSize=new FileInfo(openFileDlg.FileName).Length;
+				if(fileSize > 1024000)
 				{
 					System.Windows.Forms.MessageBox.Show("数据包太大将不进行发送!");
 					return;
