@@ -376,10 +376,12 @@ namespace MelneTia
             // Scripts in the shared-document page can call public members of this form through
             // window.external.
             webBrowser1.ObjectForScripting = this;
+            webBrowser1.DocumentCompleted += delegate { shareDoc.Doc = webBrowser1.Document; };
             webBrowser1.DocumentText = ShareDoc.HtmlDoc;
             shareDoc = new ShareDoc();
             // The document is taken right after DocumentText is set. Loading is asynchronous, so
-            // this may still be the previous or a blank document when the assignment happens.
+            // this may still be the previous or a blank document until DocumentCompleted assigns
+            // the loaded one.
             shareDoc.Doc = webBrowser1.Document;
             if (shareDoc.Doc == null) shareDoc.ShowList(webBrowser1, SelectDoc);
 
