@@ -266,7 +266,7 @@ namespace MelneTia
                 if (exRichTextBox_AVCExp.SelectionLength > 0)
                 {
                     if (MessageBox.Show("Do you want to paste over current selection?", "剪切提示", MessageBoxButtons.YesNo) == DialogResult.No)
-                        exRichTextBox_AVCExp.SelectionStart = exRichTextBox_AVCExp.SelectionStart + exRichTextBox_AVCExp.SelectionLength;
+                        exRichTextBox_AVCExp.Select(exRichTextBox_AVCExp.SelectionStart + exRichTextBox_AVCExp.SelectionLength, 0);
                 }
                 exRichTextBox_AVCExp.Paste();
             }
