@@ -44,12 +44,22 @@ namespace MelneTia
             {
                 //应答模式 查询答案
                 String userID = toolStripTextBox_ID.Text.Trim();
-                int ID = Convert.ToInt32(userID);//（int）可能越界的情况。
+                int ID;
+                if (!int.TryParse(userID, out ID))//（int）可能越界的情况。
+                {
+                    MessageBox.Show("题号无效!");
+                    return;
+                }
                 DataSet ds1 = new DataSet();
                 DataTable dtb1 = new DataTable();
                 WebReference.Service1 myService1 = new WebReference.Service1();
                 ds1 = myService1.examDatabase_ID(ID);
                 dtb1 = ds1.Tables[0];
+                if (dtb1.Rows.Count == 0)
+                {
+                    MessageBox.Show("没有该题号!");
+                    return;
+                }
                 DataRow dr1 = dtb1.Rows[0];
                 string answer = dr1["answer"].ToString();
                 MessageBox.Show(answer, userID + "号题答案:", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.None);
@@ -66,12 +76,22 @@ namespace MelneTia
             else
             { //应答模式 查询答案
                 String userID = toolStripTextBox_ID.Text.Trim();
-                int ID = Convert.ToInt32(userID);//（int）可能越界的情况。
+                int ID;
+                if (!int.TryParse(userID, out ID))//（int）可能越界的情况。
+                {
+                    MessageBox.Show("题号无效!");
+                    return;
+                }
                 DataSet ds1 = new DataSet();
                 DataTable dtb1 = new DataTable();
                 WebReference.Service1 myService1 = new WebReference.Service1();
                 ds1 = myService1.examDatabase_ID(ID);
                 dtb1 = ds1.Tables[0];
+                if (dtb1.Rows.Count == 0)
+                {
+                    MessageBox.Show("没有该题号!");
+                    return;
+                }
                 DataRow dr1 = dtb1.Rows[0];
                 string answer = dr1["answer"].ToString();
                 MessageBox.Show(answer, userID + "号题答案:", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.None);
@@ -102,7 +122,12 @@ namespace MelneTia
                 return;
             }
             String userID = toolStripTextBox_ID.Text.Trim();
-            int ID = Convert.ToInt32(userID);//（int）可能越界的情况。
+            int ID;
+            if (!int.TryParse(userID, out ID))//（int）可能越界的情况。
+            {
+                MessageBox.Show("题号无效!");
+                return;
+            }
             DataSet ds1 = new DataSet();
             DataTable dtb1 = new DataTable();
             WebReference.Service1 myService1 = new WebReference.Service1();
