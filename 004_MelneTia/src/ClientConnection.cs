@@ -198,9 +198,10 @@ namespace MelneTia
                 //转发数据
                 byte[] dataToForward;
                 // The classroom owner relays every accepted packet to all other members, excluding
-                // the sender and the addressee. This reads classRoom, so a packet that arrives
-                // after classRoomCanceled or LogoutclassRoom has set it to null will throw here.
-                if (user.userID == classRoom.classRoomOwnerID)
+                // the sender and the addressee. This reads classRoom once, and a packet that arrives
+                // after classRoomCanceled or LogoutclassRoom has set it to null is not relayed.
+                ClassRoom currentRoom = classRoom;
+                if (currentRoom != null && user.userID == currentRoom.classRoomOwnerID)
                 {
                     // The relayed copy drops only the four ID bytes and keeps the type byte and
                     // the ID byte. SendData is expected to write a fresh from/to header with this
@@ -287,6 +288,10 @@ namespace MelneTia
         public void LogoutclassRoom()
         {
             classRoom = null;
+            lock (userInClassRoom.SyncRoot)
+            {
+                userInClassRoom.Clear();
+            }
             MSG msg = new MSG();
             msg.msgtype = MSGType.ServerMSG;
             ServerMSG servermsg = new ServerMSG();
