@@ -38,7 +38,7 @@ namespace MelneTia
                 int num6 = span1.Seconds;
                 string text2 = "离上课时间还有" + num3.ToString() + "天" + num4.ToString() + "小时" + num5.ToString() + "分" + num6.ToString() + "秒";
                 row1["lectureTimeLeft"] = text2;
-                if (num4 < -8)
+                if (span1.TotalHours < -8)
                 {
                     table1.Rows[num2].Delete();
                 }
@@ -59,6 +59,10 @@ namespace MelneTia
 
         private void dataGridView9_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (this.dataGridView9.Columns[e.ColumnIndex].Name == "dataGridViewTextBoxColumn35")
             {
                 string text1 = this.dataGridView9.Rows[e.RowIndex].Cells["courseCodeDataGridViewTextBoxColumn1"].Value.ToString();
@@ -140,7 +144,7 @@ namespace MelneTia
                 text2 = this.clientCon.user.userName.Trim();
                 string text1 = this.dataGridView13.Rows[e.RowIndex].Cells[0].Value.ToString();
                 string text3 = this.dataGridView13.Rows[e.RowIndex].Cells["nameDataGridViewTextBoxColumn"].Value.ToString();
-                string text4 = this.dataGridView13.SelectedCells[e.ColumnIndex].Value.ToString();
+                string text4 = this.dataGridView13.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                 string text5 = this.dataGridView13.Rows[e.RowIndex].Cells["RealName"].Value.ToString();
                 text6 = "北京云世纪给您发来短消息('" + DateTime.Now.ToString() + "')";
                 msg1 = new sendShortmsg(text3, text4, text6.Replace("'", ""), text2, text5, this.textBox_authorizeto.Text.Trim());
@@ -203,7 +207,7 @@ namespace MelneTia
                 set2.Dispose();
                 service2.Dispose();
                 GC.Collect();
-                this.dataGridView13.DataSource = table2;
+                this.btnRefresh_Click(sender, EventArgs.Empty);
                 this.dataGridView13.Update();
             }
             if (this.dataGridView13.Columns[e.ColumnIndex].Name == "isNotTopMost")
@@ -223,7 +227,7 @@ namespace MelneTia
                 set2.Dispose();
                 service2.Dispose();
                 GC.Collect();
-                this.dataGridView13.DataSource = table2;
+                this.btnRefresh_Click(sender, EventArgs.Empty);
                 this.dataGridView13.Update();
             }
             if (this.dataGridView13.Columns[e.ColumnIndex].Name == "nameDataGridViewTextBoxColumn")
@@ -454,6 +458,7 @@ namespace MelneTia
             System.Drawing.Imaging.BitmapData data1 = bitmap.LockBits(rect1, System.Drawing.Imaging.ImageLockMode.ReadOnly, bitmap.PixelFormat);
             if (0 == VideoEncoder.EncoderProcessData(data1.Scan0, bitmap.Width * bitmap.Height * 3))
             {
+                bitmap.UnlockBits(data1);
                 return;
             }
             IntPtr ptr3 = VideoEncoder.EncoderGetOutputData(out num3);
