@@ -136,7 +136,7 @@ namespace MelneTia
             {
                 string doublechar = textBoxX2.Text.Trim();
                 double result = 0.00;
-                if (double.TryParse(doublechar, NumberStyles.Float, NumberFormatInfo.CurrentInfo, out result))
+                if (double.TryParse(doublechar, NumberStyles.Integer, NumberFormatInfo.CurrentInfo, out result) && result >= Int32.MinValue && result <= Int32.MaxValue)
                 {
                     string searchkey = textBoxX2.Text.Trim();
                     Int32 itemCount = Convert.ToInt32(searchkey);
@@ -186,7 +186,7 @@ namespace MelneTia
                 {
                     string doublechar = textBoxX2.Text.Trim();
                     double result = 0.00;
-                    if (double.TryParse(doublechar, NumberStyles.Float, NumberFormatInfo.CurrentInfo, out result))
+                    if (double.TryParse(doublechar, NumberStyles.Integer, NumberFormatInfo.CurrentInfo, out result) && result >= Int32.MinValue && result <= Int32.MaxValue)
                     {
                         string searchkey = textBoxX2.Text.Trim();
                         Int32 itemCount = Convert.ToInt32(searchkey);
@@ -485,7 +485,7 @@ namespace MelneTia
         //直播超链接
         private void dataGridView4_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dataGridView4.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn1")
+            if (e.RowIndex >= 0 && dataGridView4.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn1")
             {
                  string courseCode = toolStripLabel_coursecode.Text.Trim();
                 //获取课程代码
