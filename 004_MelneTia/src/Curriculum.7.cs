@@ -25,6 +25,10 @@ namespace MelneTia
     {
         private void dataGridView2_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0 || e.RowIndex < 0)
+            {
+                return;
+            }
            
             if (this.dataGridView2.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn13")
             {
@@ -75,7 +79,7 @@ namespace MelneTia
                     if (selCount > 0)
                     {
                         string userName = toolStripLabel_user.Text.Trim();
-                        string CapitalCode = this.dataGridView2.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string CapitalCode = this.dataGridView2.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                         string commodityID = CapitalCode;
                          teacherInfo UIOXteacherInfo = new teacherInfo(userName, commodityID);
                         UIOXteacherInfo.ShowDialog();
@@ -215,7 +219,11 @@ namespace MelneTia
                 if (toolStripTextBox1.Text != "")
                 {
 
-                    int vendorCode = Convert.ToInt32(toolStripTextBox1.TextBox.Text.Trim());
+                    int vendorCode;
+                    if (!int.TryParse(toolStripTextBox1.TextBox.Text.Trim(), out vendorCode))
+                    {
+                        return;
+                    }
                     
                     MelneTia.WebReference.Service1 mywebser = new MelneTia.WebReference.Service1();
                     DataSet simpleDataSet = new DataSet();
@@ -432,7 +440,7 @@ namespace MelneTia
                dr1["lectureTimeLeft"] = mystring;
 
                //如果已经过了上课时间就删除
-               if (hour < -8)
+               if (ts1.TotalHours < -8)
                {
                    mydt.Rows[i].Delete();
                }
@@ -493,7 +501,7 @@ namespace MelneTia
                        dr1["lectureTimeLeft"] = mystring;
 
                        //如果已经过了上课时间就删除
-                       if (hour < -8)
+                       if (ts1.TotalHours < -8)
                        {
                            mydt.Rows[i].Delete();
                        }
