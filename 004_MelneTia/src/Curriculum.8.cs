@@ -126,7 +126,7 @@ namespace MelneTia
 
             if (toolStripTextBox4.TextBox.Text != "")
             {
-                Regex reg = new Regex(@"^\d+(\.)?\d*$");
+                Regex reg = new Regex(@"^\d+$");
 
                 if (!reg.IsMatch(this.toolStripTextBox4.TextBox.Text.ToString()))
                 {
@@ -248,7 +248,7 @@ namespace MelneTia
         /// <param name="e"></param>
         private void dataGridView6_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.dataGridView6.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn22")
+            if (e.RowIndex >= 0 && this.dataGridView6.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn22")
             {
                 string user_userName = dataGridView6.Rows[e.RowIndex].Cells["dataGridViewLinkColumn22"].Value.ToString();
                 toolStripTextBox3.Text = user_userName;
@@ -294,7 +294,7 @@ namespace MelneTia
 
         private void dataGridView7_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.dataGridView7.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn23")
+            if (e.RowIndex >= 0 && this.dataGridView7.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn23")
             {
                 string discountCode = dataGridView7.Rows[e.RowIndex].Cells["dataGridViewLinkColumn23"].Value.ToString();
 
@@ -302,7 +302,7 @@ namespace MelneTia
                 System.Windows.Forms.Clipboard.SetDataObject(discountCode);
                 MessageBox.Show("优惠券代码:" + discountCode + "已复制到剪贴板。", "系统提示:", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            if (this.dataGridView7.Columns[e.ColumnIndex].Name == "Column48_sendyhq")
+            if (e.RowIndex >= 0 && this.dataGridView7.Columns[e.ColumnIndex].Name == "Column48_sendyhq")
             {
                 string discountCode = dataGridView7.Rows[e.RowIndex].Cells["dataGridViewLinkColumn23"].Value.ToString();
                 string user_userName = toolStripLabel_user.Text.Trim();
