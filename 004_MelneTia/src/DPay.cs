@@ -1026,12 +1026,15 @@ namespace MelneTia
             textBox_money.ReadOnly = false;
             if (textBox12_priceunit.Text != "" && textBox_amount.Text.Trim() != "")
             {
-            decimal unitprice = Convert.ToDecimal(textBox12_priceunit.Text.Trim());
-            decimal amount = Convert.ToInt32(textBox_amount.Text.Trim());
+            decimal unitprice;
+            int amount;
+            if (decimal.TryParse(textBox12_priceunit.Text.Trim(), out unitprice) && int.TryParse(textBox_amount.Text.Trim(), out amount))
+            {
             string w = (unitprice * amount).ToString();
             textBox_money.Text = w;
             
             textBox_money.ReadOnly = true;
+            }
             }
 
         }
