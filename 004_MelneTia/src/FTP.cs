@@ -55,12 +55,14 @@ class FTP
                 contentLen = fs.Read(buff, 0, buffLength);
             }
             strm.Close();
-            // Only reached on success; after an exception neither stream is closed here.
-            fs.Close();
         }
         catch (Exception ex)
         {
             MessageBox.Show(ex.Message, "文件上传错误");
+        }
+        finally
+        {
+            fs.Close();
         }
     }
 
