@@ -214,9 +214,9 @@ namespace MelneTia
 				return;
 			this.curPage ++;
 			// Pages load lazily. LoadEmotion appends the current page's files, so it runs only
-			// while fewer pages are loaded than exist.
+			// when the current page is not loaded yet.
 			int p = GetPage(this.innerList.Count);
-			if (p < pageCount)
+			if (p <= curPage)
 				LoadEmotion();
 			this.Invalidate();
 		}
@@ -249,7 +249,7 @@ namespace MelneTia
 				if(i <files.Length)
 				{
 					String fileName=files[i];
-					if(".gif .bmp .jpg .jpeg .png .ico .psd ".IndexOf(Path.GetExtension(fileName))!=-1)
+					if(".gif .bmp .jpg .jpeg .png .ico .psd ".IndexOf(Path.GetExtension(fileName).ToLower())!=-1)
 					{
 						try
 						{
@@ -414,16 +414,26 @@ namespace MelneTia
 			ofd.Filter="*.gif/*.bmp/*.jpg/*.png|*.gif;*.bmp;*.jpg;*.png|所有文件|*.*";
 			if(ofd.ShowDialog()==DialogResult.OK)
 			{
-				string dest=Path.Combine(Application.StartupPath,@"emotion\"+Path.GetFileName(ofd.FileName));
-				// Overwrites any file of the same name already in the folder.
-				File.Copy(ofd.FileName,dest,true);
-				Emotion emotion=new Emotion();
-				emotion.Image=Image.FromFile(ofd.FileName);
-				emotion.Path=ofd.FileName;
-				// The new picture is appended to the end of the list and reported as selected
-				// right away.
-				innerList.Add(emotion);
-				if(this.ItemSelected!=null)this.ItemSelected(this,new GEmotionListItemEventArgs(emotion));
+				try
+				{
+					string dest=Path.Combine(Application.StartupPath,@"emotion\"+Path.GetFileName(ofd.FileName));
+					// Overwrites any file of the same name already in the folder.
+					File.Copy(ofd.FileName,dest,true);
+					Emotion emotion=new Emotion();
+					emotion.Image=Image.FromFile(ofd.FileName);
+					emotion.Path=ofd.FileName;
+					bool allLoaded=GetPage(innerList.Count)>=pageCount;
+					Initial();
+					// The new picture is appended to the end of the list when every page is
+					// loaded, otherwise it loads with its page; it is reported as selected
+					// right away.
+					if(allLoaded)innerList.Add(emotion);
+					if(this.ItemSelected!=null)this.ItemSelected(this,new GEmotionListItemEventArgs(emotion));
+				}
+				catch(Exception ex)
+				{
+					Trace.WriteLine(ex.Message);
+				}
 			}
 			ofd.Dispose();
 		}
