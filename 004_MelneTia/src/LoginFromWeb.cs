@@ -312,6 +312,7 @@ namespace MelneTia
                                 else
                                 {
                                     System.Windows.Forms.MessageBox.Show("服务器IP地址有误(2)！", "系统提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                                 #endregion
 
@@ -571,6 +572,7 @@ namespace MelneTia
                                 else
                                 {
                                     System.Windows.Forms.MessageBox.Show("服务器IP地址有误(2)！", "系统提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                                 #endregion
 
