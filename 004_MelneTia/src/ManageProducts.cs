@@ -311,7 +311,10 @@ namespace MelneTia
 
                                             string hintInfo = Properties.Settings.Default.ProductPhotoUrl;
 
-                                            UploadFile(filename, hintInfo, true, filename2);
+                                            if (!UploadFile(filename, hintInfo, true, filename2))
+                                            {
+                                                throw new IOException(filename);
+                                            }
 
                                             //写入共享文件（共享文件为最终版的文件）
                                             try
@@ -471,6 +474,7 @@ namespace MelneTia
                                                         threadWaiting.Abort();
                                                     }
                                                 }
+                                                return;
                                             }
                                         }
                                         #endregion
@@ -600,6 +604,7 @@ namespace MelneTia
             catch (Exception es)
             {
                 MessageBox.Show(es.Message.ToString());
+                return false;
             }
 
             return true;
@@ -811,7 +816,17 @@ namespace MelneTia
 
                             string hintInfo = Properties.Settings.Default.ProductPhotoUrl;
 
-                            UploadFile(filename, hintInfo, true, filename2);
+                            if (!UploadFile(filename, hintInfo, true, filename2))
+                            {
+                                if (threadWaiting != null)
+                                {
+                                    if (threadWaiting.IsAlive)
+                                    {
+                                        threadWaiting.Abort();
+                                    }
+                                }
+                                return;
+                            }
                         }
                     }
 
@@ -866,6 +881,10 @@ namespace MelneTia
                                 {
                                     dr2["Url"] = "/ProductPhoto/" + textBox_icofilename.Text + "png";
                                 }
+                                if (textBox1_icon.Text.Contains("/ProductPhoto/"))
+                                {
+                                    dr2["Url"] = textBox1_icon.Text;
+                                }
 
                                 dr2["Uptime"] = DateTime.Now.ToString();
                                 dr2["Browsedtime"] = "1";
@@ -873,7 +892,7 @@ namespace MelneTia
                                 dr2["courseType"] = "教学服务";
                                 dr2["collegeName"] = textBox_collegeName.Text.Trim();
                                 dr2["isDownloaded"] = checkBox8.Checked.ToString();
-                                if (checkBox4.Checked)
+                                if (checkBox6.Checked)
                                     dr2["isPublished"] = "True"; //已经发布的商品
                                 else dr2["isPublished"] = "False";
                                 dr2["description"] = htmlEditor1_description.Text;  //需要进行换行处理      
