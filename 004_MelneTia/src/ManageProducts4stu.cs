@@ -1215,7 +1215,10 @@ namespace MelneTia
                     string serverFolder = Properties.Settings.Default.UploadedFiles4stuUrl;
                     // The icon upload happens before the user lookup and before the row is saved.
                     // It still happens if a later step stops.
-                    UploadFile(localFilePath, serverFolder, true, shortname);
+                    if (!UploadFile(localFilePath, serverFolder, true, shortname))
+                    {
+                        return;
+                    }
 
                 }
                 else
@@ -1344,7 +1347,10 @@ namespace MelneTia
                             // The per-teacher folder name is the teacher ID followed by ".files".
                             string serverFolder = "http://www.content-host.example/AVDownload/" + SubFolder+ ".files/";   
                             //执行上传
-                            UploadFile(localFilePath, serverFolder, true, shortname);
+                            if (!UploadFile(localFilePath, serverFolder, true, shortname))
+                            {
+                                throw new IOException(fi.Name);
+                            }
                             try
                             {
                                 MelneTia.WebReference.Service1 wss = new MelneTia.WebReference.Service1();
@@ -1539,6 +1545,10 @@ namespace MelneTia
                         catch
                         {
                         
+                        if (threadWaiting != null && threadWaiting.IsAlive)
+                        {
+                            threadWaiting.Abort();
+                        }
                         // j is the index of the file being processed when the exception escaped.
                         // That file and every later one are listed as failed.
                         string fails = "";
@@ -1614,9 +1624,9 @@ namespace MelneTia
             catch (Exception e)
             {
                 MessageBox.Show(e.Message.ToString());
+                return false;
             }
-            // The result is true on every path. Failures reach the user only through the message
-            // boxes above, and callers do not check the return value.
+            // The result is false when the upload throws; the message box above reports the error.
             return true;
         }
 
