@@ -781,7 +781,10 @@ namespace MelneTia
             System.Threading.Thread.Sleep(500);
             CaptureFormOutside lt = new CaptureFormOutside(true);
             lt.ShowDialog();
-            this.exRichTextBox_send.InsertImage(lt.Image);
+            if (lt.Image != null)
+            {
+                this.exRichTextBox_send.InsertImage(lt.Image);
+            }
             this.exRichTextBox_send.Focus();
         }
         /// <summary>
@@ -797,7 +800,10 @@ namespace MelneTia
             System.Threading.Thread.Sleep(500);
             CaptureFormOutside lt = new CaptureFormOutside(true);
             lt.ShowDialog();
-            this.exRichTextBox_send.InsertImage(lt.Image);
+            if (lt.Image != null)
+            {
+                this.exRichTextBox_send.InsertImage(lt.Image);
+            }
             this.WindowState = FormWindowState.Normal;
             this.exRichTextBox_send.Focus();
 
