@@ -268,10 +268,10 @@ namespace MelneTia
 		private void textBox_money_Click(object sender, System.EventArgs e)
 		{
 			this.textBox_money.ReadOnly = false;
-			if(this.textBox12_priceunit.Text!="")
+			decimal unitprice;
+			int amount;
+			if(this.textBox12_priceunit.Text!="" && decimal.TryParse(this.textBox12_priceunit.Text.Trim(), out unitprice) && int.TryParse(this.textBox_amount.Text.Trim(), out amount))
 			{
-				decimal unitprice = System.Convert.ToDecimal(this.textBox12_priceunit.Text.Trim());
-				decimal amount = (decimal)System.Convert.ToInt32(this.textBox_amount.Text.Trim());
 				string totalmoney = (unitprice * amount).ToString();
 				this.textBox_money.Text = totalmoney;
 				this.textBox_money.ReadOnly = true;
