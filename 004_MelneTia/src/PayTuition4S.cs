@@ -279,10 +279,12 @@ namespace MelneTia
         private void textBox_money_Click(object sender, EventArgs e)
         {
             this.textBox_money.ReadOnly = false;
-            if (this.textBox12_priceunit.Text != "")
+            decimal number1;
+            int number2;
+            if (this.textBox12_priceunit.Text != ""
+                && decimal.TryParse(this.textBox12_priceunit.Text.Trim(), out number1)
+                && int.TryParse(this.textBox_amount.Text.Trim(), out number2))
             {
-                decimal number1 = Convert.ToDecimal(this.textBox12_priceunit.Text.Trim());
-                decimal number2 = Convert.ToInt32(this.textBox_amount.Text.Trim());
                 string number3 = (number1 * number2).ToString();
                 this.textBox_money.Text = number3;
                 this.textBox_money.ReadOnly = true;
