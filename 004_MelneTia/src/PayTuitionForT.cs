@@ -77,7 +77,6 @@ namespace MelneTia
             textBox_amount.Text = dr["amount"].ToString();
             textBox_amount.ReadOnly = true;
             textBox_money.Text = dr["totalmoney"].ToString();
-            textBox_money.Text = dr["income"].ToString();
             textBox_money.ReadOnly = true;
             comboBox_preselectedbank.Text = dr["preselectedbank"].ToString();
             comboBox_preselectedbank.Enabled = false;//不可更改
