@@ -278,12 +278,14 @@ namespace MelneTia
 
             if (this.textBox12_priceunit.Text != "" && this.textBox_amount.Text != "")
             {
-                decimal a = Convert.ToDecimal(this.textBox12_priceunit.Text.Trim());
-                decimal b = Convert.ToInt32(this.textBox_amount.Text.Trim());
-
-                string mm = (a * b).ToString();
-                this.textBox_money.Text = mm;
-                this.textBox_money.ReadOnly = true;
+                decimal a;
+                int b;
+                if (decimal.TryParse(this.textBox12_priceunit.Text.Trim(), out a) && int.TryParse(this.textBox_amount.Text.Trim(), out b))
+                {
+                    string mm = (a * b).ToString();
+                    this.textBox_money.Text = mm;
+                    this.textBox_money.ReadOnly = true;
+                }
             }
 
 
