@@ -771,7 +771,7 @@ namespace MelneTia
         {
             if (String.IsNullOrEmpty(address)) return;
             if (address.Equals("about:blank")) return;
-            if (!address.StartsWith("http://"))
+            if (!address.StartsWith("http://") && !address.StartsWith("https://"))
                 address = "http://" + address;
             try
             {
@@ -859,6 +859,11 @@ namespace MelneTia
                     WebReference.Service1 ws1 = new MelneTia.WebReference.Service1();
                     dset = ws1.examDatabase_ID(intId);
                     dtbl1 = dset.Tables[0];
+                    if (dtbl1.Rows.Count == 0)
+                    {
+                        MessageBox.Show("没有该题号!");
+                        return;
+                    }
                     DataRow drow1 = dtbl1.Rows[0];
                     string answer = drow1["answer"].ToString();
                     MessageBox.Show(answer, Id + "号题" + "答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
@@ -879,6 +884,11 @@ namespace MelneTia
                     WebReference.Service1 ws1 = new MelneTia.WebReference.Service1();
                     dset = ws1.examDatabase_ID(intId);
                     dtbl1 = dset.Tables[0];
+                    if (dtbl1.Rows.Count == 0)
+                    {
+                        MessageBox.Show("没有该题号!");
+                        return;
+                    }
                     DataRow drow1 = dtbl1.Rows[0];
                     string answer = drow1["answer"].ToString();
                     MessageBox.Show(answer, Id + "号题" + "答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
