@@ -479,6 +479,7 @@ namespace MelneTia
             Thread.Sleep(500);
             CaptureForm cf = new CaptureForm(true);
             cf.ShowDialog();
+            Visible = true;
             if (cf.Image == null)
             {
                 MessageBox.Show("请先拖动鼠标并选定区域，然后双击鼠标！现退出IC系统并重新登录。");
