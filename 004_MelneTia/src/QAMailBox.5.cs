@@ -26,20 +26,34 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             var Service1 = new MelneTia.WebReference.Service1();
             // This is a blocking web-service call on the UI thread, so the form does not respond
-            // until it returns or fails. Any service exception is not caught here and escapes the
-            // click handler.
-            DataSet ds = Service1.UserInfo_userName(userName);
-            DataTable dt = ds.Tables[0];
-            // The service must return at least one table with at least one row for this user. An
-            // unknown or empty user name leaves Rows empty, and indexing row 0 then throws.
-            DataRow dr = dt.Rows[0];
-            // A boolean column converts through ToString to "True" or "False". A DBNull value
-            // converts to an empty string, which falls into the non-supervisor path.
-            String isSuperviser = dr["isSuperviser"].ToString();
-            // Only the table and the service proxy are disposed. The DataSet itself is left for
-            // the garbage collector.
-            dt.Dispose();
-            Service1.Dispose();
+            // until it returns or fails. A service failure leaves isSuperviser empty, which
+            // falls into the non-supervisor path.
+            String isSuperviser = "";
+            try
+            {
+                DataSet ds = Service1.UserInfo_userName(userName);
+                DataTable dt = ds.Tables[0];
+                // An unknown or empty user name leaves Rows empty, and the user is then treated
+                // as a non-supervisor.
+                if (dt.Rows.Count > 0)
+                {
+                    DataRow dr = dt.Rows[0];
+                    // A boolean column converts through ToString to "True" or "False". A DBNull value
+                    // converts to an empty string, which falls into the non-supervisor path.
+                    isSuperviser = dr["isSuperviser"].ToString();
+                }
+                // Only the table and the service proxy are disposed. The DataSet itself is left for
+                // the garbage collector.
+                dt.Dispose();
+            }
+            catch (Exception)
+            {
+                isSuperviser = "";
+            }
+            finally
+            {
+                Service1.Dispose();
+            }
             
             // The check is an exact, case-sensitive match on "True". Either the creator flag or
             // supervisor status selects this branch.
