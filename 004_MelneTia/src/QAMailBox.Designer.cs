@@ -245,7 +245,11 @@ namespace MelneTia
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 startInfo.Arguments = '\"' + local + "\\jmail.dll" + '\"';
                 Process proc = Process.Start(startInfo);
-                ini.IniWriteValue("System", "JmailReg", "1");
+                proc.WaitForExit();
+                if (proc.ExitCode == 0)
+                {
+                    ini.IniWriteValue("System", "JmailReg", "1");
+                }
                 proc.Dispose();
                 startInfo = null;
                 #endregion
@@ -313,7 +317,7 @@ namespace MelneTia
 
                 
                 #region changeSaleState
-                if (Hours < -8)
+                if (ts.TotalHours < -8)
                 {
                     dtt.Rows[j].Delete();
                 }
@@ -704,6 +708,7 @@ namespace MelneTia
                 this.textBox_starttime.Text = startimeChecking;
                 //取预约时间,将预约时间与系统事件结合，一到即成.
 
+                timer3.Tick -= new System.EventHandler(timer3_Tick);
                 timer3.Tick += new System.EventHandler(timer3_Tick);    //加1s的计时器                
                 timer3.Start();
         }
