@@ -76,7 +76,11 @@ namespace MelneTia
         //停止服务器
         public void Stop()
         {
-            sock.Shutdown(SocketShutdown.Both);
+            try
+            {
+                sock.Shutdown(SocketShutdown.Both);
+            }
+            catch (SocketException) { }
             sock.Close();
         }
         //封装后的发送数据的函数
