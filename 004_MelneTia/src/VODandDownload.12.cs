@@ -24,6 +24,7 @@ namespace MelneTia
 
         private void dataGridView15_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (dataGridView15.Columns[e.ColumnIndex].Name == "ModifyPlan")
             {
                 string teacher1 = textBox_userName.Text.Trim();
@@ -208,6 +209,13 @@ namespace MelneTia
             Service1 service = new Service1();
             ds1 = service.fxCashBalance_CurrentCourse(username, textBox_roomName.Text.Trim(), textBox_authorizeto.Text.Trim());//fxCashBalance_CurrentCourse:查找某人当前所在课程以及购课信息
             dt1 = ds1.Tables[0];
+            if (dt1.Rows.Count == 0)
+            {
+                dt1.Dispose();
+                ds1.Dispose();
+                service.Dispose();
+                return;
+            }
             DataRow dr11 = dt1.Rows[0];
             int accountID = Convert.ToInt32(dr11["ID"].ToString());
             dt1.Dispose();
@@ -443,26 +451,33 @@ namespace MelneTia
         {
             string path = Application.StartupPath + "\\temp\\temp\\";//tempfilepath
 
-            DirectoryInfo dir = new DirectoryInfo(path);
-            Stack stack = new Stack();
-            stack.Push(dir);
-            DirectoryInfo[] subdirs = dir.GetDirectories("*", SearchOption.AllDirectories);
-            foreach (DirectoryInfo subdir in subdirs)
+            try
             {
+                DirectoryInfo dir = new DirectoryInfo(path);
+                Stack stack = new Stack();
+                stack.Push(dir);
+                DirectoryInfo[] subdirs = dir.GetDirectories("*", SearchOption.AllDirectories);
+                foreach (DirectoryInfo subdir in subdirs)
                 {
-                    stack.Push(subdir);
+                    {
+                        stack.Push(subdir);
+                    }
                 }
+                while (!(0 == stack.Count))
+                {
+                    DirectoryInfo subdir = (DirectoryInfo)stack.Pop();
+                    FileInfo[] files = subdir.GetFiles();
+                    foreach (FileInfo file in files)
+                    {
+                        File.Delete(file.FullName);
+                    }
+                }
+                MessageBox.Show("缓存区清空成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            while (!(0 == stack.Count))
+            catch (Exception ex)
             {
-                DirectoryInfo subdir = (DirectoryInfo)stack.Pop();
-                FileInfo[] files = subdir.GetFiles();
-                foreach (FileInfo file in files)
-                {
-                    File.Delete(file.FullName);
-                }
+                MessageBox.Show(ex.Message.ToString());
             }
-            MessageBox.Show("缓存区清空成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         #endregion
 
@@ -483,7 +498,7 @@ namespace MelneTia
         private void toolStripButton120_Click(object sender, EventArgs e)
         {
             dataGridView7.Select();
-            if (dataGridView7.Rows.Count > 0)
+            if (dataGridView7.SelectedRows.Count > 0)
             {
                 //选中相应的专题目录ID
                 string ID = dataGridView7.SelectedRows[0].Cells["iDDataGridViewTextBoxColumn6"].Value.ToString();
@@ -538,7 +553,7 @@ namespace MelneTia
         private void ToolStripMenuItem_zd_Click(object sender, EventArgs e)
         {
             dataGridView7.Select();
-            if (dataGridView7.Rows.Count > 0)
+            if (dataGridView7.SelectedRows.Count > 0)
             {
                 //选中相应的专题目录ID
                 string ID = dataGridView7.SelectedRows[0].Cells["iDDataGridViewTextBoxColumn6"].Value.ToString();//ID为资料编号
@@ -569,7 +584,7 @@ namespace MelneTia
         private void ToolStripMenuItem_qxzd_Click(object sender, EventArgs e)
         {
             dataGridView7.Select();
-            if (dataGridView7.Rows.Count > 0)
+            if (dataGridView7.SelectedRows.Count > 0)
             {
                 //选中相应的专题目录ID
                 string ID = dataGridView7.SelectedRows[0].Cells["iDDataGridViewTextBoxColumn6"].Value.ToString();
@@ -601,7 +616,7 @@ namespace MelneTia
         private void ToolStripMenuItem_jh_Click(object sender, EventArgs e)
         {
             dataGridView7.Select();
-            if (dataGridView7.Rows.Count > 0)
+            if (dataGridView7.SelectedRows.Count > 0)
             {
                 //选中相应的专题目录ID
                 string ID = dataGridView7.SelectedRows[0].Cells["iDDataGridViewTextBoxColumn6"].Value.ToString();
@@ -632,7 +647,7 @@ namespace MelneTia
         private void ToolStripMenuItem_qxjh_Click(object sender, EventArgs e)
         {
             dataGridView7.Select();
-            if (dataGridView7.Rows.Count > 0)
+            if (dataGridView7.SelectedRows.Count > 0)
             {
                 //选中相应的专题目录ID
                 string ID = dataGridView7.SelectedRows[0].Cells["iDDataGridViewTextBoxColumn6"].Value.ToString();
