@@ -262,6 +262,7 @@ namespace MelneTia
             BitmapData bd = bitmap.LockBits(rect, ImageLockMode.ReadOnly, bitmap.PixelFormat);
             if (0 == VideoEncoder.EncoderProcessData(bd.Scan0, bitmap.Width * bitmap.Height * 3))
             {
+                bitmap.UnlockBits(bd);
                 return;
             }
             data = VideoEncoder.EncoderGetOutputData(out datalen);
