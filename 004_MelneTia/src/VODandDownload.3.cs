@@ -721,7 +721,7 @@ namespace MelneTia
             {
                 return;
             }
-            if (!address.StartsWith("http://"))
+            if (!address.StartsWith("http://") && !address.StartsWith("https://"))
             {
                 address = "http://" + address;
             }
@@ -809,6 +809,11 @@ namespace MelneTia
                     Service1 ws_examDatabase = new Service1();
                     ds_examDatabase = ws_examDatabase.examDatabase_ID(IDS);
                     dt_examDatabase = ds_examDatabase.Tables[0];
+                    if (dt_examDatabase.Rows.Count == 0)
+                    {
+                        MessageBox.Show("没有该题号!");
+                        return;
+                    }
                     DataRow drow_examDatabase = dt_examDatabase.Rows[0];
                     string answer = drow_examDatabase["answer"].ToString();
                     MessageBox.Show(answer, ID + "号题答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
@@ -830,6 +835,11 @@ namespace MelneTia
                     Service1 ws_examDatabase = new Service1();
                     ds_examDatabase = ws_examDatabase.examDatabase_ID(IDS);
                     dt_examDatabase = ds_examDatabase.Tables[0];
+                    if (dt_examDatabase.Rows.Count == 0)
+                    {
+                        MessageBox.Show("没有该题号!");
+                        return;
+                    }
                     DataRow drow_examDatabase = dt_examDatabase.Rows[0];
                     string answer = drow_examDatabase["answer"].ToString();
                     MessageBox.Show(answer, ID + "号题答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
