@@ -534,7 +534,7 @@ namespace MelneTia
 
             // Only a double-click on the name column starts a download. Clicks on other cells are
             // ignored.
-            if (dataGridView4.Columns[e.ColumnIndex].Name == "nameDataGridViewTextBoxColumn2")
+            if (e.ColumnIndex >= 0 && dataGridView4.Columns[e.ColumnIndex].Name == "nameDataGridViewTextBoxColumn2")
             {
                 try
                 {
@@ -804,6 +804,7 @@ namespace MelneTia
             }
             else
             {
+                this.Visible = true;
                 this.richTextBox_send.InsertImage(captureForm.Image);
             }
         }
