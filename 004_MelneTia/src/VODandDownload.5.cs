@@ -36,7 +36,7 @@ namespace MelneTia
             // Each value is wrapped in single quotes, and the quotes travel to the page as part of
             // the value, e.g. userName 'li' rather than li. The page reads the count from items,
             // here '20'.
-            string http_string = "http://www.exampaper.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string http_string = "http://www.exampaper.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
 
             webBrowser2.Visible = true;
 
@@ -64,7 +64,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string http_string = "http://www.exampaper.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -87,7 +87,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string http_string = "http://www.exampaper.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -117,7 +117,7 @@ namespace MelneTia
 
                 // The classic calculation page name uses pinyin (jisuanti), as do the other type
                 // pages except the translation and paraphrase ones.
-                string http_string = "http://www.exampaper.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string http_string = "http://www.exampaper.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(http_string));
@@ -137,7 +137,7 @@ namespace MelneTia
                 teacherName = textBox_saveTeacher.Text.Trim();
                 subject = classRoom.classRoomName.Trim();
 
-                string http_string = "http://www.exampaper.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string http_string = "http://www.exampaper.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(http_string));
@@ -166,7 +166,7 @@ namespace MelneTia
 
                 // The new calculation items come from simulatedExam_jisuanti, with the same query
                 // layout as the classic page.
-                string http_string = "http://www.exampaper.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string http_string = "http://www.exampaper.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(http_string));
@@ -186,7 +186,7 @@ namespace MelneTia
                 teacherName = textBox_saveTeacher.Text.Trim();
                 subject = classRoom.classRoomName.Trim();
 
-                string http_string = "http://www.exampaper.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string http_string = "http://www.exampaper.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(http_string));
@@ -353,7 +353,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string http_string = "http://www.exampaper.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -374,7 +374,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string http_string = "http://www.exampaper.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -439,7 +439,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string http_string = "http://www.exampaper.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -460,7 +460,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string http_string = "http://www.exampaper.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
