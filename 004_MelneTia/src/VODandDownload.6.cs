@@ -427,7 +427,7 @@ namespace MelneTia
             if (OpenFile.ShowDialog(this) == DialogResult.OK)
             {
                 byte[] picByte = new byte[OpenFile.FileName.Length + 3];
-                if (picByte.Length > 1024000)
+                if (new FileInfo(OpenFile.FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
                 }
@@ -791,7 +791,7 @@ namespace MelneTia
 
             int parentID = Convert.ToInt32(treeView2.SelectedNode.Tag);
             tabControl7.SelectedTab = tabItem41;
-            tabItem41.Text = treeView2.SelectedNode.Parent.Text.Trim();
+            tabItem41.Text = (treeView2.SelectedNode.Parent != null ? treeView2.SelectedNode.Parent : treeView2.SelectedNode).Text.Trim();
             DataSet ds1 = new DataSet();
             DataTable dt1 = new DataTable();
             WebReference.Service1 soap1 = new WebReference.Service1();
