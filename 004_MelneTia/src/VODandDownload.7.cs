@@ -285,7 +285,7 @@ namespace MelneTia
         }
 
         /// <summary>
-        /// Fill-in mock exam. It requests 20 items, the same count as the 20-item handler above.
+        /// Fill-in mock exam. It requests 50 items.
         /// </summary>
         private void buttonItem68_Click(object sender, EventArgs e)
         {
@@ -297,7 +297,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
