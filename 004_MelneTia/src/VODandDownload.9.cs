@@ -51,7 +51,7 @@ namespace MelneTia
                         string ID, data, fileName, size, type, course, fee;
                         ID = this.dataGridView7.Rows[e.RowIndex].Cells["iDDataGridViewTextBoxColumn6"].Value.ToString();
                         this.toolStripLabel_MID.Text = ID;
-                        data = this.dataGridView7.SelectedCells[e.ColumnIndex].Value.ToString();
+                        data = this.dataGridView7.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                         this.toolStripLabel_filedesc.Text = data;
                         fileName = this.dataGridView7.Rows[e.RowIndex].Cells["filePathDataGridViewTextBoxColumn"].Value.ToString();
                         size = this.dataGridView7.Rows[e.RowIndex].Cells["fileSizeDataGridViewTextBoxColumn"].Value.ToString();
