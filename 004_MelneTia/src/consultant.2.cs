@@ -499,8 +499,13 @@ namespace MelneTia
         /// <param name="photo">图片</param>
         private void clientCon_PhotoReceived(Bitmap photo)
         {
-            // This handler, unlike the others, sets the picture without marshalling to the UI
-            // thread.
+            // Like the others, this handler re-posts itself to the UI thread before it sets the
+            // picture.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MelneTia.ClientConnection.PhotoEventHandler(clientCon_PhotoReceived), new object[] { photo });
+                return;
+            }
             this.pictureBox_video1.Image = photo;
         }        
         void clientCon_UserApplySpeak(int userID, bool isApply)
@@ -830,15 +835,25 @@ namespace MelneTia
                         {
                             pIntPtr = VideoDecoder1.DecoderGetOutputData(out length);
                             // The decoder output is taken as 160x120 at 24 bits, so the stride is
-                            // 160 * 3 = 480. The Bitmap wraps the native buffer without copying
-                            // it, so its contents change when the decoder writes its next frame.
-                            bitmap1 = new Bitmap(160, 120, 480, PixelFormat.Format24bppRgb, pIntPtr);
+                            // 160 * 3 = 480. The wrapper over the native buffer is copied at once,
+                            // because the decoder writes its next frame into that buffer.
+                            using (Bitmap raw = new Bitmap(160, 120, 480, PixelFormat.Format24bppRgb, pIntPtr))
+                                bitmap1 = new Bitmap(raw);
                             // The clone copies the pixels, giving the full-screen view its own
                             // copy.
                             bitmap2 = (Bitmap)bitmap1.Clone();
-                            this.pictureBox_video1.Image = bitmap1;
-                            if (this.bigVideo[0] != null)
-                                this.bigVideo[0].SetPicture(bitmap2);
+                            Bitmap shown1 = bitmap1;
+                            Bitmap shown2 = bitmap2;
+                            MethodInvoker show = delegate
+                            {
+                                this.pictureBox_video1.Image = shown1;
+                                if (this.bigVideo[0] != null)
+                                    this.bigVideo[0].SetPicture(shown2);
+                            };
+                            if (this.InvokeRequired)
+                                this.BeginInvoke(show);
+                            else
+                                show();
                         }
                     }
                     break;
