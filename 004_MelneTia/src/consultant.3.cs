@@ -171,6 +171,9 @@ namespace MelneTia
                                 ds5.Dispose();
                                 ws5.Dispose();
                                 GC.Collect();
+                                loadingForm.Close();
+                                IsUserClose = false;
+                                this.Close();
                                 return;  
                             }
                         }
@@ -724,7 +727,7 @@ namespace MelneTia
         {
             if (String.IsNullOrEmpty(address)) return;
             if (address.Equals("about:blank")) return;
-            if (!address.StartsWith("http://"))
+            if (!address.StartsWith("http://") && !address.StartsWith("https://"))
                 address = "http://" + address;
             try
             {
@@ -800,7 +803,12 @@ namespace MelneTia
                 if (creater || sSuperviseID == "True")   //按题号直接分析
                 {
                     string sTest = toolStripTextBox_ID.Text.Trim();
-                    int iTest = Convert.ToInt32(sTest);
+                    int iTest;
+                    if (!int.TryParse(sTest, out iTest))
+                    {
+                        MessageBox.Show("题号必须是数字!");
+                        return;
+                    }
                     System.Data.DataSet ds = new System.Data.DataSet();
                     System.Data.DataTable dt = new System.Data.DataTable();
                     MelneTia.WebReference.Service1 ws = new MelneTia.WebReference.Service1();
@@ -820,7 +828,12 @@ namespace MelneTia
                 else
                 {                            
                     string sTest = toolStripTextBox_ID.Text.Trim();
-                    int iTest = Convert.ToInt32(sTest);
+                    int iTest;
+                    if (!int.TryParse(sTest, out iTest))
+                    {
+                        MessageBox.Show("题号必须是数字!");
+                        return;
+                    }
                     System.Data.DataSet ds = new System.Data.DataSet();
                     System.Data.DataTable dt = new System.Data.DataTable();
                     MelneTia.WebReference.Service1 ws = new MelneTia.WebReference.Service1();
