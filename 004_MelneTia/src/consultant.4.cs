@@ -434,7 +434,7 @@ namespace MelneTia
                 FileInfo fi = new FileInfo(strPath1 + "\\temp\\temp\\");
                 fi.Attributes = FileAttributes.Hidden;       
             }                     
-			if (this.dataGridView4.Columns[e.ColumnIndex].Name == "nameDataGridViewTextBoxColumn2")
+			if (e.ColumnIndex >= 0 && this.dataGridView4.Columns[e.ColumnIndex].Name == "nameDataGridViewTextBoxColumn2")
 			{
 				try
 				{
