@@ -65,9 +65,16 @@ namespace MelneTia
             // This assumes the DataSet holds at least one table. An empty DataSet makes Tables[0]
             // throw.
             DataTable dt_UserInfo = ds_UserInfo.Tables[0];
-            // This assumes the user name matched at least one row. An unknown user makes Rows[0]
-            // throw IndexOutOfRangeException. With duplicate matches, only the first row is
+            // An unknown user leaves the table without rows, which is reported and ends the
+            // handler. With duplicate matches, only the first row is
             // consulted.
+            if (dt_UserInfo.Rows.Count == 0)
+            {
+                MessageBox.Show("用户不存在");
+                dt_UserInfo.Dispose();
+                user_info.Dispose();
+                return;
+            }
             DataRow dr = dt_UserInfo.Rows[0];
 
             // A boolean column gives "True" or "False" through ToString. A DBNull value gives an
