@@ -92,6 +92,7 @@ namespace MelneTia
             FlushMemory();//清理回收内存释放资源
             string userName = textBox_userName.Text.Trim(); string teachername = textBox_saveTeacher.Text.Trim(); string subject = this.textBox_roomName.Text.Trim();
             #region 如果答疑信箱已经启动则跳到线上答疑全屏
+            if (this.webBrowser2.Document == null || this.webBrowser2.Document.Url == null) return;
             string curUrl = this.webBrowser2.Document.Url.AbsoluteUri;
             webBrowser2.Stop();
             htmlFullScreen htmlScreen = new htmlFullScreen(curUrl, userName, teachername, subject);
@@ -251,7 +252,7 @@ namespace MelneTia
                 int seconds = ts.Seconds;
                 string temp = "离上课时间还有" + (days).ToString() + "天" + (hours).ToString() + "小时" + (minutes).ToString() + "分" + (seconds).ToString() + "秒";
                 drr1["lectureTimeLeft"] = temp;
-                if (hours < -8)
+                if (ts.TotalHours < -8)
                 {//如果小于-8则置为不显示
                     dt1.Rows[i].Delete();
                 }
@@ -293,6 +294,7 @@ namespace MelneTia
         }
         private void dataGridView15_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             #region 修改课程计划
             if (dataGridView15.Columns[e.ColumnIndex].Name == "ModifyPlan")
             {
@@ -380,7 +382,7 @@ namespace MelneTia
                     {
                         //开始转载数据到计划页面
                         string username = textBox_userName.Text.Trim();
-                        string teacherID = dataGridView15.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string teacherID = dataGridView15.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                         teacherInfo Ti = new teacherInfo(username, teacherID);
                         Ti.ShowDialog();
                     }
