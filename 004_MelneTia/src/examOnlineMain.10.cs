@@ -22,6 +22,10 @@ namespace MelneTia
 	{
         private void dataGridView5_CellDoubleClick_1(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
             if (dataGridView5.Columns[e.ColumnIndex].Name == "Column_putinwhitebd")
             {
                 try
@@ -29,7 +33,7 @@ namespace MelneTia
                     dataGridView5.Select();
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string cls = dataGridView5.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string cls = dataGridView5.SelectedCells[0].Value.ToString();
                         String ID_string = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID = Convert.ToInt32(ID_string);
 
@@ -67,7 +71,7 @@ namespace MelneTia
                     dataGridView5.Select();
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string cls = dataGridView5.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string cls = dataGridView5.SelectedCells[0].Value.ToString();
                         String ID_string = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID = Convert.ToInt32(ID_string);
 
