@@ -165,7 +165,7 @@ namespace MelneTia
 			// folder as pathinfo.
 			if(!File.Exists(path+"\\elnevoICSystem.chm")){
 				ProcessStartInfo StartInfo = new ProcessStartInfo("IExplore.exe");
-				StartInfo.Arguments="http://www.portal.example/downloadhelpfile.aspx?pathinfo="+path;
+				StartInfo.Arguments="http://www.portal.example/downloadhelpfile.aspx?pathinfo="+Uri.EscapeDataString(path);
 				Process p=new Process();
 				p.StartInfo=StartInfo;
 				p.Start();
