@@ -37,7 +37,7 @@ namespace MelneTia
                 timer.Stop();
                 this.textBox_roomName.Text = "bigroom";
 
-                string courseCodeThis = this.dataGridView15.SelectedCells[e.ColumnIndex].Value.ToString();
+                string courseCodeThis = this.dataGridView15.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
 
                 MelneTia.WebReference.Service1 ws = new MelneTia.WebReference.Service1();
                 DataSet ds = new DataSet();
@@ -731,7 +731,7 @@ namespace MelneTia
                     if (this.dataGridView15.Rows.Count > 0)
                     {
                         string userName = clientCon.user.userName.Trim();
-                        string teacherThis = this.dataGridView15.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string teacherThis = this.dataGridView15.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
 
                         teacherInfo firmI = new teacherInfo(userName, teacherThis);
                         firmI.ShowDialog();
