@@ -8,7 +8,7 @@ namespace MelneTia
 		private void dataGridView15_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
             //课时费
-            if (dataGridView15.Columns[e.ColumnIndex].Name == "courseCodeDataGridViewTextBoxColumn2")
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dataGridView15.Columns[e.ColumnIndex].Name == "courseCodeDataGridViewTextBoxColumn2")
             {
                 string courseCode = dataGridView15.Rows[e.RowIndex].Cells["courseCodeDataGridViewTextBoxColumn2"].Value.ToString();
                 string userName = clientCon.user.userName.Trim();
@@ -378,7 +378,7 @@ namespace MelneTia
             if (dataGridView16.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn10")
             {
                 string strInvitationId = dataGridView16.Rows[e.RowIndex].Cells["dataGridViewTextBoxColumn40"].Value.ToString();
-                string strFriendName = this.dataGridView16.SelectedCells[e.ColumnIndex].Value.ToString();
+                string strFriendName = this.dataGridView16.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                 int intInti = Convert.ToInt32(strInvitationId);
 
                 System.Data.DataSet ds = new System.Data.DataSet();
