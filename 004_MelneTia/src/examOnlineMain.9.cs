@@ -14,6 +14,10 @@ namespace MelneTia
         void dataGridView16_CellDoubleClick_1(object sender, DataGridViewCellEventArgs e)
         {
             string username = textBox_userName.Text.Trim();
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
             if (dataGridView16.Columns[e.ColumnIndex].Name == "dataGridViewButtonColumn3")
             {
                 dataGridView16.Select();
@@ -258,7 +262,7 @@ namespace MelneTia
             if (dataGridView16.Columns[e.ColumnIndex].Name == "dataGridViewLinkColumn10")
             {
                 string pttis2 = dataGridView16.Rows[e.RowIndex].Cells["dataGridViewTextBoxColumn40"].Value.ToString();
-                string invitee = dataGridView16.SelectedCells[e.ColumnIndex].Value.ToString();
+                string invitee = dataGridView16.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                 int ID = Convert.ToInt32(pttis2);
                 DataSet ds = new DataSet();
                 DataTable dt = new DataTable();
@@ -454,13 +458,23 @@ namespace MelneTia
                 if (creater || isSuperviser == "True")
                 {
                     string stID = toolStripTextBox_ID.Text.Trim();
-                    int stIDN = Convert.ToInt32(stID);
+                    int stIDN;
+                    if (!int.TryParse(stID, out stIDN))
+                    {
+                        MessageBox.Show("输入题号才能查答案!");
+                        return;
+                    }
 
                     DataSet dsw = new DataSet();
                     DataTable dtw = new DataTable();
                     WebReference.Service1 wsw = new MelneTia.WebReference.Service1();
                     dsw = wsw.examDatabase_ID(stIDN);
                     dtw = dsw.Tables[0];
+                    if (dtw.Rows.Count == 0)
+                    {
+                        MessageBox.Show("输入题号才能查答案!");
+                        return;
+                    }
                     DataRow drw = dtw.Rows[0];
                     string dan = drw["answer"].ToString();
                     MessageBox.Show(dan, stID + "号题答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
@@ -479,12 +493,22 @@ namespace MelneTia
                 else
                 {
                     string stID = toolStripTextBox_ID.Text.Trim();
-                    int stIDN = Convert.ToInt32(stID);
+                    int stIDN;
+                    if (!int.TryParse(stID, out stIDN))
+                    {
+                        MessageBox.Show("输入题号才能查答案!");
+                        return;
+                    }
                     DataSet dsw = new DataSet();
                     DataTable dtw = new DataTable();
                     WebReference.Service1 wsw = new MelneTia.WebReference.Service1();
                     dsw = wsw.examDatabase_ID(stIDN);
                     dtw = dsw.Tables[0];
+                    if (dtw.Rows.Count == 0)
+                    {
+                        MessageBox.Show("输入题号才能查答案!");
+                        return;
+                    }
                     DataRow drw = dtw.Rows[0];
                     string dan = drw["answer"].ToString();
                     MessageBox.Show(dan, stID + "号题答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
