@@ -55,10 +55,11 @@ namespace MelneTia
 		/// </summary>
 		public void AppendMSG(Chat chatMSG)
 		{
+			this.exRichTextBox_receive.Select(this.exRichTextBox_receive.TextLength, 0);
 			Color myColor = this.exRichTextBox_receive.SelectionColor;
 			this.exRichTextBox_receive.SelectionColor = Color.Blue;
 			String time = DateTime.Now.ToLongTimeString().ToString();
-			// The header is typed at the current caret in blue. The saved colour is then restored
+			// The header is typed at the end of the conversation in blue. The saved colour is then restored
 			// so the RTF body that follows does not inherit the blue.
 			this.exRichTextBox_receive.SelectedText = chatMSG.from+"("+time+"): ";
 			this.exRichTextBox_receive.SelectionColor = myColor;
@@ -82,11 +83,11 @@ namespace MelneTia
 			//把聊天对象头像读出显示
 			String chatName = this.tabItem_chatwith.Text.Trim();
 
-			MelneTia.WebReference.Service1 hds = new MelneTia.WebReference.Service1();
-			DataSet dssss = hds.upImage_userName(chatName);
-			DataTable dtssss = dssss.Tables[0];
 			try
 			{
+				MelneTia.WebReference.Service1 hds = new MelneTia.WebReference.Service1();
+				DataSet dssss = hds.upImage_userName(chatName);
+				DataTable dtssss = dssss.Tables[0];
 				// With no row for the name, the picture box keeps its designer image.
 				if (dtssss.Rows.Count != 0)
 				{
@@ -112,11 +113,11 @@ namespace MelneTia
 
 			//把自己的头像读出显示
 			String myName = clientCon.user.userName.ToString();
-			MelneTia.WebReference.Service1 hdss = new MelneTia.WebReference.Service1();
-			DataSet dss = hdss.upImage_userName(myName);
-			DataTable dts = dss.Tables[0];
 			try
 			{
+				MelneTia.WebReference.Service1 hdss = new MelneTia.WebReference.Service1();
+				DataSet dss = hdss.upImage_userName(myName);
+				DataTable dts = dss.Tables[0];
 				if (dts.Rows.Count != 0)
 				{
 					DataRow drs = dts.Rows[0];
