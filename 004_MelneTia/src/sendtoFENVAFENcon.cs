@@ -51,8 +51,8 @@ namespace MelneTia
 			textBox_sender.Text = sender;
 			textBox_email.Text = email;
 			textBox_subject.Text = subject;
-			// The recipient box only starts out equal to the hidden email box; sending uses the
-			// hidden box, so editing the recipient box does not change who gets the mail.
+			// The recipient box starts out equal to the hidden email box; sending uses the
+			// recipient box, so editing it changes who gets the mail.
 			this.textBox_recipient.Text = email;
 			
             // Registers jmail.dll once per install, keyed on the JmailReg flag in sys.ini, so the
@@ -95,7 +95,7 @@ namespace MelneTia
 				msgMessage.MailServerPassWord = "MAIL_SERVER_PASSWORD";
 				// The carbon-copy box is added untrimmed and even when empty, so a blank entry is
 				// passed to AddRecipient.
-				msgMessage.AddRecipient(textBox_email.Text.Trim(),"","");
+				msgMessage.AddRecipient(textBox_recipient.Text.Trim(),"","");
 				msgMessage.AddRecipient("admin@school.example","","");
                 msgMessage.AddRecipient("admin.backup@mail.example", "", "");
                 msgMessage.AddRecipient(textBox_carbonCopy.Text, "", "");
