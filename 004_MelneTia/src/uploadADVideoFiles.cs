@@ -80,9 +80,6 @@ namespace MelneTia
                 // Shown size is in thousands of bytes, truncated: a 2,500,000-byte file shows
                 // "2500", and a 999-byte file shows "0".
                 textBox_size.Text = ((long)(objfile.Length / 1000)).ToString();
-                // Convert.ToInt32 throws OverflowException when the length is above
-                // Int32.MaxValue, so files of 2 GiB or more go no further than here.
-                int fileLength = Convert.ToInt32(objfile.Length.ToString());
                 textBox_size.ReadOnly = true;
                 string fname = Path.GetFileName(fdlg.FileName);
                 // The *.flv filter keeps a dot in the chosen name. A name with no dot gives
