@@ -197,7 +197,7 @@ namespace MelneTia
                             try
                             {
                                 string cid = this.comboBox1.Text.Substring(comboBox1.Text.LastIndexOf("(") + 1).Replace(")", "");
-                                string articletype = this.comboBox1.Text.Replace(cid, "").Replace("(", "").Replace(")", "");
+                                string articletype = (cid.Length > 0 ? this.comboBox1.Text.Replace(cid, "") : this.comboBox1.Text).Replace("(", "").Replace(")", "");
 
                                 MelneTia.WebReference.Service1 ws1 = new MelneTia.WebReference.Service1();
                                 DataSet ds1;
