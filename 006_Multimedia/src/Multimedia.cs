@@ -54,7 +54,7 @@ namespace Multimedia
     /// <summary>
     /// http://msdn.microsoft.com/library/default.asp?url=/library/en-us/graphics/hh/graphics/wingdi_2692.asp
     /// </summary>
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
     public struct WAVEFORMAT
     {
         /// <summary>
@@ -91,10 +91,10 @@ namespace Multimedia
         public short wPid;
         public int vDriverVersion;
         /// <summary>
-        /// ByValTStr with SizeConst 255 marshals the name as an inline fixed-size character array;
+        /// ByValTStr with SizeConst 32 marshals the name as an inline fixed-size character array;
         /// changing the size shifts every later field.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr,SizeConst=255)]
+        [MarshalAs(UnmanagedType.ByValTStr,SizeConst=32)]
         public string szPname;
         public int dwFormats;
         public short wChannels;
@@ -102,13 +102,13 @@ namespace Multimedia
         public int dwSupport;
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
     public  struct WAVEOUTCAPSW
     {
         public short wMid;
         public short wPid;
         public int vDriverVersion;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 255)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
 	    public string szPname;
         public int dwFormats;
 	    public short wChannels;
@@ -122,14 +122,14 @@ namespace Multimedia
         public short wMid;
         public short wPid;
         public int vDriverVersion;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 255)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
 	    public string szPname;
         public int dwFormats;
 	    public short wChannels;
 	    public short wReserved1;
     }
 
-    [StructLayout(LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
     public struct WAVEINCAPSW
     {
         public short wMid;
@@ -139,7 +139,7 @@ namespace Multimedia
         /// layout is unchanged.
         /// </summary>
         public uint vDriverVersion;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 255)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
         public string szPname;
         public int dwFormats;
         public short wChannels;
@@ -218,9 +218,10 @@ namespace Multimedia
         public int dwParam1;
         public int dwParam2;
         /// <summary>
-        /// szName is marshalled with the default string rules, not as an inline fixed array, so its
-        /// layout differs from a fixed-size name field.
+        /// szName is marshalled as an inline fixed array of 64 characters, matching the native
+        /// fixed-size name field.
         /// </summary>
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
         public string szName;
     }
 
@@ -332,38 +333,38 @@ namespace Multimedia
         /// <summary>
         /// 指定的窗体发送消息
         /// </summary>
-        [DllImport("USER32.dll", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("USER32.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern Int32 SendMessage(IntPtr hwnd, Int32 wMsg, Int32 wParam, Int32 lParam);
 
         /// <summary>
         /// 指定的窗体发送消息
         /// </summary>
-        [DllImport("USER32.dll", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("USER32.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern Int32 SendMessage(IntPtr hwnd, Int32 wMsg, Int32 wParam, IntPtr lParam);
 
         /// <summary>
         /// 指定的窗体发送消息
         /// </summary>
-        [DllImport("USER32.dll", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("USER32.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern Int32 SendMessage(IntPtr hwnd, Int32 wMsg, Int32 wParam, StringBuilder lParam);
 
         /// <summary>
         /// 指定的窗体发送消息
         /// </summary>
-        [DllImport("USER32.dll", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("USER32.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern Int32 SendMessage(IntPtr hwnd, Int32 wMsg, Int32 wParam, string lParam);
 
         /// <summary>
         /// 指定的窗体发送消息
         /// </summary>
-        [DllImport("USER32.dll", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("USER32.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern Int32 SendMessage(IntPtr hwnd, Int32 wMsg, bool wParam, string lParam);
 
 
         /// <summary>
         /// 指定的窗体发送消息
         /// </summary>
-        [DllImport("USER32.dll", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("USER32.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern Int32 SendMessage(IntPtr hwnd, Int32 wMsg, bool wParam, int lParam);
 
     }
