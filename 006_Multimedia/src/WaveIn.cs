@@ -104,20 +104,25 @@ namespace Multimedia
             int position = 0;
             while (true)
             {
-                // Each signal means one more chunk is complete. Chunks are read in order by
-                // position rather than from the buffer cursor, so a missed signal leaves reads one
-                // chunk behind.
+                // Each signal means at least one more chunk is complete. Chunks are read in order by
+                // position until the buffer read cursor is less than a chunk ahead, so coalesced
+                // signals do not leave reads behind.
                 autoevent.WaitOne(-1, true);
-                // position grows without bound; the modulo wraps it into the ring, but the int
-                // overflows after about 2 GB of audio.
-                byte[] data = (byte[])applicationBuffer.Read(position % totalBufferSize, typeof(byte), LockFlag.None, bufferSize);
-                if (WaveCaptured != null)
+                int capturePosition, readPosition;
+                applicationBuffer.GetCurrentPosition(out capturePosition, out readPosition);
+                while ((readPosition - position + totalBufferSize) % totalBufferSize >= bufferSize)
                 {
-                    // Raised on the capture thread; handlers must marshal to the UI thread
-                    // themselves.
-                    WaveCaptured(data);
+                    // position is kept inside the ring, so it never overflows.
+                    byte[] data = (byte[])applicationBuffer.Read(position % totalBufferSize, typeof(byte), LockFlag.None, bufferSize);
+                    if (WaveCaptured != null)
+                    {
+                        // Raised on the capture thread; handlers must marshal to the UI thread
+                        // themselves.
+                        WaveCaptured(data);
+                    }
+                    position = (position + bufferSize) % totalBufferSize;
+                    applicationBuffer.GetCurrentPosition(out capturePosition, out readPosition);
                 }
-                position += bufferSize;
             }
         }
 

@@ -87,6 +87,15 @@ namespace Microsoft.DirectX.DirectSound
             cursor.Halt();
         }
 
+        /// <summary>Where the capture has got to; all before it may be read.</summary>
+        public void GetCurrentPosition(out int capturePosition, out int readPosition)
+        {
+            lock (cursor)
+            {
+                capturePosition = readPosition = cursor.position;
+            }
+        }
+
         /// <summary>Nothing is recorded here, so what was captured is silence.</summary>
         public Array Read(int bufferStartingLocation, Type returnedDataType, LockFlag flag, params int[] ranks)
         {
