@@ -393,6 +393,13 @@ namespace updateSystem
 
         private void button_cancel_Click(object sender, EventArgs e)
         {
+            if (isBusy)
+            {
+                this.client.DownloadFileCompleted -= new AsyncCompletedEventHandler(client_DownloadFileCompleted);
+                this.client.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(client_DownloadProgressChanged);
+                this.client.CancelAsync();
+                isBusy = false;
+            }
             this.Close();
         }
     }
