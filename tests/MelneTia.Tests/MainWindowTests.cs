@@ -352,6 +352,18 @@ namespace MelneTia.Tests
             LoggedIn.Close(teacher);
         }
 
+        // a double-click on the schedule's row header or column header (as WinForms reports them) opens nothing and throws nothing
+        [Fact]
+        public void LiveClassScheduleHeadersAreNoLinks()
+        {
+            on.ClickTab("tabControl_Office", "tabItem22");
+            Assert.True(Ui.WaitFor(() => Grid("dataGridView2").Rows.Count > 0), Ui.MessageBoxText());
+            var handler = typeof(Curriculum).GetMethod("dataGridView2_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui.Run(() => handler.Invoke(on.Main, new object[] { Grid("dataGridView2"), new DataGridViewCellEventArgs(-1, 0) }));
+            Ui.Run(() => handler.Invoke(on.Main, new object[] { Grid("dataGridView2"), new DataGridViewCellEventArgs(Grid("dataGridView2").Columns["dataGridViewLinkColumn16"].Index, -1) }));
+            Assert.Null(Ui.CloseMessageBox(1000));
+        }
+
         [Fact]
         public void DiscountCodesAreMadeListedAndSentByMail()
         {
@@ -441,6 +453,24 @@ namespace MelneTia.Tests
             Assert.Contains("是否确定删除此用户", LoggedIn.AnswerOK());
             Assert.Contains("删除成功！", Box());
             Assert.Empty(on.Rows("UserInfo", "userName = 'student9'"));
+        }
+
+        // 置顶 stores the pin and leaves the whole list in the grid
+        [Fact]
+        public void PinningAUserKeepsTheUserList()
+        {
+            on.ClickTab("tabControl_Office", "tabItem27");
+            Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox_search"), "");
+            on.Click("toolStripButton14");
+            int users = on.Rows("UserInfo", "").Length;
+            Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
+            LoggedIn.ClickCell(Grid("dataGridView13"), LoggedIn.RowOf(Grid("dataGridView13"), "nameDataGridViewTextBoxColumn", "student1"), "topMost");
+            Assert.Contains("已成功置顶！", Box());
+            Assert.Equal("True", on.Rows("UserInfo", "userName = 'student1'").Single()["isTopMost"].ToString());
+            Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
+            LoggedIn.ClickCell(Grid("dataGridView13"), LoggedIn.RowOf(Grid("dataGridView13"), "nameDataGridViewTextBoxColumn", "student1"), "isNotTopMost");
+            Assert.Contains("已成功取消置顶！", Box());
+            Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
         }
 
         [Fact]

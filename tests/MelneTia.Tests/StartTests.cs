@@ -451,6 +451,36 @@ namespace MelneTia.Tests
             finally { Close(add, main, dialog); }
         }
 
+        // 添加教室 with a course that is not there yet: the course is added, and its teacher with the classroom.
+        [Fact]
+        public void AddClassroomWithANewCourseRecordsItsTeacher()
+        {
+            Form dialog = null, add = null;
+            Curriculum main = null;
+            try
+            {
+                main = Session(true, "teacher1", out dialog);
+                Ui.Run(() => Get<ToolStripButton>(main, "toolStripButton_addnewc").PerformClick());
+                add = Open("AddClassroom");
+                Ui.Run(() =>
+                {
+                    Get<ComboBox>(add, "comboBox_coursesDesc").Text = "英语写作";
+                    Get<TextBox>(add, "textBox_deanID").Text = "superadmin";
+                    Get<TextBox>(add, "textBox_deanName").Text = "管理员";
+                    Get<TextBox>(add, "textBox_courseCode").Text = "WRITING201";
+                    Get<TextBox>(add, "textBox_teacherName").Text = "teacher1";
+                    Get<TextBox>(add, "textBox_teacherRealName").Text = "张老师";
+                });
+                Ui.Post(() => Get<Button>(add, "button1").PerformClick());
+                Assert.Contains("添加成功！", Ui.CloseMessageBox());
+                var data = new DataSet();
+                data.ReadXml(fx.Data);
+                Assert.Single(data.Tables["courses"].Select("courseName = '英语写作'"));
+                Assert.Single(data.Tables["teachers"].Select("courseCodeforteacher = 'WRITING201' AND teacherID = 'teacher1'"));
+            }
+            finally { Close(add, main, dialog); }
+        }
+
         // Links start the browser with their page; the forum opens in the window's own browser tab.
         [Fact]
         public void LinksOpenTheBrowserAndTheForumOpensInItsTab()
