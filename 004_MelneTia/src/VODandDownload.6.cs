@@ -264,7 +264,7 @@ namespace MelneTia
         {
             if (String.IsNullOrEmpty(address)) return;
             if (address.Equals("about:blank")) return;
-            if (!address.StartsWith("http://"))
+            if (!address.StartsWith("http://") && !address.StartsWith("https://"))
                 address = "http://" + address;
 
             try
