@@ -331,7 +331,7 @@ namespace MelneTia.Tests
             {
                 Assert.True(Ui.WaitFor(() => Members(s).Contains("student1")));
                 Ui.Run(() => ClickTab(s, "tabControl1", "tabItem6"));
-                foreach (var ask in new[] { new[] { "1", "am" }, new[] { "第一题", "输入题号才能查答案" } })
+                foreach (var ask in new[] { new[] { "1", "am" }, new[] { "第一题", "输入题号才能查答案" }, new[] { "99", "没有该题号" } })
                 {
                     Ui.Type(s.Get<ToolStripTextBox>("toolStripTextBox_ID"), ask[0]);
                     Ui.Post(() => Click(s, "toolStripButton16"));
@@ -348,21 +348,28 @@ namespace MelneTia.Tests
             {
                 Assert.True(Ui.WaitFor(() => Members(t).Contains("student1")));
                 // 截取当前屏幕: the user drags over an area of the screen and double-clicks in it
-                Ui.Post(() => Click(t, "ToolStripMenuItem_current"));
-                Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<CaptureForm>().Any(f => f.Visible)));
-                Ui.Run(() =>
+                Action<string> capture = item =>
                 {
-                    CaptureForm capture = Application.OpenForms.OfType<CaptureForm>().First();
-                    Action<string, int, int, int> mouse = (name, x, y, clicks) => typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(capture, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, x, y, 0) });
-                    mouse("OnMouseDown", 100, 100, 1);
-                    mouse("OnMouseMove", 140, 130, 0);
-                    mouse("OnMouseUp", 140, 130, 1);
-                    mouse("OnMouseDoubleClick", 120, 110, 2);
-                });
-                Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<CaptureForm>().Any()));
+                    Ui.Post(() => Click(t, item));
+                    Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<CaptureForm>().Any(f => f.Visible)));
+                    Ui.Run(() =>
+                    {
+                        CaptureForm form = Application.OpenForms.OfType<CaptureForm>().First();
+                        Action<string, int, int, int> mouse = (name, x, y, clicks) => typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, x, y, 0) });
+                        mouse("OnMouseDown", 100, 100, 1);
+                        mouse("OnMouseMove", 140, 130, 0);
+                        mouse("OnMouseUp", 140, 130, 1);
+                        mouse("OnMouseDoubleClick", 120, 110, 2);
+                    });
+                    Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<CaptureForm>().Any()));
+                };
+                capture("ToolStripMenuItem_current");
                 Ui.Run(() => t.Get<Button>("button_Send").PerformClick());
                 // the student's box shows the 40×30 picture
                 Assert.True(Ui.WaitFor(() => ((string)Prop(s.Get<RichTextBox>("richTextBox_receive"), "Rtf")).Contains(@"\pngblip\picw40\pich30")));
+                // 截取外部窗口: the room hides for the capture and comes back with the picture
+                capture("ToolStripMenuItem_external");
+                Assert.True(Ui.WaitFor(() => t.form.Visible), "the room stays hidden after the capture");
             }
         }
 
