@@ -561,7 +561,7 @@ namespace MelneTia
             {
                 return;
             }
-            if (!address.StartsWith("http://"))
+            if (!address.StartsWith("http://") && !address.StartsWith("https://"))
             {
                 address = "http://" + address;
             }
