@@ -54,9 +54,6 @@ namespace MelneTia
                 // Integer division by 1000, not 1024, so 1,536,000 bytes shows as 1536 and
                 // anything under 1000 bytes shows as 0.
                 textBox_size.Text = (fileInfo.Length / 1000).ToString();              
-                // Convert.ToInt32 throws OverflowException once the file length passes
-                // int.MaxValue bytes (about 2 GB), so such a file cannot be selected.
-                int fileSizeInt = Convert.ToInt32(fileInfo.Length.ToString());
                 textBox_size.ReadOnly = true;
                 string filePath = fdlg.FileName;
                 string filePathName = Path.GetFileName(filePath);
