@@ -301,8 +301,7 @@ namespace MelneTia
                 + "|所有图像格式 (*.jpg, *.gif, *.bmp, *.png, *.tif, *.rtc)|*.jpg;*.gif;*.bmp;*.png;*.tif";
             if (fdlg.ShowDialog(this) == DialogResult.OK)
             {
-                byte[] Struc = new byte[fdlg.FileName.Length + 3];
-                if (Struc.Length > 1024000)
+                if (new System.IO.FileInfo(fdlg.FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
                 }
@@ -323,8 +322,7 @@ namespace MelneTia
                 + "|所有图像格式 (*.jpg, *.gif, *.bmp, *.png, *.tif, *.rtc)|*.jpg;*.gif;*.bmp;*.png;*.tif";
             if (fdlg.ShowDialog(this) == DialogResult.OK)
             {
-                byte[] Struc = new byte[fdlg.FileName.Length + 3];
-                if (Struc.Length > 1024000)
+                if (new System.IO.FileInfo(fdlg.FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
                 }
