@@ -870,7 +870,7 @@ namespace MelneTia
                     // Answering No moves the caret to the end of the selection, so the paste lands
                     // after the selected text instead of replacing it.
                     if (MessageBox.Show("Do you want to paste over current selection?", "剪切提示", MessageBoxButtons.YesNo) == DialogResult.No)
-                        rtbox_PreScript.SelectionStart = rtbox_PreScript.SelectionStart + rtbox_PreScript.SelectionLength;
+                        rtbox_PreScript.Select(rtbox_PreScript.SelectionStart + rtbox_PreScript.SelectionLength, 0);
                 }
                 rtbox_PreScript.Paste();
             }
