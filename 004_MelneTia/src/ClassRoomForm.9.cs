@@ -67,7 +67,7 @@ namespace MelneTia
                 if (exRichTextBoxTSend.SelectionLength > 0)  //已有选中内容
                 {
                     if (MessageBox.Show("Do you want to paste over current selection?", "剪切提示", MessageBoxButtons.YesNo) == DialogResult.No)
-                        exRichTextBoxTSend.SelectionStart = exRichTextBoxTSend.SelectionStart + exRichTextBoxTSend.SelectionLength;
+                        exRichTextBoxTSend.Select(exRichTextBoxTSend.SelectionStart + exRichTextBoxTSend.SelectionLength, 0);
                 }
 
                 //粘贴
