@@ -541,6 +541,10 @@ namespace MelneTia
         #region 条目查看浏览器和整体题库浏览器
         private void dataGridView5_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
             if (dataGridView5.Columns[e.ColumnIndex].Name == "Column_putinwhitebd")
             {
                 try
