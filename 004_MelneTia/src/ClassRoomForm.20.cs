@@ -150,6 +150,10 @@ namespace MelneTia
 
 		private void dataGridView2_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
+			if (e.ColumnIndex < 0)
+			{
+				return;
+			}
 			if (dataGridView2.Columns[e.ColumnIndex].Name == "delete2011")
 			{
 				try
