@@ -199,6 +199,25 @@ namespace MelneTia.Tests
             finally { Close(f); }
         }
 
+        // 求助 on the exam page: a question number the bank does not hold, or a mistyped one, is told to
+        // the student instead of ending the handler with an exception
+        [Fact]
+        public void AnswerLookupOfAnUnknownQuestionNumber()
+        {
+            var f = Open("student1", 2, 1);
+            try
+            {
+                Tab(f, "tabItem6");
+                foreach (var ask in new[] { new[] { "999", "没有该题号" }, new[] { "1x", "题号无效" } })
+                {
+                    Ui.Type(Field<ToolStripTextBox>(f, "toolStripTextBox_ID"), ask[0]);
+                    Ui.Post(() => Click(f, "toolStripButton16"));
+                    Assert.StartsWith(ask[1], Ui.CloseMessageBox());
+                }
+            }
+            finally { Close(f); }
+        }
+
         // 作业查询: the teacher finds a paper, marks it in 批改 and saves; 成绩管理 changes a score,
         // which the student then reads in 平时成绩
         [Fact]
@@ -531,6 +550,15 @@ namespace MelneTia.Tests
         [Fact]
         public void Schedule()
         {
+            // a lecture that began two days and an hour ago is over: the list leaves it out
+            var ws = new MelneTia.WebReference.Service1();
+            DataSet plans = ws.realtimeClassInfo_thisCourse("ENG101");
+            DataRow past = plans.Tables[0].NewRow();
+            past["courseName"] = "上周答疑";
+            past["courseCode"] = "ENG101";
+            past["lecturetime"] = DateTime.Now.AddDays(-2).AddHours(-1).ToString("yyyy-MM-dd HH:mm");
+            plans.Tables[0].Rows.Add(past);
+            ws.realtimeClassInfo_IDUpdated(plans, 0);
             var f = Open("teacher1", 1, 1);
             try
             {
@@ -581,7 +609,14 @@ namespace MelneTia.Tests
                 Assert.Contains("删除成功", Ui.CloseMessageBox());
                 Assert.Equal(0, Table(s => s.realtimeClassInfo_ID(id)).Rows.Count);
             }
-            finally { Close(f); }
+            finally
+            {
+                Close(f);
+                int pastID = Convert.ToInt32(Table(s => s.realtimeClassInfo_thisCourse("ENG101")).Select("courseName = '上周答疑'")[0]["ID"]);
+                DataSet left = ws.realtimeClassInfo_ID(pastID);
+                left.Tables[0].Rows[0].Delete();
+                ws.realtimeClassInfo_IDUpdated(left, pastID);
+            }
         }
 
         // 课程导航 (a supervisor): the navigation rows; add one that opens the schedule, run it, rename it,
