@@ -117,6 +117,7 @@ namespace MelneTia
         }
         public void AppendMSG(Chat chatMSG)
         {
+            this.exRichTextBox_receive.Select(this.exRichTextBox_receive.TextLength, 0);
             if (textBox_chatside.Text.Trim() == "1")
             {
                 // Remember the current color
