@@ -44,6 +44,23 @@ namespace MelneTia.Tests
         }
 
         [Fact]
+        public void WaveInHandsOnTheChunksCompletedWhileItsHandlerWasBusy()
+        {
+            int count = 0;
+            // 800 bytes of 16 kHz 16-bit mono are 25 ms; the ring holds 40 chunks, a second
+            var wi = new WaveIn(16000, 800, 40);
+            wi.WaveCaptured += data => { if (Interlocked.Increment(ref count) == 1) Thread.Sleep(600); };
+            var watch = Stopwatch.StartNew();
+            wi.Start();
+            Thread.Sleep(1200);
+            wi.Stop();
+            long captured = watch.ElapsedMilliseconds / 25;
+
+            // the 24 chunks completed during the first call are all handed on after it
+            Assert.True(Volatile.Read(ref count) >= captured - 8, count + " of " + captured + " chunks");
+        }
+
+        [Fact]
         public void WaveOutPlaysWrittenChunksInOrder()
         {
             string played = Path.GetTempFileName();
