@@ -100,6 +100,65 @@ namespace MelneTia.Tests
         }
 
         [Fact]
+        public void CancelDuringTheDownloadStopsItAndNothingIsUnpacked()
+        {
+            var zip = new MemoryStream();
+            using (var a = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            using (var s = a.CreateEntry("ipdata_cancel.Dat").Open())
+            {
+                var content = new byte[300000];
+                new Random(5).NextBytes(content);
+                s.Write(content, 0, content.Length);
+            }
+            byte[] archive = zip.ToArray();
+
+            int port = FreePort();
+            var http = new HttpListener();
+            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            http.Start();
+            var rest = new ManualResetEvent(false);
+            var server = new Thread(() =>
+            {
+                var c = http.GetContext();
+                c.Response.ContentLength64 = archive.Length;
+                try
+                {
+                    // the first part, then the rest once the user has cancelled
+                    c.Response.OutputStream.Write(archive, 0, 1000);
+                    rest.WaitOne(10000);
+                    c.Response.OutputStream.Write(archive, 1000, archive.Length - 1000);
+                    c.Response.Close();
+                }
+                catch (Exception) { }
+            });
+            server.Start();
+
+            string app = Application.StartupPath;
+            string localPath = app + "\\ipdata_cancel.rar";
+            string unpacked = Path.Combine(app, "ipdata_cancel.Dat");
+            string tempDir = Path.Combine(app + @"\temp\", Path.GetFileNameWithoutExtension(localPath));
+            try
+            {
+                Ui.CloseMessageBoxes();
+                var form = Ui.Run(() => { var f = new downloadRARFiles("http://127.0.0.1:" + port + "/download/ipdata_cancel.rar", localPath); f.Show(); return f; });
+                Ui.Run(() => ((Button)form.Controls["downloadButton"]).PerformClick());
+                Assert.True(Ui.WaitFor(() => form.Controls["label_percent"].Text != "", 10000));
+                Ui.Run(() => ((Button)form.Controls["button_cancel"]).PerformClick());
+                rest.Set();
+
+                Assert.False(Ui.WaitFor(() => File.Exists(unpacked), 3000));
+                Assert.Null(Ui.MessageBoxText());
+            }
+            finally
+            {
+                rest.Set();
+                http.Close();
+                foreach (var f in new[] { localPath, unpacked }) if (File.Exists(f)) File.Delete(f);
+                if (Directory.Exists(tempDir)) Directory.Delete(tempDir, true);
+            }
+        }
+
+        [Fact]
         public void UrlThatDoesNotAnswerIsReportedAndLeavesNoFile()
         {
             string localPath = Application.StartupPath + "\\ipdata_none.rar";
