@@ -129,7 +129,6 @@ namespace MelneTia
                 catch (Exception ex)
                 {
                     MessageBox.Show("An error has occured.\n" + ex.Message);
-                    dataGridView6.Dispose();
                 }
             }
 
@@ -161,7 +160,6 @@ namespace MelneTia
                 catch (Exception ex)
                 {
                     MessageBox.Show("An error has occured.\n" + ex.Message);
-                    dataGridView6.Dispose();
                 }
             }
         }
@@ -222,8 +220,7 @@ namespace MelneTia
 
             if (OpenFile.ShowDialog(this) == DialogResult.OK)
             {
-                byte[] picByte = new byte[OpenFile.FileName.Length + 3];
-                if (picByte.Length > 1024000)
+                if (new System.IO.FileInfo(OpenFile.FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
                 }
