@@ -837,8 +837,7 @@ namespace MelneTia
             if (ofd.ShowDialog(this) == DialogResult.OK)
             {
                 string FileName = ofd.FileName;
-                byte[] DatabyteS = new byte[FileName.Length + 3]; //条码+头+尾 传输总字节数
-                if (DatabyteS.Length > 1024000)
+                if (new System.IO.FileInfo(FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
                 }
@@ -1087,7 +1086,7 @@ namespace MelneTia
         {
             if (String.IsNullOrEmpty(address)) return;
             if (address.Equals("about:blank")) return;
-            if (!address.StartsWith("http://"))
+            if (!address.StartsWith("http://") && !address.StartsWith("https://"))
             {
                 address = "http://" + address;
             }
