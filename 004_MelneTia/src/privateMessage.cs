@@ -68,6 +68,7 @@ namespace MelneTia
 
         public void AppendMSG(Chat chatMSG)
         {
+            this.exRichTextBox_receive.Select(this.exRichTextBox_receive.TextLength, 0);
             // The last shown message was our own, so this incoming one needs a blue sender and
             // time header before its text.
             if (this.textBox_chatside.Text.Trim() == "1")
