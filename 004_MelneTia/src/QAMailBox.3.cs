@@ -164,6 +164,9 @@ namespace MelneTia
                                     dset2.Dispose();
                                     wsPub.Dispose();
                                     GC.Collect();
+                                    loadingForm.Close();
+                                    IsUserClose = false;
+                                    this.Close();
                                     return;
                                 }
                                 
