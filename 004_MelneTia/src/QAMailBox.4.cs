@@ -350,7 +350,7 @@ namespace MelneTia
             if (System.IO.File.Exists(appPath + "\\elnevoICSystem.chm") == false)
             {
                 System.Diagnostics.ProcessStartInfo Info = new System.Diagnostics.ProcessStartInfo("IExplore.exe");
-                Info.Arguments = "http://www.exam-center.example/downloadhelpfile.aspx?pathinfo=" + appPath;
+                Info.Arguments = "http://www.exam-center.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(appPath);
                 System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                 myProcess.StartInfo = Info;
                 myProcess.Start();
