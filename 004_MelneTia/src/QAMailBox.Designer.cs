@@ -92,7 +92,8 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string roomName = this.textBox_roomName.Text.Trim();
             
-            string url = webBrowser2.Document.Url.AbsoluteUri;
+            if (webBrowser2.Url == null) return;
+            string url = webBrowser2.Url.AbsoluteUri;
             webBrowser2.Stop();
             htmlFullScreen hfs = new htmlFullScreen(url,RealName, teacherName, roomName);
             hfs.ShowDialog();
