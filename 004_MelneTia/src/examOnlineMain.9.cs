@@ -552,7 +552,8 @@ namespace MelneTia
             string username = textBox_userName.Text.Trim();
             string teacher = textBox_teacher.Text.Trim();
             string courseCode = textBox_courseCode.Text.Trim();
-            string destiUrl = webBrowser2.Document.Url.AbsoluteUri;
+            if (webBrowser2.Url == null) return;
+            string destiUrl = webBrowser2.Url.AbsoluteUri;
             webBrowser2.Stop();
             htmlFullScreen hu = new htmlFullScreen(destiUrl, username, teacher, courseCode);
             hu.ShowDialog();
