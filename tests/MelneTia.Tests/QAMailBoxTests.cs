@@ -152,6 +152,19 @@ namespace MelneTia.Tests
                 Assert.Contains(@"\pict\pngblip\picw80\pich60", rtf);
                 Assert.StartsWith("student1(", Ui.Run(() => received.Text));
                 Assert.Equal("", Ui.Run(() => send.Text));
+
+                // 隐藏当前屏幕: the room hides for the capture and comes back with the picture
+                Ui.Post(() => Field<ToolStripMenuItem>(student, "ToolStripMenuItem_external").PerformClick());
+                capture = Dialog<CaptureForm>();
+                Ui.Run(() =>
+                {
+                    Mouse(capture, "OnMouseDown", 10, 10);
+                    Mouse(capture, "OnMouseMove", 90, 70);
+                    Mouse(capture, "OnMouseUp", 90, 70);
+                    Mouse(capture, "OnMouseDoubleClick", 50, 40, 2);
+                });
+                Assert.True(Ui.WaitFor(() => send.Text.Length > 0));
+                Assert.True(Ui.Run(() => student.Visible));
             }
             finally { Leave(student, teacher); }
         }
@@ -260,7 +273,12 @@ namespace MelneTia.Tests
             try
             {
                 // the room opens on the mail box (答疑信箱)
-                Assert.True(Browsed("http://www.portal.example/DefaultForWIN.aspx?subject=QA101&userIDType=Teacher&userName=teacher1&teacherName=teacher1&private='0'"));
+                const string mailbox = "http://www.portal.example/DefaultForWIN.aspx?subject=QA101&userIDType=Teacher&userName=teacher1&teacherName=teacher1&private='0'";
+                Assert.True(Browsed(mailbox));
+                Ui.Post(() => Field<ToolStripItem>(teacher, "toolStripButton100").PerformClick()); // 全屏
+                htmlFullScreen full = Dialog<htmlFullScreen>();
+                Assert.Equal(new Uri(mailbox), Ui.Run(() => Field<WebBrowser>(full, "webBrowser1").Url));
+                Ui.Run(() => full.Close());
                 Click(teacher, "buttonItem17"); // 教师公告
                 Assert.True(Browsed("http://www.classroom-portal.example/DefaultForWIN.aspx?subject=QA101&userIDType=Teacher&userName=teacher1&teacherName=teacher1&private='3'"));
                 Assert.Equal("教师公告", Ui.Run(() => Field<DevComponents.DotNetBar.TabItem>(teacher, "tabItem6").Text));
@@ -395,6 +413,9 @@ namespace MelneTia.Tests
                 Ui.Type(Field<ToolStripTextBox>(student, "toolStripTextBox_ID"), "第一题");
                 Ui.Post(() => Field<ToolStripItem>(student, "toolStripButton16").PerformClick());
                 Assert.Contains("输入题号才能查答案", Answer(DialogResult.OK));
+                Ui.Type(Field<ToolStripTextBox>(student, "toolStripTextBox_ID"), "999"); // a number no question has
+                Ui.Post(() => Field<ToolStripItem>(student, "toolStripButton16").PerformClick());
+                Assert.Contains("没有该题号", Answer(DialogResult.OK));
             }
             finally { Leave(student, teacher); }
         }
