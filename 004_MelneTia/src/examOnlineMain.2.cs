@@ -91,9 +91,10 @@ namespace MelneTia
 				// argument.
 				StartInfo.Arguments = '"'+path+"\\jmail.dll"+'"';
 				Process p = Process.Start(StartInfo);
-				// The flag is written as soon as regsvr32 is launched, without waiting for it to
-				// exit, so registration is attempted only once.
-				ini.IniWriteValue("System","JmailReg","1");
+				p.WaitForExit();
+				if(p.ExitCode==0){
+					ini.IniWriteValue("System","JmailReg","1");
+				}
 				p.Dispose();
 				StartInfo = null;
 			}
