@@ -108,6 +108,10 @@ namespace MelneTia
 
         private void dataGridView16_CellDoubleClick(object sender, DataGridViewCellEventArgs e) { 
             string userName = clientCon.user.userName.ToString();
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
             //取消邀请
             if (dataGridView16.Columns[e.ColumnIndex].Name == "dataGridViewButtonColumn3")
             {
@@ -533,7 +537,7 @@ namespace MelneTia
         //查看同学照片和信息
         private void dataGridView16_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            if (dataGridView16.Columns[e.ColumnIndex].Name == "dataGridViewImageColumn1")
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dataGridView16.Columns[e.ColumnIndex].Name == "dataGridViewImageColumn1")
             {
                 dataGridView16.Select();
                 if (dataGridView16.Rows.Count > 0)
