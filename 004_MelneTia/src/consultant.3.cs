@@ -814,6 +814,11 @@ namespace MelneTia
                     MelneTia.WebReference.Service1 ws = new MelneTia.WebReference.Service1();
                     ds = ws.examDatabase_ID(iTest);
                     dt = ds.Tables[0];
+                    if (dt.Rows.Count == 0)
+                    {
+                        MessageBox.Show("没有该题号!");
+                        return;
+                    }
                     System.Data.DataRow dr = dt.Rows[0];
                     string sTestResult = dr["answer"].ToString();
                     MessageBox.Show(sTestResult, sTest + "号题答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
@@ -840,6 +845,11 @@ namespace MelneTia
 
                     ds = ws.examDatabase_ID(iTest);
                     dt = ds.Tables[0];
+                    if (dt.Rows.Count == 0)
+                    {
+                        MessageBox.Show("没有该题号!");
+                        return;
+                    }
                     System.Data.DataRow dr = dt.Rows[0];
                     string sTestResult = dr["answer"].ToString();
                     MessageBox.Show(sTestResult, sTest + "号题答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
