@@ -210,7 +210,11 @@ namespace MelneTia
                 runsetup.WindowStyle = ProcessWindowStyle.Hidden;//注册jmail.dll组件
                 runsetup.Arguments = '"' + spath + "\\jmail.dll" + '"';
                 Process runChk = Process.Start(runsetup);
-                ini.IniWriteValue("System", "JmailReg", "1");
+                runChk.WaitForExit();
+                if (runChk.ExitCode == 0)
+                {
+                    ini.IniWriteValue("System", "JmailReg", "1");
+                }
                 runChk.Dispose(); runsetup = null;
             }
         }
@@ -524,6 +528,7 @@ namespace MelneTia
         private void buttonItem182_Click(object sender, EventArgs e)
         {
             this.textBox_starttime.Text = System.DateTime.Now.AddSeconds(1).ToLongTimeString();
+            timer3.Tick -= new EventHandler(timer3_Tick);
             timer3.Tick += new EventHandler(timer3_Tick); timer3.Start();
         }
 
