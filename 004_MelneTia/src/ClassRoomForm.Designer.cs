@@ -745,7 +745,7 @@ namespace MelneTia
             {
 
                 ProcessStartInfo info = new ProcessStartInfo("IExplore.exe");//设置外部程序名               
-                info.Arguments = "http://www.exam-center.example/downloadhelpfile.aspx?pathinfo=" + path;
+                info.Arguments = "http://www.exam-center.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(path);
 
                 Process process = new Process();//允许应用程序与系统进程相交互
                 process.StartInfo = info;
