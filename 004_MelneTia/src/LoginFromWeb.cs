@@ -783,7 +783,7 @@ namespace MelneTia
             if (!System.IO.File.Exists(pathstr + "\\elnevoICSystem.chm"))
             {
                 ProcessStartInfo startinfo = new ProcessStartInfo("IExplore.exe");
-                startinfo.Arguments = "http://www.teaching-platform.example/downloadhelpfile.aspx?pathinfo=" + pathstr;
+                startinfo.Arguments = "http://www.teaching-platform.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(pathstr);
                 Process treeexper = new Process();
                 treeexper.StartInfo = startinfo;
                 treeexper.Start();
