@@ -463,7 +463,7 @@ namespace MelneTia
             if (!(File.Exists(appPath + "\\elnevoICSystem.chm")))
             {
                 ProcessStartInfo sInfo = new ProcessStartInfo("IExplore.exe");
-                sInfo.Arguments = "http://www.examcenter.example/downloadhelpfile.aspx?pathinfo=" + appPath;//下载指定路径的帮助文件
+                sInfo.Arguments = "http://www.examcenter.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(appPath);//下载指定路径的帮助文件
 
                 Process pro = new Process();
                 pro.StartInfo = sInfo;
