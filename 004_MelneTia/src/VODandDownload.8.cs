@@ -209,7 +209,7 @@ namespace MelneTia
             if (!File.Exists(Pathnames + "\\elnevoICSystem.chm"))
             {
                 ProcessStartInfo sInfo = new ProcessStartInfo("IExplore.exe");
-                sInfo.Arguments = "http://www.ic-classroom.example/downloadhelpfile.aspx?pathinfo=" + Pathnames;
+                sInfo.Arguments = "http://www.ic-classroom.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(Pathnames);
                 Process pc = new Process();
                 pc.StartInfo = sInfo;
                 pc.Start();
@@ -241,7 +241,7 @@ namespace MelneTia
             if (!File.Exists(Pathnames + "\\elnevoICSystem.chm"))
             {
                 ProcessStartInfo sInfo = new ProcessStartInfo("IExplore.exe");
-                sInfo.Arguments = "http://www.ic-classroom.example/downloadhelpfile.aspx?pathinfo=" + Pathnames;
+                sInfo.Arguments = "http://www.ic-classroom.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(Pathnames);
                 Process pc = new Process();
                 pc.StartInfo = sInfo;
                 pc.Start();
