@@ -395,7 +395,7 @@ namespace MelneTia
             if (!File.Exists(localpath + "\\elnevoICSystem.chm"))
             {
                 ProcessStartInfo psi = new ProcessStartInfo("IExplore.exe");
-                psi.Arguments = "http://www.tutor-portal.example/downloadhelpfile.aspx?pathinfo=" + localpath;
+                psi.Arguments = "http://www.tutor-portal.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(localpath);
                 Process p = new Process();
                 p.StartInfo = psi;
                 p.Start();
@@ -428,7 +428,7 @@ namespace MelneTia
             if (!File.Exists(localpath + "\\elnevoICSystem.chm"))
             {
                 ProcessStartInfo psi = new ProcessStartInfo("IExplore.exe");
-                psi.Arguments = "http://www.tutor-portal.example/downloadhelpfile.aspx?pathinfo=" + localpath;
+                psi.Arguments = "http://www.tutor-portal.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(localpath);
                 Process p = new Process();
                 p.StartInfo = psi;
                 p.Start();
