@@ -439,8 +439,11 @@ namespace MelneTia
                 info1.WindowStyle = ProcessWindowStyle.Hidden;
                 info1.Arguments = '"'.ToString() + text1 + @"\jmail.dll" + '"'.ToString();
                 Process process1 = Process.Start(info1);
-                file1.IniWriteValue("System", "JmailReg", "1");
                 process1.WaitForExit();
+                if (process1.ExitCode == 0)
+                {
+                    file1.IniWriteValue("System", "JmailReg", "1");
+                }
                 process1.Dispose();
                 info1 = null;
             }
@@ -660,7 +663,7 @@ namespace MelneTia
             if (!File.Exists(text1 + @"\fuxingICSystem.chm"))
             {
                 ProcessStartInfo info1 = new ProcessStartInfo("IExplore.exe");
-                info1.Arguments = "http://www.telletro.example/downloadhelpfile.aspx?pathinfo=" + text1;
+                info1.Arguments = "http://www.telletro.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(text1);
                 Process process1 = new Process();
                 process1.StartInfo = info1;
                 process1.Start();
