@@ -441,7 +441,11 @@ namespace MelneTia
                 processStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 processStartInfo.Arguments = (char)34 + Dir + "\\jmail.dll" + (char)34;
                 Process process = Process.Start(processStartInfo);
-                ini.IniWriteValue("System", "JmailReg", "1");
+                process.WaitForExit();
+                if (process.ExitCode == 0)
+                {
+                    ini.IniWriteValue("System", "JmailReg", "1");
+                }
                 process.Dispose();
                 processStartInfo = null;
             }
