@@ -398,7 +398,8 @@ namespace MelneTia
             string text = this.textBox_userName.Text.Trim();
             string str2 = this.textBox_saveTeacher.Text.Trim();
             string str3 = this.textBox_roomName.Text.Trim();
-            string absoluteUri = this.webBrowser2.Document.Url.AbsoluteUri;
+            if (this.webBrowser2.Url == null) return;
+            string absoluteUri = this.webBrowser2.Url.AbsoluteUri;
             this.webBrowser2.Stop();
             htmlFullScreen screen = new htmlFullScreen(absoluteUri, text, str2, str3);
             screen.ShowDialog();
