@@ -137,7 +137,8 @@ namespace MelneTia
             string s1 = textBox_userName.Text.Trim();
             string s2 = textBox_saveTeacher.Text.Trim();
             string s3 = textBox_roomName.Text.Trim();
-            string str = webBrowser2.Document.Url.AbsoluteUri;
+            if (webBrowser2.Url == null) return;
+            string str = webBrowser2.Url.AbsoluteUri;
             webBrowser2.Stop();
             htmlFullScreen pn = new htmlFullScreen(str, s1, s2, s3);
             pn.ShowDialog();
@@ -647,7 +648,11 @@ namespace MelneTia
                 o.WindowStyle = ProcessWindowStyle.Hidden;
                 o.Arguments = '"' + path + @"\jmail.dll" + '"';
                 Process oProcess = System.Diagnostics.Process.Start(o);
-                iniFile.IniWriteValue("System", "JmailReg", "1");
+                oProcess.WaitForExit();
+                if (oProcess.ExitCode == 0)
+                {
+                    iniFile.IniWriteValue("System", "JmailReg", "1");
+                }
                 oProcess.Dispose();
                 o = null;
             }
