@@ -370,6 +370,11 @@ namespace MelneTia
         }
         private void clientCon_PhotoReceived(Bitmap photo)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new ClientConnection.PhotoEventHandler(clientCon_PhotoReceived), new object[] { photo });
+                return;
+            }
             this.pictureBox_video1.Image = photo;
         }
         private void clientCon_UserApplySpeak(int userID, bool isApply)
@@ -553,6 +558,11 @@ namespace MelneTia
         {
             if (videoID < 1 || videoID > 5 || data == null || privateData == null)
             {
+                return;
+            }
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new ClientConnection.VideoMSGEventHandler(clientCon_VideoMSG), new object[] { videoID, data, privateData });
                 return;
             }
 
