@@ -553,7 +553,7 @@ namespace MelneTia
 
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string str = Convert.ToString(dataGridView5.SelectedCells[e.ColumnIndex].Value);
+                        string str = Convert.ToString(dataGridView5.SelectedCells[0].Value);
                         string id = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID = Convert.ToInt32(id);
                         DataSet ds = new DataSet();
@@ -590,7 +590,7 @@ namespace MelneTia
 
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string str = Convert.ToString(dataGridView5.SelectedCells[e.ColumnIndex].Value);
+                        string str = Convert.ToString(dataGridView5.SelectedCells[0].Value);
                         string id = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID = Convert.ToInt32(id);
                         DataSet ds = new DataSet();
