@@ -190,6 +190,10 @@ namespace MelneTia
 
         private void dataGridView5_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
             if (dataGridView5.Columns[e.ColumnIndex].Name == "Column_putinwhitebd")
             {
                 try
@@ -197,7 +201,7 @@ namespace MelneTia
                     dataGridView5.Select();
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string target = dataGridView5.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string target = dataGridView5.SelectedCells[0].Value.ToString();
                         string ID = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID_ = Convert.ToInt32(ID);
                         DataSet ds = new DataSet();
@@ -233,7 +237,7 @@ namespace MelneTia
                     dataGridView5.Select();
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string target = dataGridView5.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string target = dataGridView5.SelectedCells[0].Value.ToString();
                         string ID = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID_ = Convert.ToInt32(ID);
                         DataSet ds = new DataSet();
@@ -267,6 +271,10 @@ namespace MelneTia
 
         private void dataGridView15_CellDoubleClick_1(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
             if (dataGridView15.Columns[e.ColumnIndex].Name == "ModifyPlan")
             {
                 string my_ = this.textBox_userName.Text.Trim();
@@ -347,7 +355,7 @@ namespace MelneTia
                     if (dataGridView15.Rows.Count > 0)
                     {
                         string userName = this.textBox_userName.Text.Trim();
-                        string StudentCode = this.dataGridView15.SelectedCells[e.ColumnIndex].Value.ToString();
+                        string StudentCode = this.dataGridView15.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                         teacherInfo ls = new teacherInfo(userName, StudentCode);
                         ls.ShowDialog();
 
