@@ -718,6 +718,8 @@ namespace MelneTia
                                 cb_col.Dispose();
                                 GC.Collect();//垃圾内存回收 
                                 CloseLoading();
+                                IsUserClose = false;
+                                this.Close();
                                 return;
                             }
                         }
