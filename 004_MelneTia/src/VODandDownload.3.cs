@@ -192,6 +192,9 @@ namespace MelneTia
                                 ds_meeting.Dispose();
                                 ws_meeting.Dispose();
                                 GC.Collect();
+                                loadingForm.Close();
+                                IsUserClose = false;
+                                this.Close();
                                 return;
 
                             }
