@@ -441,7 +441,11 @@ namespace MelneTia
                 processStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 processStartInfo.Arguments = (char)34 + Dir + "\\jmail.dll" + (char)34;
                 Process process = Process.Start(processStartInfo);
-                ini.IniWriteValue("System", "JmailReg", "1");
+                process.WaitForExit();
+                if (process.ExitCode == 0)
+                {
+                    ini.IniWriteValue("System", "JmailReg", "1");
+                }
                 process.Dispose();
                 processStartInfo = null;
             }
@@ -517,7 +521,7 @@ namespace MelneTia
                 string outString = "离上课时间还有" + day.ToString() + "天" + hours.ToString() + "小时" + minutes.ToString() + "分" + secods + "秒";
                 dr1["lectureTimeLeft"] = outString.ToString();
 
-                if (hours < -8)
+                if (ts.TotalHours < -8)
                 {
                     dt1.Rows[i].Delete();
                 }
@@ -755,6 +759,13 @@ namespace MelneTia
             WebReference.Service1 ws = new MelneTia.WebReference.Service1();
             ds = ws.fxCashBalance_CurrentCourse(userName, textBox_roomName.Text.Trim(), textBox_authorizeto.Text.Trim());
             dt = ds.Tables[0];
+            if (dt.Rows.Count == 0)
+            {
+                dt.Dispose();
+                ds.Dispose();
+                ws.Dispose();
+                return;
+            }
             DataRow dr = dt.Rows[0];
             int partID = System.Convert.ToInt32(dr["ID"].ToString());
             dt.Dispose();

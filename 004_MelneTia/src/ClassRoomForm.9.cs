@@ -67,7 +67,7 @@ namespace MelneTia
                 if (exRichTextBoxTSend.SelectionLength > 0)  //已有选中内容
                 {
                     if (MessageBox.Show("Do you want to paste over current selection?", "剪切提示", MessageBoxButtons.YesNo) == DialogResult.No)
-                        exRichTextBoxTSend.SelectionStart = exRichTextBoxTSend.SelectionStart + exRichTextBoxTSend.SelectionLength;
+                        exRichTextBoxTSend.Select(exRichTextBoxTSend.SelectionStart + exRichTextBoxTSend.SelectionLength, 0);
                 }
 
                 //粘贴
@@ -301,8 +301,7 @@ namespace MelneTia
                 + "|所有图像格式 (*.jpg, *.gif, *.bmp, *.png, *.tif, *.rtc)|*.jpg;*.gif;*.bmp;*.png;*.tif";
             if (fdlg.ShowDialog(this) == DialogResult.OK)
             {
-                byte[] Struc = new byte[fdlg.FileName.Length + 3];
-                if (Struc.Length > 1024000)
+                if (new System.IO.FileInfo(fdlg.FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
                 }
@@ -323,8 +322,7 @@ namespace MelneTia
                 + "|所有图像格式 (*.jpg, *.gif, *.bmp, *.png, *.tif, *.rtc)|*.jpg;*.gif;*.bmp;*.png;*.tif";
             if (fdlg.ShowDialog(this) == DialogResult.OK)
             {
-                byte[] Struc = new byte[fdlg.FileName.Length + 3];
-                if (Struc.Length > 1024000)
+                if (new System.IO.FileInfo(fdlg.FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
                 }
@@ -543,6 +541,10 @@ namespace MelneTia
         #region 条目查看浏览器和整体题库浏览器
         private void dataGridView5_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
             if (dataGridView5.Columns[e.ColumnIndex].Name == "Column_putinwhitebd")
             {
                 try
@@ -551,7 +553,7 @@ namespace MelneTia
 
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string str = Convert.ToString(dataGridView5.SelectedCells[e.ColumnIndex].Value);
+                        string str = Convert.ToString(dataGridView5.SelectedCells[0].Value);
                         string id = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID = Convert.ToInt32(id);
                         DataSet ds = new DataSet();
@@ -588,7 +590,7 @@ namespace MelneTia
 
                     if (dataGridView5.Rows.Count > 0)
                     {
-                        string str = Convert.ToString(dataGridView5.SelectedCells[e.ColumnIndex].Value);
+                        string str = Convert.ToString(dataGridView5.SelectedCells[0].Value);
                         string id = dataGridView5.Rows[e.RowIndex].Cells["ID1"].Value.ToString();
                         int ID = Convert.ToInt32(id);
                         DataSet ds = new DataSet();

@@ -117,6 +117,7 @@ namespace MelneTia
         }
         public void AppendMSG(Chat chatMSG)
         {
+            this.exRichTextBox_receive.Select(this.exRichTextBox_receive.TextLength, 0);
             if (textBox_chatside.Text.Trim() == "1")
             {
                 // Remember the current color
@@ -781,7 +782,10 @@ namespace MelneTia
             System.Threading.Thread.Sleep(500);
             CaptureFormOutside lt = new CaptureFormOutside(true);
             lt.ShowDialog();
-            this.exRichTextBox_send.InsertImage(lt.Image);
+            if (lt.Image != null)
+            {
+                this.exRichTextBox_send.InsertImage(lt.Image);
+            }
             this.exRichTextBox_send.Focus();
         }
         /// <summary>
@@ -797,7 +801,10 @@ namespace MelneTia
             System.Threading.Thread.Sleep(500);
             CaptureFormOutside lt = new CaptureFormOutside(true);
             lt.ShowDialog();
-            this.exRichTextBox_send.InsertImage(lt.Image);
+            if (lt.Image != null)
+            {
+                this.exRichTextBox_send.InsertImage(lt.Image);
+            }
             this.WindowState = FormWindowState.Normal;
             this.exRichTextBox_send.Focus();
 
@@ -830,8 +837,7 @@ namespace MelneTia
             if (ofd.ShowDialog(this) == DialogResult.OK)
             {
                 string FileName = ofd.FileName;
-                byte[] DatabyteS = new byte[FileName.Length + 3]; //条码+头+尾 传输总字节数
-                if (DatabyteS.Length > 1024000)
+                if (new System.IO.FileInfo(FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
                 }
@@ -1080,7 +1086,7 @@ namespace MelneTia
         {
             if (String.IsNullOrEmpty(address)) return;
             if (address.Equals("about:blank")) return;
-            if (!address.StartsWith("http://"))
+            if (!address.StartsWith("http://") && !address.StartsWith("https://"))
             {
                 address = "http://" + address;
             }

@@ -350,7 +350,7 @@ namespace MelneTia
             if (System.IO.File.Exists(appPath + "\\elnevoICSystem.chm") == false)
             {
                 System.Diagnostics.ProcessStartInfo Info = new System.Diagnostics.ProcessStartInfo("IExplore.exe");
-                Info.Arguments = "http://www.exam-center.example/downloadhelpfile.aspx?pathinfo=" + appPath;
+                Info.Arguments = "http://www.exam-center.example/downloadhelpfile.aspx?pathinfo=" + Uri.EscapeDataString(appPath);
                 System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                 myProcess.StartInfo = Info;
                 myProcess.Start();
@@ -479,6 +479,7 @@ namespace MelneTia
             Thread.Sleep(500);
             CaptureForm cf = new CaptureForm(true);
             cf.ShowDialog();
+            Visible = true;
             if (cf.Image == null)
             {
                 MessageBox.Show("请先拖动鼠标并选定区域，然后双击鼠标！现退出IC系统并重新登录。");

@@ -192,6 +192,9 @@ namespace MelneTia
                                 ds_meeting.Dispose();
                                 ws_meeting.Dispose();
                                 GC.Collect();
+                                loadingForm.Close();
+                                IsUserClose = false;
+                                this.Close();
                                 return;
 
                             }
@@ -721,7 +724,7 @@ namespace MelneTia
             {
                 return;
             }
-            if (!address.StartsWith("http://"))
+            if (!address.StartsWith("http://") && !address.StartsWith("https://"))
             {
                 address = "http://" + address;
             }
@@ -809,6 +812,11 @@ namespace MelneTia
                     Service1 ws_examDatabase = new Service1();
                     ds_examDatabase = ws_examDatabase.examDatabase_ID(IDS);
                     dt_examDatabase = ds_examDatabase.Tables[0];
+                    if (dt_examDatabase.Rows.Count == 0)
+                    {
+                        MessageBox.Show("没有该题号!");
+                        return;
+                    }
                     DataRow drow_examDatabase = dt_examDatabase.Rows[0];
                     string answer = drow_examDatabase["answer"].ToString();
                     MessageBox.Show(answer, ID + "号题答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
@@ -830,6 +838,11 @@ namespace MelneTia
                     Service1 ws_examDatabase = new Service1();
                     ds_examDatabase = ws_examDatabase.examDatabase_ID(IDS);
                     dt_examDatabase = ds_examDatabase.Tables[0];
+                    if (dt_examDatabase.Rows.Count == 0)
+                    {
+                        MessageBox.Show("没有该题号!");
+                        return;
+                    }
                     DataRow drow_examDatabase = dt_examDatabase.Rows[0];
                     string answer = drow_examDatabase["answer"].ToString();
                     MessageBox.Show(answer, ID + "号题答案:", MessageBoxButtons.OK, MessageBoxIcon.None);
