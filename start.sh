@@ -8,7 +8,7 @@
 # stand-in's log) is kept in run/ (MELNETIA_RUN), so a second start goes on from the first.
 set -u
 root=$(cd "$(dirname "$0")" && pwd)
-app=$root/004_MelneTia/bin/Debug
+app=$root/MelneTia/bin/Debug
 [ -f "$app/MelneTia.exe" ] || dotnet build "$root/MelneTia.sln" -nologo -v q || exit 1
 run=${MELNETIA_RUN:-$root/run}
 mkdir -p "$run/files/shared"   # the mail sink makes run/mail itself

@@ -1,5 +1,5 @@
-// Stand-in for the classroom TCP server that 004's ClientConnection talks to (live rooms).
-// It speaks the same frames and messages (007's Net.Connection, 005's NetMSG), checks logins
+// Stand-in for the classroom TCP server that MelneTia's ClientConnection talks to (live rooms).
+// It speaks the same frames and messages (Net's Net.Connection, NetMSG's messages), checks logins
 // against the UserInfo table of the web-service stand-in's data file, enters rooms by course
 // (CourseSelectionListPub), keeps who is in which room and relays:
 //   classroom messages to the other members of the room (no echo to the sender);

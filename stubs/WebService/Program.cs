@@ -1,4 +1,4 @@
-// Stand-in for the SOAP web service "Service1" that the client's proxy (004_MelneTia/src/WebReference)
+// Stand-in for the SOAP web service "Service1" that the client's proxy (MelneTia/src/WebReference)
 // calls, and for the HTTP file hosts the client uploads to (PUT) and downloads from (GET).
 //
 //   mono WebService.exe [port=8090] [data file=data.run.xml] [files folder=files] [more ports, e.g. 80]

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace MelneTia.Tests
 {
-    // 006's microphone, speakers and camera, made as the classrooms make them.
+    // Multimedia's microphone, speakers and camera, made as the classrooms make them.
     public class MultimediaTests
     {
         static void WaitFor(Func<bool> done, int ms)
