@@ -56,13 +56,13 @@ namespace MelneTia.WebReference {
         private void OnUserPaymentDetailAddNewUpdateOperationCompleted(object arg) {
             // If nothing is subscribed, the outcome is dropped without notice, including any error
             // or cancellation.
-            if ((this.lq != null)) {
+            if ((this.UserPaymentDetailAddNewUpdateCompletedHandler != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so the cast holds
                 // for every callback it posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded as received. A handler should check
                 // Error and Cancelled before reading the result.
-                this.lq(this, new UserPaymentDetailAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserPaymentDetailAddNewUpdateCompletedHandler(this, new UserPaymentDetailAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -108,9 +108,9 @@ namespace MelneTia.WebReference {
         /// This handler runs on the captured context, as the other completion handlers do.
         /// </summary>
         private void OnCheckUserPaymentDetailOperationCompleted(object arg) {
-            if ((this.lr != null)) {
+            if ((this.CheckUserPaymentDetailCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lr(this, new CheckUserPaymentDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckUserPaymentDetailCompletedHandler(this, new CheckUserPaymentDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -145,9 +145,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnCheckUserPaymentDetail4TOperationCompleted(object arg) {
-            if ((this.ls != null)) {
+            if ((this.CheckUserPaymentDetail4TCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ls(this, new CheckUserPaymentDetail4TCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckUserPaymentDetail4TCompletedHandler(this, new CheckUserPaymentDetail4TCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -180,9 +180,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceForTeacherOperationCompleted(object arg) {
-            if ((this.lt != null)) {
+            if ((this.fxCashBalanceForTeacherCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lt(this, new fxCashBalanceForTeacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceForTeacherCompletedHandler(this, new fxCashBalanceForTeacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -213,9 +213,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalance_IDOperationCompleted(object arg) {
-            if ((this.lu != null)) {
+            if ((this.fxCashBalance_IDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lu(this, new fxCashBalance_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalance_IDCompletedHandler(this, new fxCashBalance_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -254,9 +254,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalance_IDUpdateOperationCompleted(object arg) {
-            if ((this.lv != null)) {
+            if ((this.fxCashBalance_IDUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lv(this, new fxCashBalance_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalance_IDUpdateCompletedHandler(this, new fxCashBalance_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -283,9 +283,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailNewOperationCompleted(object arg) {
-            if ((this.lw != null)) {
+            if ((this.fxCashBalanceDetailNewCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lw(this, new fxCashBalanceDetailNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetailNewCompletedHandler(this, new fxCashBalanceDetailNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailNewUpdateOperationCompleted(object arg) {
-            if ((this.lx != null)) {
+            if ((this.fxCashBalanceDetailNewUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lx(this, new fxCashBalanceDetailNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetailNewUpdateCompletedHandler(this, new fxCashBalanceDetailNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onmaterials4Downloading4C_FileNameOperationCompleted(object arg) {
-            if ((this.ly != null)) {
+            if ((this.materials4Downloading4C_FileNameCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ly(this, new materials4Downloading4C_FileNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.materials4Downloading4C_FileNameCompletedHandler(this, new materials4Downloading4C_FileNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailOperationCompleted(object arg) {
-            if ((this.lz != null)) {
+            if ((this.fxCashBalanceDetailCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lz(this, new fxCashBalanceDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetailCompletedHandler(this, new fxCashBalanceDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -419,9 +419,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailUpdateOperationCompleted(object arg) {
-            if ((this.ma != null)) {
+            if ((this.fxCashBalanceDetailUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ma(this, new fxCashBalanceDetailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetailUpdateCompletedHandler(this, new fxCashBalanceDetailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -451,9 +451,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetailUserNameOperationCompleted(object arg) {
-            if ((this.mb != null)) {
+            if ((this.fxCashBalanceDetailUserNameCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mb(this, new fxCashBalanceDetailUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetailUserNameCompletedHandler(this, new fxCashBalanceDetailUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -483,9 +483,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_AccountIDOperationCompleted(object arg) {
-            if ((this.mc != null)) {
+            if ((this.fxCashBalanceDetail_AccountIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mc(this, new fxCashBalanceDetail_AccountIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetail_AccountIDCompletedHandler(this, new fxCashBalanceDetail_AccountIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -520,9 +520,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_AccountIDUpdateOperationCompleted(object arg) {
-            if ((this.md != null)) {
+            if ((this.fxCashBalanceDetail_AccountIDUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.md(this, new fxCashBalanceDetail_AccountIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetail_AccountIDUpdateCompletedHandler(this, new fxCashBalanceDetail_AccountIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -552,9 +552,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_4TeacherOperationCompleted(object arg) {
-            if ((this.mf != null)) {
+            if ((this.fxCashBalanceDetail_4TeacherCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mf(this, new fxCashBalanceDetail_4TeacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetail_4TeacherCompletedHandler(this, new fxCashBalanceDetail_4TeacherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -584,9 +584,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_4DeanOperationCompleted(object arg) {
-            if ((this.mg != null)) {
+            if ((this.fxCashBalanceDetail_4DeanCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mg(this, new fxCashBalanceDetail_4DeanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetail_4DeanCompletedHandler(this, new fxCashBalanceDetail_4DeanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -620,9 +620,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceDetail_4OrganOperationCompleted(object arg) {
-            if ((this.mh != null)) {
+            if ((this.fxCashBalanceDetail_4OrganCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mh(this, new fxCashBalanceDetail_4OrganCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceDetail_4OrganCompletedHandler(this, new fxCashBalanceDetail_4OrganCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -196,9 +196,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onmaterials4Downloading4C_checkOperationCompleted(object arg) {
-            if ((this.lf != null)) {
+            if ((this.materials4Downloading4C_checkCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lf(this, new materials4Downloading4C_checkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.materials4Downloading4C_checkCompletedHandler(this, new materials4Downloading4C_checkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +222,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceAllOperationCompleted(object arg) {
-            if ((this.lg != null)) {
+            if ((this.fxCashBalanceAllCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lg(this, new fxCashBalanceAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceAllCompletedHandler(this, new fxCashBalanceAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceAllUpdateOperationCompleted(object arg) {
-            if ((this.lh != null)) {
+            if ((this.fxCashBalanceAllUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lh(this, new fxCashBalanceAllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceAllUpdateCompletedHandler(this, new fxCashBalanceAllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnfxCashBalanceOrderNoOperationCompleted(object arg) {
-            if ((this.li != null)) {
+            if ((this.fxCashBalanceOrderNoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.li(this, new fxCashBalanceOrderNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalanceOrderNoCompletedHandler(this, new fxCashBalanceOrderNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceListCheckItemsOperationCompleted(object arg) {
-            if ((this.lj != null)) {
+            if ((this.ICPriceListCheckItemsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lj(this, new ICPriceListCheckItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICPriceListCheckItemsCompletedHandler(this, new ICPriceListCheckItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceListDisplay_courseCodeOperationCompleted(object arg) {
-            if ((this.lk != null)) {
+            if ((this.ICPriceListDisplay_courseCodeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lk(this, new ICPriceListDisplay_courseCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICPriceListDisplay_courseCodeCompletedHandler(this, new ICPriceListDisplay_courseCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceListAddNewOperationCompleted(object arg) {
-            if ((this.ll != null)) {
+            if ((this.ICPriceListAddNewCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ll(this, new ICPriceListAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICPriceListAddNewCompletedHandler(this, new ICPriceListAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceListAddNewUpdateOperationCompleted(object arg) {
-            if ((this.lm != null)) {
+            if ((this.ICPriceListAddNewUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lm(this, new ICPriceListAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICPriceListAddNewUpdateCompletedHandler(this, new ICPriceListAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceList_IDOperationCompleted(object arg) {
-            if ((this.ln != null)) {
+            if ((this.ICPriceList_IDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ln(this, new ICPriceList_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICPriceList_IDCompletedHandler(this, new ICPriceList_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnICPriceList_IDUpdateOperationCompleted(object arg) {
-            if ((this.lo != null)) {
+            if ((this.ICPriceList_IDUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lo(this, new ICPriceList_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ICPriceList_IDUpdateCompletedHandler(this, new ICPriceList_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnUserPaymentDetailAddNewOperationCompleted(object arg) {
-            if ((this.lp != null)) {
+            if ((this.UserPaymentDetailAddNewCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lp(this, new UserPaymentDetailAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserPaymentDetailAddNewCompletedHandler(this, new UserPaymentDetailAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

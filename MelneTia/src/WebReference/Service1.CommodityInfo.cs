@@ -48,13 +48,13 @@ namespace MelneTia.WebReference {
         /// error or cancellation. Attach the handler before starting the call.
         /// </summary>
         private void OnfxCashBalance_UserNameOperationCompleted(object arg) {
-            if ((this.jr != null)) {
+            if ((this.fxCashBalance_UserNameCompletedHandler != null)) {
                 // The base class always hands the callback this argument type, so the cast holds
                 // for any reply it raises.
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged, so a failed call
                 // reaches the handler as an event with Error set rather than as an exception.
-                this.jr(this, new fxCashBalance_UserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalance_UserNameCompletedHandler(this, new fxCashBalance_UserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace MelneTia.WebReference {
         /// Without a subscriber, the balance for the course and any error are discarded.
         /// </summary>
         private void OnfxCashBalance_CurrentCourseOperationCompleted(object arg) {
-            if ((this.js != null)) {
+            if ((this.fxCashBalance_CurrentCourseCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.js(this, new fxCashBalance_CurrentCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalance_CurrentCourseCompletedHandler(this, new fxCashBalance_CurrentCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace MelneTia.WebReference {
         /// is no way to learn whether the save succeeded.
         /// </summary>
         private void OnfxCashBalance_CurrentCourseUpdateOperationCompleted(object arg) {
-            if ((this.jt != null)) {
+            if ((this.fxCashBalance_CurrentCourseUpdateCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jt(this, new fxCashBalance_CurrentCourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fxCashBalance_CurrentCourseUpdateCompletedHandler(this, new fxCashBalance_CurrentCourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace MelneTia.WebReference {
                         authorizeto}, this.materials4Downloading4C_adOnwebpageOperationCompleted, userState);
         }
         private void Onmaterials4Downloading4C_adOnwebpageOperationCompleted(object arg) {
-            if ((this.ju != null)) {
+            if ((this.materials4Downloading4C_adOnwebpageCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ju(this, new materials4Downloading4C_adOnwebpageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.materials4Downloading4C_adOnwebpageCompletedHandler(this, new materials4Downloading4C_adOnwebpageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace MelneTia.WebReference {
                         authorizeto}, this.materials4Downloading4C_adOnwebpageUpdateOperationCompleted, userState);
         }
         private void Onmaterials4Downloading4C_adOnwebpageUpdateOperationCompleted(object arg) {
-            if ((this.jv != null)) {
+            if ((this.materials4Downloading4C_adOnwebpageUpdateCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jv(this, new materials4Downloading4C_adOnwebpageUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.materials4Downloading4C_adOnwebpageUpdateCompletedHandler(this, new materials4Downloading4C_adOnwebpageUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace MelneTia.WebReference {
         /// With no handler attached, the returned DataSet is lost.
         /// </summary>
         private void OncommudityInfoAddNewOperationCompleted(object arg) {
-            if ((this.jw != null)) {
+            if ((this.commudityInfoAddNewCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jw(this, new commudityInfoAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commudityInfoAddNewCompletedHandler(this, new commudityInfoAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace MelneTia.WebReference {
                         ds}, this.commudityInfoAddNewUpdateOperationCompleted, userState);
         }
         private void OncommudityInfoAddNewUpdateOperationCompleted(object arg) {
-            if ((this.jx != null)) {
+            if ((this.commudityInfoAddNewUpdateCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jx(this, new commudityInfoAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commudityInfoAddNewUpdateCompletedHandler(this, new commudityInfoAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace MelneTia.WebReference {
             this.InvokeAsync("commudityDownloadAddNew", new object[0], this.commudityDownloadAddNewOperationCompleted, userState);
         }
         private void OncommudityDownloadAddNewOperationCompleted(object arg) {
-            if ((this.jy != null)) {
+            if ((this.commudityDownloadAddNewCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jy(this, new commudityDownloadAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commudityDownloadAddNewCompletedHandler(this, new commudityDownloadAddNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace MelneTia.WebReference {
                         ds}, this.commudityDownloadAddNewUpdateOperationCompleted, userState);
         }
         private void OncommudityDownloadAddNewUpdateOperationCompleted(object arg) {
-            if ((this.jz != null)) {
+            if ((this.commudityDownloadAddNewUpdateCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jz(this, new commudityDownloadAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commudityDownloadAddNewUpdateCompletedHandler(this, new commudityDownloadAddNewUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace MelneTia.WebReference {
                         SortID}, this.commudityInfoCodeSortIDOperationCompleted, userState);
         }
         private void OncommudityInfoCodeSortIDOperationCompleted(object arg) {
-            if ((this.ka != null)) {
+            if ((this.commudityInfoCodeSortIDCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ka(this, new commudityInfoCodeSortIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commudityInfoCodeSortIDCompletedHandler(this, new commudityInfoCodeSortIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +399,9 @@ namespace MelneTia.WebReference {
                         SortID}, this.commudityInfoCodeSortIDUpdateOperationCompleted, userState);
         }
         private void OncommudityInfoCodeSortIDUpdateOperationCompleted(object arg) {
-            if ((this.kb != null)) {
+            if ((this.commudityInfoCodeSortIDUpdateCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kb(this, new commudityInfoCodeSortIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commudityInfoCodeSortIDUpdateCompletedHandler(this, new commudityInfoCodeSortIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace MelneTia.WebReference {
                         CommodityID}, this.commudityInfoIDandCodeOperationCompleted, userState);
         }
         private void OncommudityInfoIDandCodeOperationCompleted(object arg) {
-            if ((this.kc != null)) {
+            if ((this.commudityInfoIDandCodeCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kc(this, new commudityInfoIDandCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commudityInfoIDandCodeCompletedHandler(this, new commudityInfoIDandCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace MelneTia.WebReference {
                         CommodityID}, this.commudityInfoIDandCodeUpdateOperationCompleted, userState);
         }
         private void OncommudityInfoIDandCodeUpdateOperationCompleted(object arg) {
-            if ((this.kd != null)) {
+            if ((this.commudityInfoIDandCodeUpdateCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kd(this, new commudityInfoIDandCodeUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commudityInfoIDandCodeUpdateCompletedHandler(this, new commudityInfoIDandCodeUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace MelneTia.WebReference {
                         authorizeto}, this.commodityInfo4studentOperationCompleted, userState);
         }
         private void OncommodityInfo4studentOperationCompleted(object arg) {
-            if ((this.ke != null)) {
+            if ((this.commodityInfo4studentCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ke(this, new commodityInfo4studentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commodityInfo4studentCompletedHandler(this, new commodityInfo4studentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace MelneTia.WebReference {
                         userName}, this.commodityInfo4studentUpdateOperationCompleted, userState);
         }
         private void OncommodityInfo4studentUpdateOperationCompleted(object arg) {
-            if ((this.kf != null)) {
+            if ((this.commodityInfo4studentUpdateCompletedHandler != null)) {
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kf(this, new commodityInfo4studentUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commodityInfo4studentUpdateCompletedHandler(this, new commodityInfo4studentUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,32 +7,6 @@ namespace MelneTia.WebReference {
 
     /// <remarks/>
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private questionaireResultAddCompletedEventHandler ao;
-        private questionaireResultAddUpdateCompletedEventHandler ap;
-        private questionaireResultCheckCompletedEventHandler aq;
-        private QResultCheckCompletedEventHandler at;
-        private QResultCheckUpdateCompletedEventHandler au;
-        private taobaoCourseAllCompletedEventHandler av;
-        private taobaoCourseAllUpdateCompletedEventHandler aw;
-        private taobaoteacherCheckCompletedEventHandler ax;
-        private taobaoCourseCheckCompletedEventHandler ay;
-        private taobaoCourseCheckUpdateCompletedEventHandler az;
-        private marketingSpaceAllCompletedEventHandler ba;
-        private marketingSpaceAllUpdateCompletedEventHandler bb;
-        private marketingSpaceAddnewCompletedEventHandler bc;
-        private marketingSpaceAddnewUpdateCompletedEventHandler bd;
-        private marketingSpace_directorCompletedEventHandler be;
-        private marketingSpace_directorUpdateCompletedEventHandler bf;
-        private marketingSpace_IDCompletedEventHandler bg;
-        private marketingSpace_IDUpdateCompletedEventHandler bh;
-        private centersInfoAllCompletedEventHandler bi;
-        private centersInfoAllUpdateCompletedEventHandler bj;
-        private centersInfoAddnewCompletedEventHandler bk;
-        private centersInfoAddnewUpdateCompletedEventHandler bl;
-        private centersInfo_directorCompletedEventHandler bm;
-        private centersInfo_directorUpdateCompletedEventHandler bn;
-        private centersInfo_IDCompletedEventHandler bo;
-        private centersInfo_IDUpdateCompletedEventHandler bp;
         
         /// <remarks/>
         public Service1() {
@@ -85,158 +59,158 @@ namespace MelneTia.WebReference {
 
         /// <remarks/>
         public event questionaireResultAddCompletedEventHandler questionaireResultAddCompleted {
-            add { this.ao += value; }
-            remove { this.ao -= value; }
+            add { this.questionaireResultAddCompletedHandler += value; }
+            remove { this.questionaireResultAddCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event questionaireResultAddUpdateCompletedEventHandler questionaireResultAddUpdateCompleted {
-            add { this.ap += value; }
-            remove { this.ap -= value; }
+            add { this.questionaireResultAddUpdateCompletedHandler += value; }
+            remove { this.questionaireResultAddUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event questionaireResultCheckCompletedEventHandler questionaireResultCheckCompleted {
-            add { this.aq += value; }
-            remove { this.aq -= value; }
+            add { this.questionaireResultCheckCompletedHandler += value; }
+            remove { this.questionaireResultCheckCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event QResultCheckCompletedEventHandler QResultCheckCompleted {
-            add { this.at += value; }
-            remove { this.at -= value; }
+            add { this.QResultCheckCompletedHandler += value; }
+            remove { this.QResultCheckCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event QResultCheckUpdateCompletedEventHandler QResultCheckUpdateCompleted {
-            add { this.au += value; }
-            remove { this.au -= value; }
+            add { this.QResultCheckUpdateCompletedHandler += value; }
+            remove { this.QResultCheckUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event taobaoCourseAllCompletedEventHandler taobaoCourseAllCompleted {
-            add { this.av += value; }
-            remove { this.av -= value; }
+            add { this.taobaoCourseAllCompletedHandler += value; }
+            remove { this.taobaoCourseAllCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event taobaoCourseAllUpdateCompletedEventHandler taobaoCourseAllUpdateCompleted {
-            add { this.aw += value; }
-            remove { this.aw -= value; }
+            add { this.taobaoCourseAllUpdateCompletedHandler += value; }
+            remove { this.taobaoCourseAllUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event taobaoteacherCheckCompletedEventHandler taobaoteacherCheckCompleted {
-            add { this.ax += value; }
-            remove { this.ax -= value; }
+            add { this.taobaoteacherCheckCompletedHandler += value; }
+            remove { this.taobaoteacherCheckCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event taobaoCourseCheckCompletedEventHandler taobaoCourseCheckCompleted {
-            add { this.ay += value; }
-            remove { this.ay -= value; }
+            add { this.taobaoCourseCheckCompletedHandler += value; }
+            remove { this.taobaoCourseCheckCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event taobaoCourseCheckUpdateCompletedEventHandler taobaoCourseCheckUpdateCompleted {
-            add { this.az += value; }
-            remove { this.az -= value; }
+            add { this.taobaoCourseCheckUpdateCompletedHandler += value; }
+            remove { this.taobaoCourseCheckUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event marketingSpaceAllCompletedEventHandler marketingSpaceAllCompleted {
-            add { this.ba += value; }
-            remove { this.ba -= value; }
+            add { this.marketingSpaceAllCompletedHandler += value; }
+            remove { this.marketingSpaceAllCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event marketingSpaceAllUpdateCompletedEventHandler marketingSpaceAllUpdateCompleted {
-            add { this.bb += value; }
-            remove { this.bb -= value; }
+            add { this.marketingSpaceAllUpdateCompletedHandler += value; }
+            remove { this.marketingSpaceAllUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event marketingSpaceAddnewCompletedEventHandler marketingSpaceAddnewCompleted {
-            add { this.bc += value; }
-            remove { this.bc -= value; }
+            add { this.marketingSpaceAddnewCompletedHandler += value; }
+            remove { this.marketingSpaceAddnewCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event marketingSpaceAddnewUpdateCompletedEventHandler marketingSpaceAddnewUpdateCompleted {
-            add { this.bd += value; }
-            remove { this.bd -= value; }
+            add { this.marketingSpaceAddnewUpdateCompletedHandler += value; }
+            remove { this.marketingSpaceAddnewUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event marketingSpace_directorCompletedEventHandler marketingSpace_directorCompleted {
-            add { this.be += value; }
-            remove { this.be -= value; }
+            add { this.marketingSpace_directorCompletedHandler += value; }
+            remove { this.marketingSpace_directorCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event marketingSpace_directorUpdateCompletedEventHandler marketingSpace_directorUpdateCompleted {
-            add { this.bf += value; }
-            remove { this.bf -= value; }
+            add { this.marketingSpace_directorUpdateCompletedHandler += value; }
+            remove { this.marketingSpace_directorUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event marketingSpace_IDCompletedEventHandler marketingSpace_IDCompleted {
-            add { this.bg += value; }
-            remove { this.bg -= value; }
+            add { this.marketingSpace_IDCompletedHandler += value; }
+            remove { this.marketingSpace_IDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event marketingSpace_IDUpdateCompletedEventHandler marketingSpace_IDUpdateCompleted {
-            add { this.bh += value; }
-            remove { this.bh -= value; }
+            add { this.marketingSpace_IDUpdateCompletedHandler += value; }
+            remove { this.marketingSpace_IDUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event centersInfoAllCompletedEventHandler centersInfoAllCompleted {
-            add { this.bi += value; }
-            remove { this.bi -= value; }
+            add { this.centersInfoAllCompletedHandler += value; }
+            remove { this.centersInfoAllCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event centersInfoAllUpdateCompletedEventHandler centersInfoAllUpdateCompleted {
-            add { this.bj += value; }
-            remove { this.bj -= value; }
+            add { this.centersInfoAllUpdateCompletedHandler += value; }
+            remove { this.centersInfoAllUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event centersInfoAddnewCompletedEventHandler centersInfoAddnewCompleted {
-            add { this.bk += value; }
-            remove { this.bk -= value; }
+            add { this.centersInfoAddnewCompletedHandler += value; }
+            remove { this.centersInfoAddnewCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event centersInfoAddnewUpdateCompletedEventHandler centersInfoAddnewUpdateCompleted {
-            add { this.bl += value; }
-            remove { this.bl -= value; }
+            add { this.centersInfoAddnewUpdateCompletedHandler += value; }
+            remove { this.centersInfoAddnewUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event centersInfo_directorCompletedEventHandler centersInfo_directorCompleted {
-            add { this.bm += value; }
-            remove { this.bm -= value; }
+            add { this.centersInfo_directorCompletedHandler += value; }
+            remove { this.centersInfo_directorCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event centersInfo_directorUpdateCompletedEventHandler centersInfo_directorUpdateCompleted {
-            add { this.bn += value; }
-            remove { this.bn -= value; }
+            add { this.centersInfo_directorUpdateCompletedHandler += value; }
+            remove { this.centersInfo_directorUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event centersInfo_IDCompletedEventHandler centersInfo_IDCompleted {
-            add { this.bo += value; }
-            remove { this.bo -= value; }
+            add { this.centersInfo_IDCompletedHandler += value; }
+            remove { this.centersInfo_IDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event centersInfo_IDUpdateCompletedEventHandler centersInfo_IDUpdateCompleted {
-            add { this.bp += value; }
-            remove { this.bp -= value; }
+            add { this.centersInfo_IDUpdateCompletedHandler += value; }
+            remove { this.centersInfo_IDUpdateCompletedHandler -= value; }
         }
     }
 }

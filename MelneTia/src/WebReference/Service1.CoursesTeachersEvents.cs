@@ -8,31 +8,6 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private tiku_CustomizeShoudongPaperIDUpdateCompletedEventHandler zn;
-        private tiku_CustomizePaperAddNewCompletedEventHandler zo;
-        private tiku_CustomizePaperAllNewUpdateCompletedEventHandler zp;
-        private tiku_zsdPapersAddNewCompletedEventHandler zq;
-        private tiku_zsdPapersAddNewUpdateCompletedEventHandler zr;
-        private tiku_zsdPapersthisCourseCompletedEventHandler zs;
-        private tiku_zsdPapersthisCourseUpdateCompletedEventHandler zt;
-        private tikutongji_deleteCompletedEventHandler zu;
-        private tikutongjiUpdateCompletedEventHandler zv;
-        private CourseSelectionListPub_categoriesCompletedEventHandler zw;
-        private CourseSelectionListPub_selectCollegesCompletedEventHandler zx;
-        private CourseSelectionListPub_searchCompletedEventHandler zy;
-        private examResultPapers_searchResultCompletedEventHandler zz;
-        private examResultPapers_CurrentCourseCompletedEventHandler aaa;
-        private examResultPapers_CurrentCourseUpdateCompletedEventHandler aab;
-        private courses_courseNameCompletedEventHandler aac;
-        private courses_courseNameUpdateCompletedEventHandler aad;
-        private teachers_allCompletedEventHandler aae;
-        private teachers_allUpdateCompletedEventHandler aaf;
-        private teachers_teacherNameCompletedEventHandler aag;
-        private teachers_teacherNameUpdateCompletedEventHandler aah;
-        private majors_collegeIDCompletedEventHandler aai;
-        private courses_majorIDCompletedEventHandler aaj;
-        private teachers_parentcourseIDCompletedEventHandler aak;
-        private CourseSelectionListPub_AllinthisIPCompletedEventHandler aal;
         
         /// <summary>
         /// Each event uses an explicit add/remove pair that forwards to its own private delegate
@@ -40,8 +15,8 @@ namespace MelneTia.WebReference {
         /// never be removed.
         /// </summary>
         public event tiku_CustomizeShoudongPaperIDUpdateCompletedEventHandler tiku_CustomizeShoudongPaperIDUpdateCompleted {
-            add { this.zn += value; }
-            remove { this.zn -= value; }
+            add { this.tiku_CustomizeShoudongPaperIDUpdateCompletedHandler += value; }
+            remove { this.tiku_CustomizeShoudongPaperIDUpdateCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -49,118 +24,118 @@ namespace MelneTia.WebReference {
         /// events share a field, so a handler fires only for the call it was attached to.
         /// </summary>
         public event tiku_CustomizePaperAddNewCompletedEventHandler tiku_CustomizePaperAddNewCompleted {
-            add { this.zo += value; }
-            remove { this.zo -= value; }
+            add { this.tiku_CustomizePaperAddNewCompletedHandler += value; }
+            remove { this.tiku_CustomizePaperAddNewCompletedHandler -= value; }
         }
         
         public event tiku_CustomizePaperAllNewUpdateCompletedEventHandler tiku_CustomizePaperAllNewUpdateCompleted {
-            add { this.zp += value; }
-            remove { this.zp -= value; }
+            add { this.tiku_CustomizePaperAllNewUpdateCompletedHandler += value; }
+            remove { this.tiku_CustomizePaperAllNewUpdateCompletedHandler -= value; }
         }
         
         public event tiku_zsdPapersAddNewCompletedEventHandler tiku_zsdPapersAddNewCompleted {
-            add { this.zq += value; }
-            remove { this.zq -= value; }
+            add { this.tiku_zsdPapersAddNewCompletedHandler += value; }
+            remove { this.tiku_zsdPapersAddNewCompletedHandler -= value; }
         }
         
         public event tiku_zsdPapersAddNewUpdateCompletedEventHandler tiku_zsdPapersAddNewUpdateCompleted {
-            add { this.zr += value; }
-            remove { this.zr -= value; }
+            add { this.tiku_zsdPapersAddNewUpdateCompletedHandler += value; }
+            remove { this.tiku_zsdPapersAddNewUpdateCompletedHandler -= value; }
         }
         
         public event tiku_zsdPapersthisCourseCompletedEventHandler tiku_zsdPapersthisCourseCompleted {
-            add { this.zs += value; }
-            remove { this.zs -= value; }
+            add { this.tiku_zsdPapersthisCourseCompletedHandler += value; }
+            remove { this.tiku_zsdPapersthisCourseCompletedHandler -= value; }
         }
         
         public event tiku_zsdPapersthisCourseUpdateCompletedEventHandler tiku_zsdPapersthisCourseUpdateCompleted {
-            add { this.zt += value; }
-            remove { this.zt -= value; }
+            add { this.tiku_zsdPapersthisCourseUpdateCompletedHandler += value; }
+            remove { this.tiku_zsdPapersthisCourseUpdateCompletedHandler -= value; }
         }
         
         public event tikutongji_deleteCompletedEventHandler tikutongji_deleteCompleted {
-            add { this.zu += value; }
-            remove { this.zu -= value; }
+            add { this.tikutongji_deleteCompletedHandler += value; }
+            remove { this.tikutongji_deleteCompletedHandler -= value; }
         }
         
         public event tikutongjiUpdateCompletedEventHandler tikutongjiUpdateCompleted {
-            add { this.zv += value; }
-            remove { this.zv -= value; }
+            add { this.tikutongjiUpdateCompletedHandler += value; }
+            remove { this.tikutongjiUpdateCompletedHandler -= value; }
         }
         
         public event CourseSelectionListPub_categoriesCompletedEventHandler CourseSelectionListPub_categoriesCompleted {
-            add { this.zw += value; }
-            remove { this.zw -= value; }
+            add { this.CourseSelectionListPub_categoriesCompletedHandler += value; }
+            remove { this.CourseSelectionListPub_categoriesCompletedHandler -= value; }
         }
         
         public event CourseSelectionListPub_selectCollegesCompletedEventHandler CourseSelectionListPub_selectCollegesCompleted {
-            add { this.zx += value; }
-            remove { this.zx -= value; }
+            add { this.CourseSelectionListPub_selectCollegesCompletedHandler += value; }
+            remove { this.CourseSelectionListPub_selectCollegesCompletedHandler -= value; }
         }
         
         public event CourseSelectionListPub_searchCompletedEventHandler CourseSelectionListPub_searchCompleted {
-            add { this.zy += value; }
-            remove { this.zy -= value; }
+            add { this.CourseSelectionListPub_searchCompletedHandler += value; }
+            remove { this.CourseSelectionListPub_searchCompletedHandler -= value; }
         }
         
         public event examResultPapers_searchResultCompletedEventHandler examResultPapers_searchResultCompleted {
-            add { this.zz += value; }
-            remove { this.zz -= value; }
+            add { this.examResultPapers_searchResultCompletedHandler += value; }
+            remove { this.examResultPapers_searchResultCompletedHandler -= value; }
         }
         
         public event examResultPapers_CurrentCourseCompletedEventHandler examResultPapers_CurrentCourseCompleted {
-            add { this.aaa += value; }
-            remove { this.aaa -= value; }
+            add { this.examResultPapers_CurrentCourseCompletedHandler += value; }
+            remove { this.examResultPapers_CurrentCourseCompletedHandler -= value; }
         }
         
         public event examResultPapers_CurrentCourseUpdateCompletedEventHandler examResultPapers_CurrentCourseUpdateCompleted {
-            add { this.aab += value; }
-            remove { this.aab -= value; }
+            add { this.examResultPapers_CurrentCourseUpdateCompletedHandler += value; }
+            remove { this.examResultPapers_CurrentCourseUpdateCompletedHandler -= value; }
         }
         
         public event courses_courseNameCompletedEventHandler courses_courseNameCompleted {
-            add { this.aac += value; }
-            remove { this.aac -= value; }
+            add { this.courses_courseNameCompletedHandler += value; }
+            remove { this.courses_courseNameCompletedHandler -= value; }
         }
         
         public event courses_courseNameUpdateCompletedEventHandler courses_courseNameUpdateCompleted {
-            add { this.aad += value; }
-            remove { this.aad -= value; }
+            add { this.courses_courseNameUpdateCompletedHandler += value; }
+            remove { this.courses_courseNameUpdateCompletedHandler -= value; }
         }
         
         public event teachers_allCompletedEventHandler teachers_allCompleted {
-            add { this.aae += value; }
-            remove { this.aae -= value; }
+            add { this.teachers_allCompletedHandler += value; }
+            remove { this.teachers_allCompletedHandler -= value; }
         }
         
         public event teachers_allUpdateCompletedEventHandler teachers_allUpdateCompleted {
-            add { this.aaf += value; }
-            remove { this.aaf -= value; }
+            add { this.teachers_allUpdateCompletedHandler += value; }
+            remove { this.teachers_allUpdateCompletedHandler -= value; }
         }
         
         public event teachers_teacherNameCompletedEventHandler teachers_teacherNameCompleted {
-            add { this.aag += value; }
-            remove { this.aag -= value; }
+            add { this.teachers_teacherNameCompletedHandler += value; }
+            remove { this.teachers_teacherNameCompletedHandler -= value; }
         }
         
         public event teachers_teacherNameUpdateCompletedEventHandler teachers_teacherNameUpdateCompleted {
-            add { this.aah += value; }
-            remove { this.aah -= value; }
+            add { this.teachers_teacherNameUpdateCompletedHandler += value; }
+            remove { this.teachers_teacherNameUpdateCompletedHandler -= value; }
         }
         
         public event majors_collegeIDCompletedEventHandler majors_collegeIDCompleted {
-            add { this.aai += value; }
-            remove { this.aai -= value; }
+            add { this.majors_collegeIDCompletedHandler += value; }
+            remove { this.majors_collegeIDCompletedHandler -= value; }
         }
         
         public event courses_majorIDCompletedEventHandler courses_majorIDCompleted {
-            add { this.aaj += value; }
-            remove { this.aaj -= value; }
+            add { this.courses_majorIDCompletedHandler += value; }
+            remove { this.courses_majorIDCompletedHandler -= value; }
         }
         
         public event teachers_parentcourseIDCompletedEventHandler teachers_parentcourseIDCompleted {
-            add { this.aak += value; }
-            remove { this.aak -= value; }
+            add { this.teachers_parentcourseIDCompletedHandler += value; }
+            remove { this.teachers_parentcourseIDCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -168,8 +143,8 @@ namespace MelneTia.WebReference {
         /// raises the event must check for null first, since calling an empty field throws.
         /// </summary>
         public event CourseSelectionListPub_AllinthisIPCompletedEventHandler CourseSelectionListPub_AllinthisIPCompleted {
-            add { this.aal += value; }
-            remove { this.aal -= value; }
+            add { this.CourseSelectionListPub_AllinthisIPCompletedHandler += value; }
+            remove { this.CourseSelectionListPub_AllinthisIPCompletedHandler -= value; }
         }
     }
 }

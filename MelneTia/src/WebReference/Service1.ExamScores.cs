@@ -14,9 +14,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scoreOperationCompleted(object arg) {
-            if ((this.wd != null)) {
+            if ((this.exam_scoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wd(this, new exam_scoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exam_scoreCompletedHandler(this, new exam_scoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,9 +45,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scorepaperGuidOperationCompleted(object arg) {
-            if ((this.we != null)) {
+            if ((this.exam_scorepaperGuidCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.we(this, new exam_scorepaperGuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exam_scorepaperGuidCompletedHandler(this, new exam_scorepaperGuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnmyTestScoreOperationCompleted(object arg) {
-            if ((this.wf != null)) {
+            if ((this.myTestScoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wf(this, new myTestScoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.myTestScoreCompletedHandler(this, new myTestScoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnmyTestScoreUpdateOperationCompleted(object arg) {
-            if ((this.wg != null)) {
+            if ((this.myTestScoreUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wg(this, new myTestScoreUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.myTestScoreUpdateCompletedHandler(this, new myTestScoreUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperiencethiscourseOperationCompleted(object arg) {
-            if ((this.wh != null)) {
+            if ((this.testingExperiencethiscourseCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wh(this, new testingExperiencethiscourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testingExperiencethiscourseCompletedHandler(this, new testingExperiencethiscourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperiencethiscourseUpdateOperationCompleted(object arg) {
-            if ((this.wi != null)) {
+            if ((this.testingExperiencethiscourseUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wi(this, new testingExperiencethiscourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testingExperiencethiscourseUpdateCompletedHandler(this, new testingExperiencethiscourseUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceOperationCompleted(object arg) {
-            if ((this.wj != null)) {
+            if ((this.testingExperienceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wj(this, new testingExperienceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testingExperienceCompletedHandler(this, new testingExperienceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceUpdateOperationCompleted(object arg) {
-            if ((this.wk != null)) {
+            if ((this.testingExperienceUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wk(this, new testingExperienceUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testingExperienceUpdateCompletedHandler(this, new testingExperienceUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnTeyuekaoshiOperationCompleted(object arg) {
-            if ((this.wl != null)) {
+            if ((this.TeyuekaoshiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wl(this, new TeyuekaoshiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TeyuekaoshiCompletedHandler(this, new TeyuekaoshiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +293,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnTeyuekaoshiUpdateOperationCompleted(object arg) {
-            if ((this.wm != null)) {
+            if ((this.TeyuekaoshiUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wm(this, new TeyuekaoshiUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TeyuekaoshiUpdateCompletedHandler(this, new TeyuekaoshiUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceAllOperationCompleted(object arg) {
-            if ((this.wn != null)) {
+            if ((this.testingExperienceAllCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wn(this, new testingExperienceAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testingExperienceAllCompletedHandler(this, new testingExperienceAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceAllUpdateOperationCompleted(object arg) {
-            if ((this.wo != null)) {
+            if ((this.testingExperienceAllUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wo(this, new testingExperienceAllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testingExperienceAllUpdateCompletedHandler(this, new testingExperienceAllUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceIDOperationCompleted(object arg) {
-            if ((this.wp != null)) {
+            if ((this.testingExperienceIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wp(this, new testingExperienceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testingExperienceIDCompletedHandler(this, new testingExperienceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OntestingExperienceIDUpdateOperationCompleted(object arg) {
-            if ((this.wq != null)) {
+            if ((this.testingExperienceIDUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wq(this, new testingExperienceIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testingExperienceIDUpdateCompletedHandler(this, new testingExperienceIDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -438,9 +438,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scoreEditOperationCompleted(object arg) {
-            if ((this.wr != null)) {
+            if ((this.exam_scoreEditCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wr(this, new exam_scoreEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exam_scoreEditCompletedHandler(this, new exam_scoreEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,9 +469,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scoreEditUpdateOperationCompleted(object arg) {
-            if ((this.ws != null)) {
+            if ((this.exam_scoreEditUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ws(this, new exam_scoreEditUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exam_scoreEditUpdateCompletedHandler(this, new exam_scoreEditUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Onexam_scoreSearchOperationCompleted(object arg) {
-            if ((this.wt != null)) {
+            if ((this.exam_scoreSearchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wt(this, new exam_scoreSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exam_scoreSearchCompletedHandler(this, new exam_scoreSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -533,9 +533,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnTeachingPlanOperationCompleted(object arg) {
-            if ((this.wu != null)) {
+            if ((this.TeachingPlanCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wu(this, new TeachingPlanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TeachingPlanCompletedHandler(this, new TeachingPlanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnOrderUserServiceOperationCompleted(object arg) {
-            if ((this.wv != null)) {
+            if ((this.OrderUserServiceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wv(this, new OrderUserServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OrderUserServiceCompletedHandler(this, new OrderUserServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,32 +1,5 @@
 namespace MelneTia.WebReference {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private examDatabase_materialsTypeCompletedEventHandler vm;
-        private examDatabase_ITypesCompletedEventHandler vn;
-        private examDatabase_ITypethisCompletedEventHandler vo;
-        private examDatabase_types4stuCompletedEventHandler vp;
-        private examDatabase_materialNameCompletedEventHandler vq;
-        private examDatabase_checkmaterialNameCompletedEventHandler vr;
-        private examDatabaseICCertSearchCompletedEventHandler vs;
-        private examDatabaseSearchTOP50CompletedEventHandler vt;
-        private examDatabase_searchAnyCompletedEventHandler vu;
-        private examDatabase_searchAllCompletedEventHandler vv;
-        private examDatabase_searchAny4stuCompletedEventHandler vw;
-        private examDatabase_DeleteNullCompletedEventHandler vx;
-        private examDatabase_DeleteNullUpdateCompletedEventHandler vy;
-        private examDatabase_IDCompletedEventHandler vz;
-        private TeyuekaoshiUpdateCompletedEventHandler wm;
-        private examDatabase_IDUpdateCompletedEventHandler wa;
-        private examDatabase_allrecordsCompletedEventHandler wb;
-        private examDatabase_allrecordsUpdateCompletedEventHandler wc;
-        private exam_scoreCompletedEventHandler wd;
-        private exam_scorepaperGuidCompletedEventHandler we;
-        private myTestScoreCompletedEventHandler wf;
-        private myTestScoreUpdateCompletedEventHandler wg;
-        private testingExperiencethiscourseCompletedEventHandler wh;
-        private testingExperiencethiscourseUpdateCompletedEventHandler wi;
-        private testingExperienceCompletedEventHandler wj;
-        private testingExperienceUpdateCompletedEventHandler wk;
-        private TeyuekaoshiCompletedEventHandler wl;
         
         /// <summary>
         /// Every event here keeps its subscribers through explicit add and remove accessors, one
@@ -34,8 +7,8 @@ namespace MelneTia.WebReference {
         /// differ, a removed handler stays attached and keeps being called on later completions.
         /// </summary>
         public event examDatabase_materialsTypeCompletedEventHandler examDatabase_materialsTypeCompleted {
-            add { vm += value; }
-            remove { vm -= value; }
+            add { examDatabase_materialsTypeCompletedHandler += value; }
+            remove { examDatabase_materialsTypeCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -44,53 +17,53 @@ namespace MelneTia.WebReference {
         /// as well.
         /// </summary>
         public event examDatabase_ITypesCompletedEventHandler examDatabase_ITypesCompleted {
-            add { vn += value; }
-            remove { vn -= value; }
+            add { examDatabase_ITypesCompletedHandler += value; }
+            remove { examDatabase_ITypesCompletedHandler -= value; }
         }
         
         public event examDatabase_ITypethisCompletedEventHandler examDatabase_ITypethisCompleted {
-            add { vo += value; }
-            remove { vo -= value; }
+            add { examDatabase_ITypethisCompletedHandler += value; }
+            remove { examDatabase_ITypethisCompletedHandler -= value; }
         }
         
         public event examDatabase_types4stuCompletedEventHandler examDatabase_types4stuCompleted {
-            add { vp += value; }
-            remove { vp -= value; }
+            add { examDatabase_types4stuCompletedHandler += value; }
+            remove { examDatabase_types4stuCompletedHandler -= value; }
         }
         
         public event examDatabase_materialNameCompletedEventHandler examDatabase_materialNameCompleted {
-            add { vq += value; }
-            remove { vq -= value; }
+            add { examDatabase_materialNameCompletedHandler += value; }
+            remove { examDatabase_materialNameCompletedHandler -= value; }
         }
         
         public event examDatabase_checkmaterialNameCompletedEventHandler examDatabase_checkmaterialNameCompleted {
-            add { vr += value; }
-            remove { vr -= value; }
+            add { examDatabase_checkmaterialNameCompletedHandler += value; }
+            remove { examDatabase_checkmaterialNameCompletedHandler -= value; }
         }
         
         public event examDatabaseICCertSearchCompletedEventHandler examDatabaseICCertSearchCompleted {
-            add { vs += value; }
-            remove { vs -= value; }
+            add { examDatabaseICCertSearchCompletedHandler += value; }
+            remove { examDatabaseICCertSearchCompletedHandler -= value; }
         }
         
         public event examDatabaseSearchTOP50CompletedEventHandler examDatabaseSearchTOP50Completed {
-            add { vt += value; }
-            remove { vt -= value; }
+            add { examDatabaseSearchTOP50CompletedHandler += value; }
+            remove { examDatabaseSearchTOP50CompletedHandler -= value; }
         }
         
         public event examDatabase_searchAnyCompletedEventHandler examDatabase_searchAnyCompleted {
-            add { vu += value; }
-            remove { vu -= value; }
+            add { examDatabase_searchAnyCompletedHandler += value; }
+            remove { examDatabase_searchAnyCompletedHandler -= value; }
         }
         
         public event examDatabase_searchAllCompletedEventHandler examDatabase_searchAllCompleted {
-            add { vv += value; }
-            remove { vv -= value; }
+            add { examDatabase_searchAllCompletedHandler += value; }
+            remove { examDatabase_searchAllCompletedHandler -= value; }
         }
         
         public event examDatabase_searchAny4stuCompletedEventHandler examDatabase_searchAny4stuCompleted {
-            add { vw += value; }
-            remove { vw -= value; }
+            add { examDatabase_searchAny4stuCompletedHandler += value; }
+            remove { examDatabase_searchAny4stuCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -98,85 +71,85 @@ namespace MelneTia.WebReference {
         /// a handler on one is never called for the other.
         /// </summary>
         public event examDatabase_DeleteNullCompletedEventHandler examDatabase_DeleteNullCompleted {
-            add { vx += value; }
-            remove { vx -= value; }
+            add { examDatabase_DeleteNullCompletedHandler += value; }
+            remove { examDatabase_DeleteNullCompletedHandler -= value; }
         }
         
         public event examDatabase_DeleteNullUpdateCompletedEventHandler examDatabase_DeleteNullUpdateCompleted {
-            add { vy += value; }
-            remove { vy -= value; }
+            add { examDatabase_DeleteNullUpdateCompletedHandler += value; }
+            remove { examDatabase_DeleteNullUpdateCompletedHandler -= value; }
         }
         
         public event examDatabase_IDCompletedEventHandler examDatabase_IDCompleted {
-            add { vz += value; }
-            remove { vz -= value; }
+            add { examDatabase_IDCompletedHandler += value; }
+            remove { examDatabase_IDCompletedHandler -= value; }
         }
         
         public event examDatabase_IDUpdateCompletedEventHandler examDatabase_IDUpdateCompleted {
-            // The members run in sequence from vm to wm, with wa following vz here. A new event
-            // needs a member not used by any event in this sequence.
-            add { wa += value; }
-            remove { wa -= value; }
+            // Each event here has its own member. A new event
+            // needs a member not used by any other event.
+            add { examDatabase_IDUpdateCompletedHandler += value; }
+            remove { examDatabase_IDUpdateCompletedHandler -= value; }
         }
         
         public event examDatabase_allrecordsCompletedEventHandler examDatabase_allrecordsCompleted {
-            add { wb += value; }
-            remove { wb -= value; }
+            add { examDatabase_allrecordsCompletedHandler += value; }
+            remove { examDatabase_allrecordsCompletedHandler -= value; }
         }
         
         public event examDatabase_allrecordsUpdateCompletedEventHandler examDatabase_allrecordsUpdateCompleted {
-            add { wc += value; }
-            remove { wc -= value; }
+            add { examDatabase_allrecordsUpdateCompletedHandler += value; }
+            remove { examDatabase_allrecordsUpdateCompletedHandler -= value; }
         }
         
         public event exam_scoreCompletedEventHandler exam_scoreCompleted {
-            add { wd += value; }
-            remove { wd -= value; }
+            add { exam_scoreCompletedHandler += value; }
+            remove { exam_scoreCompletedHandler -= value; }
         }
         
         public event exam_scorepaperGuidCompletedEventHandler exam_scorepaperGuidCompleted {
-            add { we += value; }
-            remove { we -= value; }
+            add { exam_scorepaperGuidCompletedHandler += value; }
+            remove { exam_scorepaperGuidCompletedHandler -= value; }
         }
         
         public event myTestScoreCompletedEventHandler myTestScoreCompleted {
-            add { wf += value; }
-            remove { wf -= value; }
+            add { myTestScoreCompletedHandler += value; }
+            remove { myTestScoreCompletedHandler -= value; }
         }
         
         public event myTestScoreUpdateCompletedEventHandler myTestScoreUpdateCompleted {
-            add { wg += value; }
-            remove { wg -= value; }
+            add { myTestScoreUpdateCompletedHandler += value; }
+            remove { myTestScoreUpdateCompletedHandler -= value; }
         }
         
         public event testingExperiencethiscourseCompletedEventHandler testingExperiencethiscourseCompleted {
-            add { wh += value; }
-            remove { wh -= value; }
+            add { testingExperiencethiscourseCompletedHandler += value; }
+            remove { testingExperiencethiscourseCompletedHandler -= value; }
         }
         
         public event testingExperiencethiscourseUpdateCompletedEventHandler testingExperiencethiscourseUpdateCompleted {
-            add { wi += value; }
-            remove { wi -= value; }
+            add { testingExperiencethiscourseUpdateCompletedHandler += value; }
+            remove { testingExperiencethiscourseUpdateCompletedHandler -= value; }
         }
         
         public event testingExperienceCompletedEventHandler testingExperienceCompleted {
-            add { wj += value; }
-            remove { wj -= value; }
+            add { testingExperienceCompletedHandler += value; }
+            remove { testingExperienceCompletedHandler -= value; }
         }
         
         public event testingExperienceUpdateCompletedEventHandler testingExperienceUpdateCompleted {
-            add { wk += value; }
-            remove { wk -= value; }
+            add { testingExperienceUpdateCompletedHandler += value; }
+            remove { testingExperienceUpdateCompletedHandler -= value; }
         }
         
         public event TeyuekaoshiCompletedEventHandler TeyuekaoshiCompleted {
-            add { wl += value; }
-            remove { wl -= value; }
+            add { TeyuekaoshiCompletedHandler += value; }
+            remove { TeyuekaoshiCompletedHandler -= value; }
         }
         
         public event TeyuekaoshiUpdateCompletedEventHandler TeyuekaoshiUpdateCompleted {
-            add { wm += value; }
-            remove { wm -= value; }
+            add { TeyuekaoshiUpdateCompletedHandler += value; }
+            remove { TeyuekaoshiUpdateCompletedHandler -= value; }
         }
     }
 }

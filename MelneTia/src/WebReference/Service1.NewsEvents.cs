@@ -5,33 +5,8 @@ namespace MelneTia.WebReference {
 	
 	
 	public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private newsCompletedEventHandler bq;
-        private newsCheckCompletedEventHandler br;
-        private centerPhotosCompletedEventHandler bs;
-        private centersAllPhotosCompletedEventHandler bt;
-        private centersAllPhotosUpdateCompletedEventHandler bu;
-        private UploadFile1CompletedEventHandler bv;
-        private deleteInvalidCompletedEventHandler bw;
-        private deleteInvalidUpdateCompletedEventHandler bx;
-        private fcaeanewsAllCompletedEventHandler bz;
-        private fcaeanewsAddCompletedEventHandler ca;
-        private fcaeanewsAddUpdateCompletedEventHandler cb;
-        private fcaeanewsByTypeTOPXCompletedEventHandler cc;
-        private fcaeanewsByTypeCompletedEventHandler cd;
-        private fcaeanewsByTypeUpdateCompletedEventHandler ce;
-        private fcaeanewsByTopmostCompletedEventHandler cf;
-        private fcaeanewsIDCompletedEventHandler cg;
-        private fcaeanewsIDIDUpdateCompletedEventHandler ch;
-        private fcaeanewsSearchCompletedEventHandler ci;
         private fcaeaTypesCompletedEventHandler cj;
         private fcaeaTypesByIDCompletedEventHandler ck;
-        private fcaeanewsGuidCompletedEventHandler cl;
-        private fcaeanewsGuidUpdateCompletedEventHandler cm;
-        private ICAVCenter_classNameCompletedEventHandler cn;
-        private ICAVCenter_AVMngCompletedEventHandler co;
-        private ICAVCenter_RootCompletedEventHandler cp;
-        private ICAVCenter_1stClassCompletedEventHandler cq;
-        private ICAVCenter_2ndClassCompletedEventHandler cr;
 		
 		/// <summary>
 		/// Each event below keeps its handlers through explicit add and remove accessors, so every
@@ -42,95 +17,95 @@ namespace MelneTia.WebReference {
 		public event newsCompletedEventHandler newsCompleted {
 			// Adding the same handler twice puts it in the invocation list twice, and it then runs
 			// twice for each completed call.
-			add { bq += value; }
+			add { newsCompletedHandler += value; }
 			// Removing drops only the last matching occurrence. Removing a handler that was never
 			// added leaves the list unchanged and throws nothing.
-			remove { bq -= value; }
+			remove { newsCompletedHandler -= value; }
 		}
 		
 		public event newsCheckCompletedEventHandler newsCheckCompleted {
-			add { br += value; }
-			remove { br -= value; }
+			add { newsCheckCompletedHandler += value; }
+			remove { newsCheckCompletedHandler -= value; }
 		}
 		
 		public event centerPhotosCompletedEventHandler centerPhotosCompleted {
-			add { bs += value; }
-			remove { bs -= value; }
+			add { centerPhotosCompletedHandler += value; }
+			remove { centerPhotosCompletedHandler -= value; }
 		}
 		
 		public event centersAllPhotosCompletedEventHandler centersAllPhotosCompleted {
-			add { bt += value; }
-			remove { bt -= value; }
+			add { centersAllPhotosCompletedHandler += value; }
+			remove { centersAllPhotosCompletedHandler -= value; }
 		}
 		
 		public event centersAllPhotosUpdateCompletedEventHandler centersAllPhotosUpdateCompleted {
-			add { bu += value; }
-			remove { bu -= value; }
+			add { centersAllPhotosUpdateCompletedHandler += value; }
+			remove { centersAllPhotosUpdateCompletedHandler -= value; }
 		}
 		
 		public event UploadFile1CompletedEventHandler UploadFile1Completed {
-			add { bv += value; }
-			remove { bv -= value; }
+			add { UploadFile1CompletedHandler += value; }
+			remove { UploadFile1CompletedHandler -= value; }
 		}
 		
 		public event deleteInvalidCompletedEventHandler deleteInvalidCompleted {
-			add { bw += value; }
-			remove { bw -= value; }
+			add { deleteInvalidCompletedHandler += value; }
+			remove { deleteInvalidCompletedHandler -= value; }
 		}
 		
 		public event deleteInvalidUpdateCompletedEventHandler deleteInvalidUpdateCompleted {
-			add { bx += value; }
-			remove { bx -= value; }
+			add { deleteInvalidUpdateCompletedHandler += value; }
+			remove { deleteInvalidUpdateCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsAllCompletedEventHandler fcaeanewsAllCompleted {
-			add { bz += value; }
-			remove { bz -= value; }
+			add { fcaeanewsAllCompletedHandler += value; }
+			remove { fcaeanewsAllCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsAddCompletedEventHandler fcaeanewsAddCompleted {
-			add { ca += value; }
-			remove { ca -= value; }
+			add { fcaeanewsAddCompletedHandler += value; }
+			remove { fcaeanewsAddCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsAddUpdateCompletedEventHandler fcaeanewsAddUpdateCompleted {
-			add { cb += value; }
-			remove { cb -= value; }
+			add { fcaeanewsAddUpdateCompletedHandler += value; }
+			remove { fcaeanewsAddUpdateCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsByTypeTOPXCompletedEventHandler fcaeanewsByTypeTOPXCompleted {
-			add { cc += value; }
-			remove { cc -= value; }
+			add { fcaeanewsByTypeTOPXCompletedHandler += value; }
+			remove { fcaeanewsByTypeTOPXCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsByTypeCompletedEventHandler fcaeanewsByTypeCompleted {
-			add { cd += value; }
-			remove { cd -= value; }
+			add { fcaeanewsByTypeCompletedHandler += value; }
+			remove { fcaeanewsByTypeCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsByTypeUpdateCompletedEventHandler fcaeanewsByTypeUpdateCompleted {
-			add { ce += value; }
-			remove { ce -= value; }
+			add { fcaeanewsByTypeUpdateCompletedHandler += value; }
+			remove { fcaeanewsByTypeUpdateCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsByTopmostCompletedEventHandler fcaeanewsByTopmostCompleted {
-			add { cf += value; }
-			remove { cf -= value; }
+			add { fcaeanewsByTopmostCompletedHandler += value; }
+			remove { fcaeanewsByTopmostCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsIDCompletedEventHandler fcaeanewsIDCompleted {
-			add { cg += value; }
-			remove { cg -= value; }
+			add { fcaeanewsIDCompletedHandler += value; }
+			remove { fcaeanewsIDCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsIDIDUpdateCompletedEventHandler fcaeanewsIDIDUpdateCompleted {
-			add { ch += value; }
-			remove { ch -= value; }
+			add { fcaeanewsIDIDUpdateCompletedHandler += value; }
+			remove { fcaeanewsIDIDUpdateCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsSearchCompletedEventHandler fcaeanewsSearchCompleted {
-			add { ci += value; }
-			remove { ci -= value; }
+			add { fcaeanewsSearchCompletedHandler += value; }
+			remove { fcaeanewsSearchCompletedHandler -= value; }
 		}
 		
 		public event fcaeaTypesCompletedEventHandler fcaeaTypesCompleted {
@@ -144,38 +119,38 @@ namespace MelneTia.WebReference {
 		}
 		
 		public event fcaeanewsGuidCompletedEventHandler fcaeanewsGuidCompleted {
-			add { cl += value; }
-			remove { cl -= value; }
+			add { fcaeanewsGuidCompletedHandler += value; }
+			remove { fcaeanewsGuidCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsGuidUpdateCompletedEventHandler fcaeanewsGuidUpdateCompleted {
-			add { cm += value; }
-			remove { cm -= value; }
+			add { fcaeanewsGuidUpdateCompletedHandler += value; }
+			remove { fcaeanewsGuidUpdateCompletedHandler -= value; }
 		}
 		
 		public event ICAVCenter_classNameCompletedEventHandler ICAVCenter_classNameCompleted {
-			add { cn += value; }
-			remove { cn -= value; }
+			add { ICAVCenter_classNameCompletedHandler += value; }
+			remove { ICAVCenter_classNameCompletedHandler -= value; }
 		}
 		
 		public event ICAVCenter_AVMngCompletedEventHandler ICAVCenter_AVMngCompleted {
-			add { co += value; }
-			remove { co -= value; }
+			add { ICAVCenter_AVMngCompletedHandler += value; }
+			remove { ICAVCenter_AVMngCompletedHandler -= value; }
 		}
 		
 		public event ICAVCenter_RootCompletedEventHandler ICAVCenter_RootCompleted {
-			add { cp += value; }
-			remove { cp -= value; }
+			add { ICAVCenter_RootCompletedHandler += value; }
+			remove { ICAVCenter_RootCompletedHandler -= value; }
 		}
 		
 		public event ICAVCenter_1stClassCompletedEventHandler ICAVCenter_1stClassCompleted {
-			add { cq += value; }
-			remove { cq -= value; }
+			add { ICAVCenter_1stClassCompletedHandler += value; }
+			remove { ICAVCenter_1stClassCompletedHandler -= value; }
 		}
 		
 		public event ICAVCenter_2ndClassCompletedEventHandler ICAVCenter_2ndClassCompleted {
-			add { cr += value; }
-			remove { cr -= value; }
+			add { ICAVCenter_2ndClassCompletedHandler += value; }
+			remove { ICAVCenter_2ndClassCompletedHandler -= value; }
 		}
 	}
 }

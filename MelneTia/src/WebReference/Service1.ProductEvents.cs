@@ -6,173 +6,145 @@ namespace MelneTia.WebReference {
     using System.Xml.Serialization;
 
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private testingExperienceAllCompletedEventHandler wn;
-        private testingExperienceAllUpdateCompletedEventHandler wo;
-        private testingExperienceIDCompletedEventHandler wp;
-        private testingExperienceIDUpdateCompletedEventHandler wq;
-        private exam_scoreEditCompletedEventHandler wr;
-        private exam_scoreEditUpdateCompletedEventHandler ws;
-        private exam_scoreSearchCompletedEventHandler wt;
-        private TeachingPlanCompletedEventHandler wu;
-        private OrderUserServiceCompletedEventHandler wv;
-        private OrderUserServiceUpdateCompletedEventHandler ww;
-        private OrderExecusionGuidCompletedEventHandler wx;
-        private OrderExecusionGuidUpdateCompletedEventHandler wy;
-        private ProductAllCompletedEventHandler wz;
-        private ProductAdditionIDCompletedEventHandler xa;
-        private ProductAdditionIDUpdateCompletedEventHandler xb;
-        private ProductSortIDCompletedEventHandler xc;
-        private ProductSortNameCompletedEventHandler xd;
-        private ProductSortCompletedEventHandler xe;
-        private ProductAdditionCompletedEventHandler xf;
-        private ProductAdditionUpdateCompletedEventHandler xg;
-        private courseList4AgentCompletedEventHandler xh;
-        private courseList4AgentUpdateCompletedEventHandler xi;
-        private Product4TeacherIDCompletedEventHandler xj;
-        private Product4TeacherIDUpdateCompletedEventHandler xk;
-        private Product1SortIDCompletedEventHandler xl;
-        private Product1SortIDUpdateCompletedEventHandler xm;
-        private teacherStudentsCompletedEventHandler xn;
-        private checkIncomeCompletedEventHandler xo;
         
         public event testingExperienceAllCompletedEventHandler testingExperienceAllCompleted {
-            add { this.wn += value; }
-            remove { this.wn -= value; }
+            add { this.testingExperienceAllCompletedHandler += value; }
+            remove { this.testingExperienceAllCompletedHandler -= value; }
         }
         
         public event testingExperienceAllUpdateCompletedEventHandler testingExperienceAllUpdateCompleted {
-            add { this.wo += value; }
-            remove { this.wo -= value; }
+            add { this.testingExperienceAllUpdateCompletedHandler += value; }
+            remove { this.testingExperienceAllUpdateCompletedHandler -= value; }
         }
         
         public event testingExperienceIDCompletedEventHandler testingExperienceIDCompleted {
-            add { this.wp += value; }
-            remove { this.wp -= value; }
+            add { this.testingExperienceIDCompletedHandler += value; }
+            remove { this.testingExperienceIDCompletedHandler -= value; }
         }
         
         public event testingExperienceIDUpdateCompletedEventHandler testingExperienceIDUpdateCompleted {
-            add { this.wq += value; }
-            remove { this.wq -= value; }
+            add { this.testingExperienceIDUpdateCompletedHandler += value; }
+            remove { this.testingExperienceIDUpdateCompletedHandler -= value; }
         }
         
         public event exam_scoreEditCompletedEventHandler exam_scoreEditCompleted {
-            add { this.wr += value; }
-            remove { this.wr -= value; }
+            add { this.exam_scoreEditCompletedHandler += value; }
+            remove { this.exam_scoreEditCompletedHandler -= value; }
         }
         
         public event exam_scoreEditUpdateCompletedEventHandler exam_scoreEditUpdateCompleted {
-            add { this.ws += value; }
-            remove { this.ws -= value; }
+            add { this.exam_scoreEditUpdateCompletedHandler += value; }
+            remove { this.exam_scoreEditUpdateCompletedHandler -= value; }
         }
         
         public event exam_scoreSearchCompletedEventHandler exam_scoreSearchCompleted {
-            add { this.wt += value; }
-            remove { this.wt -= value; }
+            add { this.exam_scoreSearchCompletedHandler += value; }
+            remove { this.exam_scoreSearchCompletedHandler -= value; }
         }
         
         public event TeachingPlanCompletedEventHandler TeachingPlanCompleted {
-            add { this.wu += value; }
-            remove { this.wu -= value; }
+            add { this.TeachingPlanCompletedHandler += value; }
+            remove { this.TeachingPlanCompletedHandler -= value; }
         }
         
         public event OrderUserServiceCompletedEventHandler OrderUserServiceCompleted {
-            add { this.wv += value; }
-            remove { this.wv -= value; }
+            add { this.OrderUserServiceCompletedHandler += value; }
+            remove { this.OrderUserServiceCompletedHandler -= value; }
         }
         
         public event OrderUserServiceUpdateCompletedEventHandler OrderUserServiceUpdateCompleted {
-            add { this.ww += value; }
-            remove { this.ww -= value; }
+            add { this.OrderUserServiceUpdateCompletedHandler += value; }
+            remove { this.OrderUserServiceUpdateCompletedHandler -= value; }
         }
         
         public event OrderExecusionGuidCompletedEventHandler OrderExecusionGuidCompleted {
-            add { this.wx += value; }
-            remove { this.wx -= value; }
+            add { this.OrderExecusionGuidCompletedHandler += value; }
+            remove { this.OrderExecusionGuidCompletedHandler -= value; }
         }
         
         public event OrderExecusionGuidUpdateCompletedEventHandler OrderExecusionGuidUpdateCompleted {
-            add { this.wy += value; }
-            remove { this.wy -= value; }
+            add { this.OrderExecusionGuidUpdateCompletedHandler += value; }
+            remove { this.OrderExecusionGuidUpdateCompletedHandler -= value; }
         }
         
         public event ProductAllCompletedEventHandler ProductAllCompleted {
-            add { this.wz += value; }
-            remove { this.wz -= value; }
+            add { this.ProductAllCompletedHandler += value; }
+            remove { this.ProductAllCompletedHandler -= value; }
         }
         
         public event ProductAdditionIDCompletedEventHandler ProductAdditionIDCompleted {
-            add { this.xa += value; }
-            remove { this.xa -= value; }
+            add { this.ProductAdditionIDCompletedHandler += value; }
+            remove { this.ProductAdditionIDCompletedHandler -= value; }
         }
         
         public event ProductAdditionIDUpdateCompletedEventHandler ProductAdditionIDUpdateCompleted {
-            add { this.xb += value; }
-            remove { this.xb -= value; }
+            add { this.ProductAdditionIDUpdateCompletedHandler += value; }
+            remove { this.ProductAdditionIDUpdateCompletedHandler -= value; }
         }
         
         public event ProductSortIDCompletedEventHandler ProductSortIDCompleted {
-            add { this.xc += value; }
-            remove { this.xc -= value; }
+            add { this.ProductSortIDCompletedHandler += value; }
+            remove { this.ProductSortIDCompletedHandler -= value; }
         }
         
         public event ProductSortNameCompletedEventHandler ProductSortNameCompleted {
-            add { this.xd += value; }
-            remove { this.xd -= value; }
+            add { this.ProductSortNameCompletedHandler += value; }
+            remove { this.ProductSortNameCompletedHandler -= value; }
         }
         
         public event ProductSortCompletedEventHandler ProductSortCompleted {
-            add { this.xe += value; }
-            remove { this.xe -= value; }
+            add { this.ProductSortCompletedHandler += value; }
+            remove { this.ProductSortCompletedHandler -= value; }
         }
         
         public event ProductAdditionCompletedEventHandler ProductAdditionCompleted {
-            add { this.xf += value; }
-            remove { this.xf -= value; }
+            add { this.ProductAdditionCompletedHandler += value; }
+            remove { this.ProductAdditionCompletedHandler -= value; }
         }
         
         public event ProductAdditionUpdateCompletedEventHandler ProductAdditionUpdateCompleted {
-            add { this.xg += value; }
-            remove { this.xg -= value; }
+            add { this.ProductAdditionUpdateCompletedHandler += value; }
+            remove { this.ProductAdditionUpdateCompletedHandler -= value; }
         }
         
         public event courseList4AgentCompletedEventHandler courseList4AgentCompleted {
-            add { this.xh += value; }
-            remove { this.xh -= value; }
+            add { this.courseList4AgentCompletedHandler += value; }
+            remove { this.courseList4AgentCompletedHandler -= value; }
         }
         
         public event courseList4AgentUpdateCompletedEventHandler courseList4AgentUpdateCompleted {
-            add { this.xi += value; }
-            remove { this.xi -= value; }
+            add { this.courseList4AgentUpdateCompletedHandler += value; }
+            remove { this.courseList4AgentUpdateCompletedHandler -= value; }
         }
         
         public event Product4TeacherIDCompletedEventHandler Product4TeacherIDCompleted {
-            add { this.xj += value; }
-            remove { this.xj -= value; }
+            add { this.Product4TeacherIDCompletedHandler += value; }
+            remove { this.Product4TeacherIDCompletedHandler -= value; }
         }
         
         public event Product4TeacherIDUpdateCompletedEventHandler Product4TeacherIDUpdateCompleted {
-            add { this.xk += value; }
-            remove { this.xk -= value; }
+            add { this.Product4TeacherIDUpdateCompletedHandler += value; }
+            remove { this.Product4TeacherIDUpdateCompletedHandler -= value; }
         }
         
         public event Product1SortIDCompletedEventHandler Product1SortIDCompleted {
-            add { this.xl += value; }
-            remove { this.xl -= value; }
+            add { this.Product1SortIDCompletedHandler += value; }
+            remove { this.Product1SortIDCompletedHandler -= value; }
         }
         
         public event Product1SortIDUpdateCompletedEventHandler Product1SortIDUpdateCompleted {
-            add { this.xm += value; }
-            remove { this.xm -= value; }
+            add { this.Product1SortIDUpdateCompletedHandler += value; }
+            remove { this.Product1SortIDUpdateCompletedHandler -= value; }
         }
         
         public event teacherStudentsCompletedEventHandler teacherStudentsCompleted {
-            add { this.xn += value; }
-            remove { this.xn -= value; }
+            add { this.teacherStudentsCompletedHandler += value; }
+            remove { this.teacherStudentsCompletedHandler -= value; }
         }
         
         public event checkIncomeCompletedEventHandler checkIncomeCompleted {
-            add { this.xo += value; }
-            remove { this.xo -= value; }
+            add { this.checkIncomeCompletedHandler += value; }
+            remove { this.checkIncomeCompletedHandler -= value; }
         }
     }
 }

@@ -1,129 +1,104 @@
 namespace MelneTia.WebReference {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private picCourses_AddNewUpdateCompletedEventHandler pi;
-        private picCourses_IDCompletedEventHandler pj;
-        private picCourses_IDUpdateCompletedEventHandler pk;
-        private realtimeClassInfo_allCompletedEventHandler pl;
-        private realtimeClassInfoTop20CompletedEventHandler pm;
-        private realtimeClassInfoTop50CompletedEventHandler pn;
-        private realtimeClassInfo_allUpdateCompletedEventHandler po;
-        private realtimeClassInfoCourseNamesCompletedEventHandler pp;
-        private realtimeClassInfo_AddNewCompletedEventHandler pq;
-        private realtimeClassInfo_AddNewUpdateCompletedEventHandler pr;
-        private RTClassTypeAllCompletedEventHandler ps;
-        private RTClassTypeAddCompletedEventHandler pt;
-        private RTClassTypeAddUpdateCompletedEventHandler pu;
-        private realtimeClassInfo_thisCourseCompletedEventHandler pv;
-        private realtimeClassInfo_thisCourseUpdaeCompletedEventHandler pw;
-        private realtimeClassInfo_OutdatedCompletedEventHandler px;
-        private realtimeClassInfo_DelOutdatedCompletedEventHandler py;
-        private RTClassType_IDCompletedEventHandler pz;
-        private RTClassType_IDUpdatedCompletedEventHandler qa;
-        private realtimeClassInfo_IDCompletedEventHandler qb;
-        private realtimeClassInfo_IDUpdatedCompletedEventHandler qc;
-        private RTClassInfo_coursenameCompletedEventHandler qd;
-        private TeachingPlan_EditCompletedEventHandler qe;
-        private examDatabase_unpublishedCompletedEventHandler qf;
-        private examDatabase_typingAssistantCompletedEventHandler qg;
         public event picCourses_AddNewUpdateCompletedEventHandler picCourses_AddNewUpdateCompleted {
-            add { AddCompletedHandler(ref pi, value); }
-            remove { RemoveCompletedHandler(ref pi, value); }
+            add { AddCompletedHandler(ref picCourses_AddNewUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref picCourses_AddNewUpdateCompletedHandler, value); }
         }
         public event picCourses_IDCompletedEventHandler picCourses_IDCompleted {
-            add { AddCompletedHandler(ref pj, value); }
-            remove { RemoveCompletedHandler(ref pj, value); }
+            add { AddCompletedHandler(ref picCourses_IDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref picCourses_IDCompletedHandler, value); }
         }
         public event picCourses_IDUpdateCompletedEventHandler picCourses_IDUpdateCompleted {
-            add { AddCompletedHandler(ref pk, value); }
-            remove { RemoveCompletedHandler(ref pk, value); }
+            add { AddCompletedHandler(ref picCourses_IDUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref picCourses_IDUpdateCompletedHandler, value); }
         }
         public event realtimeClassInfo_allCompletedEventHandler realtimeClassInfo_allCompleted {
-            add { AddCompletedHandler(ref pl, value); }
-            remove { RemoveCompletedHandler(ref pl, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_allCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_allCompletedHandler, value); }
         }
         public event realtimeClassInfoTop20CompletedEventHandler realtimeClassInfoTop20Completed {
-            add { AddCompletedHandler(ref pm, value); }
-            remove { RemoveCompletedHandler(ref pm, value); }
+            add { AddCompletedHandler(ref realtimeClassInfoTop20CompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfoTop20CompletedHandler, value); }
         }
         public event realtimeClassInfoTop50CompletedEventHandler realtimeClassInfoTop50Completed {
-            add { AddCompletedHandler(ref pn, value); }
-            remove { RemoveCompletedHandler(ref pn, value); }
+            add { AddCompletedHandler(ref realtimeClassInfoTop50CompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfoTop50CompletedHandler, value); }
         }
         public event realtimeClassInfo_allUpdateCompletedEventHandler realtimeClassInfo_allUpdateCompleted {
-            add { AddCompletedHandler(ref po, value); }
-            remove { RemoveCompletedHandler(ref po, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_allUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_allUpdateCompletedHandler, value); }
         }
         public event realtimeClassInfoCourseNamesCompletedEventHandler realtimeClassInfoCourseNamesCompleted {
-            add { AddCompletedHandler(ref pp, value); }
-            remove { RemoveCompletedHandler(ref pp, value); }
+            add { AddCompletedHandler(ref realtimeClassInfoCourseNamesCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfoCourseNamesCompletedHandler, value); }
         }
         public event realtimeClassInfo_AddNewCompletedEventHandler realtimeClassInfo_AddNewCompleted {
-            add { AddCompletedHandler(ref pq, value); }
-            remove { RemoveCompletedHandler(ref pq, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_AddNewCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_AddNewCompletedHandler, value); }
         }
         public event realtimeClassInfo_AddNewUpdateCompletedEventHandler realtimeClassInfo_AddNewUpdateCompleted {
-            add { AddCompletedHandler(ref pr, value); }
-            remove { RemoveCompletedHandler(ref pr, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_AddNewUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_AddNewUpdateCompletedHandler, value); }
         }
         public event RTClassTypeAllCompletedEventHandler RTClassTypeAllCompleted {
-            add { AddCompletedHandler(ref ps, value); }
-            remove { RemoveCompletedHandler(ref ps, value); }
+            add { AddCompletedHandler(ref RTClassTypeAllCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref RTClassTypeAllCompletedHandler, value); }
         }
         public event RTClassTypeAddCompletedEventHandler RTClassTypeAddCompleted {
-            add { AddCompletedHandler(ref pt, value); }
-            remove { RemoveCompletedHandler(ref pt, value); }
+            add { AddCompletedHandler(ref RTClassTypeAddCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref RTClassTypeAddCompletedHandler, value); }
         }
         public event RTClassTypeAddUpdateCompletedEventHandler RTClassTypeAddUpdateCompleted {
-            add { AddCompletedHandler(ref pu, value); }
-            remove { RemoveCompletedHandler(ref pu, value); }
+            add { AddCompletedHandler(ref RTClassTypeAddUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref RTClassTypeAddUpdateCompletedHandler, value); }
         }
         public event realtimeClassInfo_thisCourseCompletedEventHandler realtimeClassInfo_thisCourseCompleted {
-            add { AddCompletedHandler(ref pv, value); }
-            remove { RemoveCompletedHandler(ref pv, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_thisCourseCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_thisCourseCompletedHandler, value); }
         }
         public event realtimeClassInfo_thisCourseUpdaeCompletedEventHandler realtimeClassInfo_thisCourseUpdaeCompleted {
-            add { AddCompletedHandler(ref pw, value); }
-            remove { RemoveCompletedHandler(ref pw, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_thisCourseUpdaeCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_thisCourseUpdaeCompletedHandler, value); }
         }
         public event realtimeClassInfo_OutdatedCompletedEventHandler realtimeClassInfo_OutdatedCompleted {
-            add { AddCompletedHandler(ref px, value); }
-            remove { RemoveCompletedHandler(ref px, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_OutdatedCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_OutdatedCompletedHandler, value); }
         }
         public event realtimeClassInfo_DelOutdatedCompletedEventHandler realtimeClassInfo_DelOutdatedCompleted {
-            add { AddCompletedHandler(ref py, value); }
-            remove { RemoveCompletedHandler(ref py, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_DelOutdatedCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_DelOutdatedCompletedHandler, value); }
         }
         public event RTClassType_IDCompletedEventHandler RTClassType_IDCompleted {
-            add { AddCompletedHandler(ref pz, value); }
-            remove { RemoveCompletedHandler(ref pz, value); }
+            add { AddCompletedHandler(ref RTClassType_IDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref RTClassType_IDCompletedHandler, value); }
         }
         public event RTClassType_IDUpdatedCompletedEventHandler RTClassType_IDUpdatedCompleted {
-            add { AddCompletedHandler(ref qa, value); }
-            remove { RemoveCompletedHandler(ref qa, value); }
+            add { AddCompletedHandler(ref RTClassType_IDUpdatedCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref RTClassType_IDUpdatedCompletedHandler, value); }
         }
         public event realtimeClassInfo_IDCompletedEventHandler realtimeClassInfo_IDCompleted {
-            add { AddCompletedHandler(ref qb, value); }
-            remove { RemoveCompletedHandler(ref qb, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_IDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_IDCompletedHandler, value); }
         }
         public event realtimeClassInfo_IDUpdatedCompletedEventHandler realtimeClassInfo_IDUpdatedCompleted {
-            add { AddCompletedHandler(ref qc, value); }
-            remove { RemoveCompletedHandler(ref qc, value); }
+            add { AddCompletedHandler(ref realtimeClassInfo_IDUpdatedCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref realtimeClassInfo_IDUpdatedCompletedHandler, value); }
         }
         public event RTClassInfo_coursenameCompletedEventHandler RTClassInfo_coursenameCompleted {
-            add { AddCompletedHandler(ref qd, value); }
-            remove { RemoveCompletedHandler(ref qd, value); }
+            add { AddCompletedHandler(ref RTClassInfo_coursenameCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref RTClassInfo_coursenameCompletedHandler, value); }
         }
         public event TeachingPlan_EditCompletedEventHandler TeachingPlan_EditCompleted {
-            add { AddCompletedHandler(ref qe, value); }
-            remove { RemoveCompletedHandler(ref qe, value); }
+            add { AddCompletedHandler(ref TeachingPlan_EditCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref TeachingPlan_EditCompletedHandler, value); }
         }
         public event examDatabase_unpublishedCompletedEventHandler examDatabase_unpublishedCompleted {
-            add { AddCompletedHandler(ref qf, value); }
-            remove { RemoveCompletedHandler(ref qf, value); }
+            add { AddCompletedHandler(ref examDatabase_unpublishedCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref examDatabase_unpublishedCompletedHandler, value); }
         }
         public event examDatabase_typingAssistantCompletedEventHandler examDatabase_typingAssistantCompleted {
-            add { AddCompletedHandler(ref qg, value); }
-            remove { RemoveCompletedHandler(ref qg, value); }
+            add { AddCompletedHandler(ref examDatabase_typingAssistantCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref examDatabase_typingAssistantCompletedHandler, value); }
         }
     }
 }

@@ -5,34 +5,6 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private Skymap_AllCompletedEventHandler dx;
-        private Skymap_AllUpdateCompletedEventHandler dy;
-        private skymapData_IDCompletedEventHandler dz;
-        private skymapData_IDUpdateCompletedEventHandler ea;
-        private skymapData_AddnewCompletedEventHandler eb;
-        private skymapData_AddnewUpdateCompletedEventHandler ec;
-        private skymapData_searchCompletedEventHandler ed;
-        private skymapData_AllCompletedEventHandler ee;
-        private skymapData_AllUpdateCompletedEventHandler ef;
-        private taskmanagementAddnewCompletedEventHandler eg;
-        private taskmanagementAddnewUpdateCompletedEventHandler eh;
-        private emailBankAddnewCompletedEventHandler ei;
-        private emailBankAddnewUpdateCompletedEventHandler ej;
-        private emailBankAllCompletedEventHandler ek;
-        private emailBankIDCompletedEventHandler el;
-        private emailBankIDUpdateCompletedEventHandler em;
-        private emailBankqqCompletedEventHandler en;
-        private emailBankqqUpdateCompletedEventHandler eo;
-        private emailBankInputByCompletedEventHandler ep;
-        private emailBankInputByUpdateCompletedEventHandler eq;
-        private taskmanagementEditCompletedEventHandler er;
-        private taskmanagementEditUpdateCompletedEventHandler es;
-        private taskFatheridCompletedEventHandler et;
-        private taskFatheridUpdateCompletedEventHandler eu;
-        private task4directorCompletedEventHandler ev;
-        private task4directorUpdateCompletedEventHandler ew;
-        private taskmanagementAllCompletedEventHandler ex;
-        private taskmanagementTasksubjectsCompletedEventHandler ey;
 
         /// <summary>
         /// Each event stores its handlers in its own delegate field rather than a
@@ -43,11 +15,11 @@ namespace MelneTia.WebReference {
             // Delegate combination does not deduplicate. Subscribing the same handler twice makes
             // it run twice per completion, so screens that subscribe on every open should
             // unsubscribe on close.
-            add { dx += value; }
+            add { Skymap_AllCompletedHandler += value; }
             // Removal takes off the last matching entry only. Removing a handler that was never
             // added, or removing null, leaves the list unchanged and does not throw. When the last
             // handler goes, the field becomes null.
-            remove { dx -= value; }
+            remove { Skymap_AllCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -55,43 +27,43 @@ namespace MelneTia.WebReference {
         /// never called for the other, so screens needing both must subscribe to both.
         /// </summary>
         public event Skymap_AllUpdateCompletedEventHandler Skymap_AllUpdateCompleted {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { Skymap_AllUpdateCompletedHandler += value; }
+            remove { Skymap_AllUpdateCompletedHandler -= value; }
         }
 
         public event skymapData_IDCompletedEventHandler skymapData_IDCompleted {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { skymapData_IDCompletedHandler += value; }
+            remove { skymapData_IDCompletedHandler -= value; }
         }
         
         public event skymapData_IDUpdateCompletedEventHandler skymapData_IDUpdateCompleted {
-            add { ea += value; }
-            remove { ea -= value; }
+            add { skymapData_IDUpdateCompletedHandler += value; }
+            remove { skymapData_IDUpdateCompletedHandler -= value; }
         }
         
         public event skymapData_AddnewCompletedEventHandler skymapData_AddnewCompleted {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { skymapData_AddnewCompletedHandler += value; }
+            remove { skymapData_AddnewCompletedHandler -= value; }
         }
         
         public event skymapData_AddnewUpdateCompletedEventHandler skymapData_AddnewUpdateCompleted {
-            add { ec += value; }
-            remove { ec -= value; }
+            add { skymapData_AddnewUpdateCompletedHandler += value; }
+            remove { skymapData_AddnewUpdateCompletedHandler -= value; }
         }
         
         public event skymapData_searchCompletedEventHandler skymapData_searchCompleted {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { skymapData_searchCompletedHandler += value; }
+            remove { skymapData_searchCompletedHandler -= value; }
         }
         
         public event skymapData_AllCompletedEventHandler skymapData_AllCompleted {
-            add { ee += value; }
-            remove { ee -= value; }
+            add { skymapData_AllCompletedHandler += value; }
+            remove { skymapData_AllCompletedHandler -= value; }
         }
         
         public event skymapData_AllUpdateCompletedEventHandler skymapData_AllUpdateCompleted {
-            add { ef += value; }
-            remove { ef -= value; }
+            add { skymapData_AllUpdateCompletedHandler += value; }
+            remove { skymapData_AllUpdateCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -99,13 +71,13 @@ namespace MelneTia.WebReference {
         /// event writes to a different field.
         /// </summary>
         public event taskmanagementAddnewCompletedEventHandler taskmanagementAddnewCompleted {
-            add { eg += value; }
-            remove { eg -= value; }
+            add { taskmanagementAddnewCompletedHandler += value; }
+            remove { taskmanagementAddnewCompletedHandler -= value; }
         }
         
         public event taskmanagementAddnewUpdateCompletedEventHandler taskmanagementAddnewUpdateCompleted {
-            add { eh += value; }
-            remove { eh -= value; }
+            add { taskmanagementAddnewUpdateCompletedHandler += value; }
+            remove { taskmanagementAddnewUpdateCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -113,94 +85,94 @@ namespace MelneTia.WebReference {
         /// independent fields.
         /// </summary>
         public event emailBankAddnewCompletedEventHandler emailBankAddnewCompleted {
-            add { ei += value; }
-            remove { ei -= value; }
+            add { emailBankAddnewCompletedHandler += value; }
+            remove { emailBankAddnewCompletedHandler -= value; }
         }
         
         public event emailBankAddnewUpdateCompletedEventHandler emailBankAddnewUpdateCompleted {
-            add { ej += value; }
-            remove { ej -= value; }
+            add { emailBankAddnewUpdateCompletedHandler += value; }
+            remove { emailBankAddnewUpdateCompletedHandler -= value; }
         }
         
         public event emailBankAllCompletedEventHandler emailBankAllCompleted {
-            add { ek += value; }
-            remove { ek -= value; }
+            add { emailBankAllCompletedHandler += value; }
+            remove { emailBankAllCompletedHandler -= value; }
         }
         
         public event emailBankIDCompletedEventHandler emailBankIDCompleted {
-            add { el += value; }
-            remove { el -= value; }
+            add { emailBankIDCompletedHandler += value; }
+            remove { emailBankIDCompletedHandler -= value; }
         }
         
         public event emailBankIDUpdateCompletedEventHandler emailBankIDUpdateCompleted {
-            add { em += value; }
-            remove { em -= value; }
+            add { emailBankIDUpdateCompletedHandler += value; }
+            remove { emailBankIDUpdateCompletedHandler -= value; }
         }
         
         public event emailBankqqCompletedEventHandler emailBankqqCompleted {
-            add { en += value; }
-            remove { en -= value; }
+            add { emailBankqqCompletedHandler += value; }
+            remove { emailBankqqCompletedHandler -= value; }
         }
         
         public event emailBankqqUpdateCompletedEventHandler emailBankqqUpdateCompleted {
-            add { eo += value; }
-            remove { eo -= value; }
+            add { emailBankqqUpdateCompletedHandler += value; }
+            remove { emailBankqqUpdateCompletedHandler -= value; }
         }
         
         public event emailBankInputByCompletedEventHandler emailBankInputByCompleted {
-            add { ep += value; }
-            remove { ep -= value; }
+            add { emailBankInputByCompletedHandler += value; }
+            remove { emailBankInputByCompletedHandler -= value; }
         }
         
         public event emailBankInputByUpdateCompletedEventHandler emailBankInputByUpdateCompleted {
-            add { eq += value; }
-            remove { eq -= value; }
+            add { emailBankInputByUpdateCompletedHandler += value; }
+            remove { emailBankInputByUpdateCompletedHandler -= value; }
         }
         
         public event taskmanagementEditCompletedEventHandler taskmanagementEditCompleted {
-            add { er += value; }
-            remove { er -= value; }
+            add { taskmanagementEditCompletedHandler += value; }
+            remove { taskmanagementEditCompletedHandler -= value; }
         }
         
         public event taskmanagementEditUpdateCompletedEventHandler taskmanagementEditUpdateCompleted {
-            add { es += value; }
-            remove { es -= value; }
+            add { taskmanagementEditUpdateCompletedHandler += value; }
+            remove { taskmanagementEditUpdateCompletedHandler -= value; }
         }
         
         public event taskFatheridCompletedEventHandler taskFatheridCompleted {
-            add { et += value; }
-            remove { et -= value; }
+            add { taskFatheridCompletedHandler += value; }
+            remove { taskFatheridCompletedHandler -= value; }
         }
         
         public event taskFatheridUpdateCompletedEventHandler taskFatheridUpdateCompleted {
-            add { eu += value; }
-            remove { eu -= value; }
+            add { taskFatheridUpdateCompletedHandler += value; }
+            remove { taskFatheridUpdateCompletedHandler -= value; }
         }
         
         public event task4directorCompletedEventHandler task4directorCompleted {
-            add { ev += value; }
-            remove { ev -= value; }
+            add { task4directorCompletedHandler += value; }
+            remove { task4directorCompletedHandler -= value; }
         }
         
         public event task4directorUpdateCompletedEventHandler task4directorUpdateCompleted {
-            add { ew += value; }
-            remove { ew -= value; }
+            add { task4directorUpdateCompletedHandler += value; }
+            remove { task4directorUpdateCompletedHandler -= value; }
         }
         
         /// <summary>
         /// Unlike the other task events, this one has no Update counterpart in this class.
         /// </summary>
         public event taskmanagementAllCompletedEventHandler taskmanagementAllCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
+            add { taskmanagementAllCompletedHandler += value; }
+            remove { taskmanagementAllCompletedHandler -= value; }
         }
         
         /// <summary>
         /// This event has no Update counterpart either; its handlers live only in its own field.
         /// </summary>
         public event taskmanagementTasksubjectsCompletedEventHandler taskmanagementTasksubjectsCompleted {
-            add { ey += value; }
-            remove { ey -= value; }
+            add { taskmanagementTasksubjectsCompletedHandler += value; }
+            remove { taskmanagementTasksubjectsCompletedHandler -= value; }
         }
     }
 }

@@ -10,152 +10,126 @@ namespace MelneTia.WebReference {
     
     /// <remarks/>
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private deanTeachersCompletedEventHandler aep;
-        private UserInfo_ViewAllCompletedEventHandler aeq;
-        private UserInfo_PostCompletedEventHandler aer;
-        private UserInfo_allCompletedEventHandler aes;
-        private UserInfo_all_updateCompletedEventHandler aet;
-        private UserInfo_IDCompletedEventHandler aeu;
-        private UserInfo_emailCompletedEventHandler aev;
-        private UserInfo_emailUpdateCompletedEventHandler aew;
-        private UserInfo_qqCompletedEventHandler aex;
-        private UserInfo_qqUpdateCompletedEventHandler aey;
-        private verifyemailCompletedEventHandler aez;
-        private verifyemailUpdateCompletedEventHandler afa;
-        private UserInfo_ID_updateCompletedEventHandler afb;
-        private ServerSettingInfoCompletedEventHandler afc;
-        private UserInfo_ICComputerGUIDCompletedEventHandler afd;
-        private UserInfo_ICComputerGUIDUpdatgeCompletedEventHandler afe;
-        private functionTypeCompletedEventHandler aff;
-        private functionTypeUpdateCompletedEventHandler afg;
-        private SearchVIPTeachersCompletedEventHandler afh;
-        private UserInfo_isTDataPubCompletedEventHandler afi;
         private UserInfo_isTDataPub4HitmsCompletedEventHandler afj;
-        private UserInfo_isTDataPubUpdateCompletedEventHandler afk;
-        private UserInfo_isStaffCompletedEventHandler afl;
-        private UserInfo_adduserCompletedEventHandler afm;
-        private UserInfo_adduserUpdateCompletedEventHandler afn;
-        private UserInfo_userNameCompletedEventHandler afo;
-        private UserInfo_userName_updateCompletedEventHandler afp;
 
         /// <remarks/>
         public event deanTeachersCompletedEventHandler deanTeachersCompleted {
-            add { aep += value; }
-            remove { aep -= value; }
+            add { deanTeachersCompletedHandler += value; }
+            remove { deanTeachersCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UserInfo_ViewAllCompletedEventHandler UserInfo_ViewAllCompleted {
-            add { aeq += value; }
-            remove { aeq -= value; }
+            add { UserInfo_ViewAllCompletedHandler += value; }
+            remove { UserInfo_ViewAllCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UserInfo_PostCompletedEventHandler UserInfo_PostCompleted {
-            add { aer += value; }
-            remove { aer -= value; }
+            add { UserInfo_PostCompletedHandler += value; }
+            remove { UserInfo_PostCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UserInfo_allCompletedEventHandler UserInfo_allCompleted {
-            add { aes += value; }
-            remove { aes -= value; }
+            add { UserInfo_allCompletedHandler += value; }
+            remove { UserInfo_allCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_all_updateCompletedEventHandler UserInfo_all_updateCompleted {
-            add { aet += value; }
-            remove { aet -= value; }
+            add { UserInfo_all_updateCompletedHandler += value; }
+            remove { UserInfo_all_updateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_IDCompletedEventHandler UserInfo_IDCompleted {
-            add { aeu += value; }
-            remove { aeu -= value; }
+            add { UserInfo_IDCompletedHandler += value; }
+            remove { UserInfo_IDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_emailCompletedEventHandler UserInfo_emailCompleted {
-            add { aev += value; }
-            remove { aev -= value; }
+            add { UserInfo_emailCompletedHandler += value; }
+            remove { UserInfo_emailCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UserInfo_emailUpdateCompletedEventHandler UserInfo_emailUpdateCompleted {
-            add { aew += value; }
-            remove { aew -= value; }
+            add { UserInfo_emailUpdateCompletedHandler += value; }
+            remove { UserInfo_emailUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_qqCompletedEventHandler UserInfo_qqCompleted {
-            add { aex += value; }
-            remove { aex -= value; }
+            add { UserInfo_qqCompletedHandler += value; }
+            remove { UserInfo_qqCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UserInfo_qqUpdateCompletedEventHandler UserInfo_qqUpdateCompleted {
-            add { aey += value; }
-            remove { aey -= value; }
+            add { UserInfo_qqUpdateCompletedHandler += value; }
+            remove { UserInfo_qqUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event verifyemailCompletedEventHandler verifyemailCompleted {
-            add { aez += value; }
-            remove { aez -= value; }
+            add { verifyemailCompletedHandler += value; }
+            remove { verifyemailCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event verifyemailUpdateCompletedEventHandler verifyemailUpdateCompleted {
-            add { afa += value; }
-            remove { afa -= value; }
+            add { verifyemailUpdateCompletedHandler += value; }
+            remove { verifyemailUpdateCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UserInfo_ID_updateCompletedEventHandler UserInfo_ID_updateCompleted {
-            add { afb += value; }
-            remove { afb -= value; }
+            add { UserInfo_ID_updateCompletedHandler += value; }
+            remove { UserInfo_ID_updateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ServerSettingInfoCompletedEventHandler ServerSettingInfoCompleted {
-            add { afc += value; }
-            remove { afc -= value; }
+            add { ServerSettingInfoCompletedHandler += value; }
+            remove { ServerSettingInfoCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_ICComputerGUIDCompletedEventHandler UserInfo_ICComputerGUIDCompleted {
-            add { afd += value; }
-            remove { afd -= value; }
+            add { UserInfo_ICComputerGUIDCompletedHandler += value; }
+            remove { UserInfo_ICComputerGUIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_ICComputerGUIDUpdatgeCompletedEventHandler UserInfo_ICComputerGUIDUpdatgeCompleted {
-            add { afe += value; }
-            remove { afe -= value; }
+            add { UserInfo_ICComputerGUIDUpdatgeCompletedHandler += value; }
+            remove { UserInfo_ICComputerGUIDUpdatgeCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event functionTypeCompletedEventHandler functionTypeCompleted {
-            add { aff += value; }
-            remove { aff -= value; }
+            add { functionTypeCompletedHandler += value; }
+            remove { functionTypeCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event functionTypeUpdateCompletedEventHandler functionTypeUpdateCompleted {
-            add { afg += value; }
-            remove { afg -= value; }
+            add { functionTypeUpdateCompletedHandler += value; }
+            remove { functionTypeUpdateCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SearchVIPTeachersCompletedEventHandler SearchVIPTeachersCompleted {
-            add { afh += value; }
-            remove { afh -= value; }
+            add { SearchVIPTeachersCompletedHandler += value; }
+            remove { SearchVIPTeachersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_isTDataPubCompletedEventHandler UserInfo_isTDataPubCompleted {
-            add { afi += value; }
-            remove { afi -= value; }
+            add { UserInfo_isTDataPubCompletedHandler += value; }
+            remove { UserInfo_isTDataPubCompletedHandler -= value; }
         }
 
         /// <remarks/>
@@ -166,38 +140,38 @@ namespace MelneTia.WebReference {
 
         /// <remarks/>
         public event UserInfo_isTDataPubUpdateCompletedEventHandler UserInfo_isTDataPubUpdateCompleted {
-            add { afk += value; }
-            remove { afk -= value; }
+            add { UserInfo_isTDataPubUpdateCompletedHandler += value; }
+            remove { UserInfo_isTDataPubUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_isStaffCompletedEventHandler UserInfo_isStaffCompleted {
-            add { afl += value; }
-            remove { afl -= value; }
+            add { UserInfo_isStaffCompletedHandler += value; }
+            remove { UserInfo_isStaffCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_adduserCompletedEventHandler UserInfo_adduserCompleted {
-            add { afm += value; }
-            remove { afm -= value; }
+            add { UserInfo_adduserCompletedHandler += value; }
+            remove { UserInfo_adduserCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_adduserUpdateCompletedEventHandler UserInfo_adduserUpdateCompleted {
-            add { afn += value; }
-            remove { afn -= value; }
+            add { UserInfo_adduserUpdateCompletedHandler += value; }
+            remove { UserInfo_adduserUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_userNameCompletedEventHandler UserInfo_userNameCompleted {
-            add { afo += value; }
-            remove { afo -= value; }
+            add { UserInfo_userNameCompletedHandler += value; }
+            remove { UserInfo_userNameCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_userName_updateCompletedEventHandler UserInfo_userName_updateCompleted {
-            add { afp += value; }
-            remove { afp -= value; }
+            add { UserInfo_userName_updateCompletedHandler += value; }
+            remove { UserInfo_userName_updateCompletedHandler -= value; }
         }
     }
 }

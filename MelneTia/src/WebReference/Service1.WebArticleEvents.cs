@@ -7,58 +7,33 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private UserCourseInfo_searchCompletedEventHandler afq;
-        private UserInfo_searchAllCompletedEventHandler afr;
-        private UserInfo_searchCompletedEventHandler afs;
-        private Commodity_searchCompletedEventHandler aft;
         private UserInfo_search4HitmsCompletedEventHandler afu;
-        private webarticle_columnsCompletedEventHandler afv;
-        private webarticle_allcolumnsCompletedEventHandler afw;
-        private webarticle_allCompletedEventHandler afx;
-        private webarticle_addNewCompletedEventHandler afy;
-        private webarticle_addNewUpdateCompletedEventHandler afz;
-        private webarticle_IDCompletedEventHandler aga;
-        private webarticle_IDUpdateCompletedEventHandler agb;
-        private webarticle_checkFilenameCompletedEventHandler agc;
-        private webarticle_administratorCompletedEventHandler agd;
-        private opiniopollCompletedEventHandler age;
-        private webarticle_Article_cidCompletedEventHandler agf;
-        private colleges_allCompletedEventHandler agg;
-        private colleges_allUpdateCompletedEventHandler agh;
-        private colleges_collegeNameCompletedEventHandler agi;
-        private colleges_collegeNameUpdateCompletedEventHandler agj;
-        private majors_allCompletedEventHandler agk;
-        private majors_allUpdateCompletedEventHandler agl;
-        private majors_majorNameCompletedEventHandler agm;
-        private majors_majorNameUpdateCompletedEventHandler agn;
-        private courses_allCompletedEventHandler ago;
-        private courses_allUpdateCompletedEventHandler agp;
 
         /// <remarks/>
         public event UserCourseInfo_searchCompletedEventHandler UserCourseInfo_searchCompleted {
             // Each event's add and remove only forward to a private backing delegate. Adding the
             // same handler twice makes it run twice, and removing a handler that was never added
             // does nothing.
-            add { this.afq += value; }
-            remove { this.afq -= value; }
+            add { this.UserCourseInfo_searchCompletedHandler += value; }
+            remove { this.UserCourseInfo_searchCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UserInfo_searchAllCompletedEventHandler UserInfo_searchAllCompleted {
-            add { this.afr += value; }
-            remove { this.afr -= value; }
+            add { this.UserInfo_searchAllCompletedHandler += value; }
+            remove { this.UserInfo_searchAllCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UserInfo_searchCompletedEventHandler UserInfo_searchCompleted {
-            add { this.afs += value; }
-            remove { this.afs -= value; }
+            add { this.UserInfo_searchCompletedHandler += value; }
+            remove { this.UserInfo_searchCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event Commodity_searchCompletedEventHandler Commodity_searchCompleted {
-            add { this.aft += value; }
-            remove { this.aft -= value; }
+            add { this.Commodity_searchCompletedHandler += value; }
+            remove { this.Commodity_searchCompletedHandler -= value; }
         }
 
         /// <remarks/>
@@ -69,128 +44,128 @@ namespace MelneTia.WebReference {
 
         /// <remarks/>
         public event webarticle_columnsCompletedEventHandler webarticle_columnsCompleted {
-            add { this.afv += value; }
-            remove { this.afv -= value; }
+            add { this.webarticle_columnsCompletedHandler += value; }
+            remove { this.webarticle_columnsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_allcolumnsCompletedEventHandler webarticle_allcolumnsCompleted {
-            add { this.afw += value; }
-            remove { this.afw -= value; }
+            add { this.webarticle_allcolumnsCompletedHandler += value; }
+            remove { this.webarticle_allcolumnsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_allCompletedEventHandler webarticle_allCompleted {
-            add { this.afx += value; }
-            remove { this.afx -= value; }
+            add { this.webarticle_allCompletedHandler += value; }
+            remove { this.webarticle_allCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_addNewCompletedEventHandler webarticle_addNewCompleted {
-            add { this.afy += value; }
-            remove { this.afy -= value; }
+            add { this.webarticle_addNewCompletedHandler += value; }
+            remove { this.webarticle_addNewCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_addNewUpdateCompletedEventHandler webarticle_addNewUpdateCompleted {
-            add { this.afz += value; }
-            remove { this.afz -= value; }
+            add { this.webarticle_addNewUpdateCompletedHandler += value; }
+            remove { this.webarticle_addNewUpdateCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_IDCompletedEventHandler webarticle_IDCompleted {
-            add { this.aga += value; }
-            remove { this.aga -= value; }
+            add { this.webarticle_IDCompletedHandler += value; }
+            remove { this.webarticle_IDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_IDUpdateCompletedEventHandler webarticle_IDUpdateCompleted {
-            add { this.agb += value; }
-            remove { this.agb -= value; }
+            add { this.webarticle_IDUpdateCompletedHandler += value; }
+            remove { this.webarticle_IDUpdateCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_checkFilenameCompletedEventHandler webarticle_checkFilenameCompleted {
-            add { this.agc += value; }
-            remove { this.agc -= value; }
+            add { this.webarticle_checkFilenameCompletedHandler += value; }
+            remove { this.webarticle_checkFilenameCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_administratorCompletedEventHandler webarticle_administratorCompleted {
-            add { this.agd += value; }
-            remove { this.agd -= value; }
+            add { this.webarticle_administratorCompletedHandler += value; }
+            remove { this.webarticle_administratorCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event opiniopollCompletedEventHandler opiniopollCompleted {
-            add { this.age += value; }
-            remove { this.age -= value; }
+            add { this.opiniopollCompletedHandler += value; }
+            remove { this.opiniopollCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event webarticle_Article_cidCompletedEventHandler webarticle_Article_cidCompleted {
-            add { this.agf += value; }
-            remove { this.agf -= value; }
+            add { this.webarticle_Article_cidCompletedHandler += value; }
+            remove { this.webarticle_Article_cidCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event colleges_allCompletedEventHandler colleges_allCompleted {
-            add { this.agg += value; }
-            remove { this.agg -= value; }
+            add { this.colleges_allCompletedHandler += value; }
+            remove { this.colleges_allCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event colleges_allUpdateCompletedEventHandler colleges_allUpdateCompleted {
-            add { this.agh += value; }
-            remove { this.agh -= value; }
+            add { this.colleges_allUpdateCompletedHandler += value; }
+            remove { this.colleges_allUpdateCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event colleges_collegeNameCompletedEventHandler colleges_collegeNameCompleted {
-            add { this.agi += value; }
-            remove { this.agi -= value; }
+            add { this.colleges_collegeNameCompletedHandler += value; }
+            remove { this.colleges_collegeNameCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event colleges_collegeNameUpdateCompletedEventHandler colleges_collegeNameUpdateCompleted {
-            add { this.agj += value; }
-            remove { this.agj -= value; }
+            add { this.colleges_collegeNameUpdateCompletedHandler += value; }
+            remove { this.colleges_collegeNameUpdateCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event majors_allCompletedEventHandler majors_allCompleted {
-            add { this.agk += value; }
-            remove { this.agk -= value; }
+            add { this.majors_allCompletedHandler += value; }
+            remove { this.majors_allCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event majors_allUpdateCompletedEventHandler majors_allUpdateCompleted {
-            add { this.agl += value; }
-            remove { this.agl -= value; }
+            add { this.majors_allUpdateCompletedHandler += value; }
+            remove { this.majors_allUpdateCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event majors_majorNameCompletedEventHandler majors_majorNameCompleted {
-            add { this.agm += value; }
-            remove { this.agm -= value; }
+            add { this.majors_majorNameCompletedHandler += value; }
+            remove { this.majors_majorNameCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event majors_majorNameUpdateCompletedEventHandler majors_majorNameUpdateCompleted {
-            add { this.agn += value; }
-            remove { this.agn -= value; }
+            add { this.majors_majorNameUpdateCompletedHandler += value; }
+            remove { this.majors_majorNameUpdateCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event courses_allCompletedEventHandler courses_allCompleted {
-            add { this.ago += value; }
-            remove { this.ago -= value; }
+            add { this.courses_allCompletedHandler += value; }
+            remove { this.courses_allCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event courses_allUpdateCompletedEventHandler courses_allUpdateCompleted {
-            add { this.agp += value; }
-            remove { this.agp -= value; }
+            add { this.courses_allUpdateCompletedHandler += value; }
+            remove { this.courses_allUpdateCompletedHandler -= value; }
         }
         
         /// <remarks/>
@@ -227,13 +202,14 @@ namespace MelneTia.WebReference {
         /// casting.
         /// </summary>
         private void OnquestionaireResultAddOperationCompleted(object arg) {
-            // Nothing is raised when no handler is attached to the backing delegate ao, so a
-            // result that arrives with no subscriber is dropped silently.
-            if ((this.ao != null)) {
+            // Nothing is raised when no handler is attached to the backing delegate
+            // questionaireResultAddCompletedHandler, so a result that arrives with no subscriber
+            // is dropped silently.
+            if ((this.questionaireResultAddCompletedHandler != null)) {
                 // The SendOrPostCallback argument is always the InvokeCompletedEventArgs passed by
                 // InvokeAsync, so this cast holds for callbacks started by this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new questionaireResultAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.questionaireResultAddCompletedHandler(this, new questionaireResultAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -268,9 +244,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnquestionaireResultAddUpdateOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.questionaireResultAddUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new questionaireResultAddUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.questionaireResultAddUpdateCompletedHandler(this, new questionaireResultAddUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

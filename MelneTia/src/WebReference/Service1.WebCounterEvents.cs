@@ -4,171 +4,144 @@ namespace MelneTia.WebReference {
     using System.Threading;
     
     public partial class Service1 : global::System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private webcounterLast100CompletedEventHandler ez;
-        private wwebcounterLast100UpdateCompletedEventHandler fa;
-        private webcounterAllCompletedEventHandler fb;
-        private webcounterAllUpdateCompletedEventHandler fc;
-        private webcounterAddCompletedEventHandler fd;
-        private webcounterAddUpdateCompletedEventHandler fe;
-        private webcounterbyIDCompletedEventHandler ff;
-        private webcounterbyIDUpdateCompletedEventHandler fg;
-        private webcounter_ipcounterCompletedEventHandler fh;
-        private webcounter_ipcounterUpdateCompletedEventHandler fi;
-        private webcounter_IPAddressCompletedEventHandler fj;
-        private webcounter_IPAddressUpdateCompletedEventHandler fk;
-        private webcounter_usersumCompletedEventHandler fl;
-        private authorizedOrgCompletedEventHandler fm;
-        private OrganizationInfoCompletedEventHandler fn;
-        private OrganizationInfoUpdateCompletedEventHandler fo;
-        private usersOnlineAddCompletedEventHandler fp;
-        private usersOnlineAddUpdateCompletedEventHandler fq;
-        private usersOnline_userCompletedEventHandler fr;
-        private usersOnline_userUpdateCompletedEventHandler ft;
-        private usersOnline_userIDCompletedEventHandler fu;
-        private usersOnline_userIDUpdateCompletedEventHandler fv;
-        private userInfo_teachers4ServerCompletedEventHandler fw;
-        private userInfo_teachersCompletedEventHandler fx;
-        private userInfo_studentsCompletedEventHandler fy;
-        private discountCodeUpdateCompletedEventHandler fz;
-        private discountCodeUsernameCompletedEventHandler ga;
         
         /// <summary>
         /// Each event must use its own field. Sharing one field between two handler types would
         /// make Delegate.Combine throw once both had subscribers.
         /// </summary>
         public event webcounterLast100CompletedEventHandler webcounterLast100Completed {
-            add { AddCompletedHandler(ref ez, value); }
-            remove { RemoveCompletedHandler(ref ez, value); }
+            add { AddCompletedHandler(ref webcounterLast100CompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounterLast100CompletedHandler, value); }
         }
 
         public event wwebcounterLast100UpdateCompletedEventHandler wwebcounterLast100UpdateCompleted {
-            add { AddCompletedHandler(ref fa, value); }
-            remove { RemoveCompletedHandler(ref fa, value); }
+            add { AddCompletedHandler(ref wwebcounterLast100UpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref wwebcounterLast100UpdateCompletedHandler, value); }
         }
 
         public event webcounterAllCompletedEventHandler webcounterAllCompleted {
-            add { AddCompletedHandler(ref fb, value); }
-            remove { RemoveCompletedHandler(ref fb, value); }
+            add { AddCompletedHandler(ref webcounterAllCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounterAllCompletedHandler, value); }
         }
 
         public event webcounterAllUpdateCompletedEventHandler webcounterAllUpdateCompleted {
-            add { AddCompletedHandler(ref fc, value); }
-            remove { RemoveCompletedHandler(ref fc, value); }
+            add { AddCompletedHandler(ref webcounterAllUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounterAllUpdateCompletedHandler, value); }
         }
 
         public event webcounterAddCompletedEventHandler webcounterAddCompleted {
-            add { AddCompletedHandler(ref fd, value); }
-            remove { RemoveCompletedHandler(ref fd, value); }
+            add { AddCompletedHandler(ref webcounterAddCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounterAddCompletedHandler, value); }
         }
 
         public event webcounterAddUpdateCompletedEventHandler webcounterAddUpdateCompleted {
-            add { AddCompletedHandler(ref fe, value); }
-            remove { RemoveCompletedHandler(ref fe, value); }
+            add { AddCompletedHandler(ref webcounterAddUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounterAddUpdateCompletedHandler, value); }
         }
 
         public event webcounterbyIDCompletedEventHandler webcounterbyIDCompleted {
-            add { AddCompletedHandler(ref ff, value); }
-            remove { RemoveCompletedHandler(ref ff, value); }
+            add { AddCompletedHandler(ref webcounterbyIDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounterbyIDCompletedHandler, value); }
         }
 
         public event webcounterbyIDUpdateCompletedEventHandler webcounterbyIDUpdateCompleted {
-            add { AddCompletedHandler(ref fg, value); }
-            remove { RemoveCompletedHandler(ref fg, value); }
+            add { AddCompletedHandler(ref webcounterbyIDUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounterbyIDUpdateCompletedHandler, value); }
         }
 
         public event webcounter_ipcounterCompletedEventHandler webcounter_ipcounterCompleted {
-            add { AddCompletedHandler(ref fh, value); }
-            remove { RemoveCompletedHandler(ref fh, value); }
+            add { AddCompletedHandler(ref webcounter_ipcounterCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounter_ipcounterCompletedHandler, value); }
         }
 
         public event webcounter_ipcounterUpdateCompletedEventHandler webcounter_ipcounterUpdateCompleted {
-            add { AddCompletedHandler(ref fi, value); }
-            remove { RemoveCompletedHandler(ref fi, value); }
+            add { AddCompletedHandler(ref webcounter_ipcounterUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounter_ipcounterUpdateCompletedHandler, value); }
         }
 
         public event webcounter_IPAddressCompletedEventHandler webcounter_IPAddressCompleted {
-            add { AddCompletedHandler(ref fj, value); }
-            remove { RemoveCompletedHandler(ref fj, value); }
+            add { AddCompletedHandler(ref webcounter_IPAddressCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounter_IPAddressCompletedHandler, value); }
         }
 
         public event webcounter_IPAddressUpdateCompletedEventHandler webcounter_IPAddressUpdateCompleted {
-            add { AddCompletedHandler(ref fk, value); }
-            remove { RemoveCompletedHandler(ref fk, value); }
+            add { AddCompletedHandler(ref webcounter_IPAddressUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounter_IPAddressUpdateCompletedHandler, value); }
         }
 
         public event webcounter_usersumCompletedEventHandler webcounter_usersumCompleted {
-            add { AddCompletedHandler(ref fl, value); }
-            remove { RemoveCompletedHandler(ref fl, value); }
+            add { AddCompletedHandler(ref webcounter_usersumCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref webcounter_usersumCompletedHandler, value); }
         }
 
         public event authorizedOrgCompletedEventHandler authorizedOrgCompleted {
-            add { AddCompletedHandler(ref fm, value); }
-            remove { RemoveCompletedHandler(ref fm, value); }
+            add { AddCompletedHandler(ref authorizedOrgCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref authorizedOrgCompletedHandler, value); }
         }
 
         public event OrganizationInfoCompletedEventHandler OrganizationInfoCompleted {
-            add { AddCompletedHandler(ref fn, value); }
-            remove { RemoveCompletedHandler(ref fn, value); }
+            add { AddCompletedHandler(ref OrganizationInfoCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref OrganizationInfoCompletedHandler, value); }
         }
 
         public event OrganizationInfoUpdateCompletedEventHandler OrganizationInfoUpdateCompleted {
-            add { AddCompletedHandler(ref fo, value); }
-            remove { RemoveCompletedHandler(ref fo, value); }
+            add { AddCompletedHandler(ref OrganizationInfoUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref OrganizationInfoUpdateCompletedHandler, value); }
         }
 
         public event usersOnlineAddCompletedEventHandler usersOnlineAddCompleted {
-            add { AddCompletedHandler(ref fp, value); }
-            remove { RemoveCompletedHandler(ref fp, value); }
+            add { AddCompletedHandler(ref usersOnlineAddCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref usersOnlineAddCompletedHandler, value); }
         }
 
         public event usersOnlineAddUpdateCompletedEventHandler usersOnlineAddUpdateCompleted {
-            add { AddCompletedHandler(ref fq, value); }
-            remove { RemoveCompletedHandler(ref fq, value); }
+            add { AddCompletedHandler(ref usersOnlineAddUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref usersOnlineAddUpdateCompletedHandler, value); }
         }
 
         public event usersOnline_userCompletedEventHandler usersOnline_userCompleted {
-            add { AddCompletedHandler(ref fr, value); }
-            remove { RemoveCompletedHandler(ref fr, value); }
+            add { AddCompletedHandler(ref usersOnline_userCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref usersOnline_userCompletedHandler, value); }
         }
 
         public event usersOnline_userUpdateCompletedEventHandler usersOnline_userUpdateCompleted {
-            add { AddCompletedHandler(ref ft, value); }
-            remove { RemoveCompletedHandler(ref ft, value); }
+            add { AddCompletedHandler(ref usersOnline_userUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref usersOnline_userUpdateCompletedHandler, value); }
         }
 
         public event usersOnline_userIDCompletedEventHandler usersOnline_userIDCompleted {
-            add { AddCompletedHandler(ref fu, value); }
-            remove { RemoveCompletedHandler(ref fu, value); }
+            add { AddCompletedHandler(ref usersOnline_userIDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref usersOnline_userIDCompletedHandler, value); }
         }
 
         public event usersOnline_userIDUpdateCompletedEventHandler usersOnline_userIDUpdateCompleted {
-            add { AddCompletedHandler(ref fv, value); }
-            remove { RemoveCompletedHandler(ref fv, value); }
+            add { AddCompletedHandler(ref usersOnline_userIDUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref usersOnline_userIDUpdateCompletedHandler, value); }
         }
 
         public event userInfo_teachers4ServerCompletedEventHandler userInfo_teachers4ServerCompleted {
-            add { AddCompletedHandler(ref fw, value); }
-            remove { RemoveCompletedHandler(ref fw, value); }
+            add { AddCompletedHandler(ref userInfo_teachers4ServerCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref userInfo_teachers4ServerCompletedHandler, value); }
         }
 
         public event userInfo_teachersCompletedEventHandler userInfo_teachersCompleted {
-            add { AddCompletedHandler(ref fx, value); }
-            remove { RemoveCompletedHandler(ref fx, value); }
+            add { AddCompletedHandler(ref userInfo_teachersCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref userInfo_teachersCompletedHandler, value); }
         }
 
         public event userInfo_studentsCompletedEventHandler userInfo_studentsCompleted {
-            add { AddCompletedHandler(ref fy, value); }
-            remove { RemoveCompletedHandler(ref fy, value); }
+            add { AddCompletedHandler(ref userInfo_studentsCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref userInfo_studentsCompletedHandler, value); }
         }
 
         public event discountCodeUpdateCompletedEventHandler discountCodeUpdateCompleted {
-            add { AddCompletedHandler(ref fz, value); }
-            remove { RemoveCompletedHandler(ref fz, value); }
+            add { AddCompletedHandler(ref discountCodeUpdateCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref discountCodeUpdateCompletedHandler, value); }
         }
 
         public event discountCodeUsernameCompletedEventHandler discountCodeUsernameCompleted {
-            add { AddCompletedHandler(ref ga, value); }
-            remove { RemoveCompletedHandler(ref ga, value); }
+            add { AddCompletedHandler(ref discountCodeUsernameCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref discountCodeUsernameCompletedHandler, value); }
         }
         
         /// <summary>

@@ -294,9 +294,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_IDUpdateOperationCompleted(object arg) {
-            if ((this.hc != null)) {
+            if ((this.t_article_IDUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hc(this, new t_article_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t_article_IDUpdateCompletedHandler(this, new t_article_IDUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_2ndClassOperationCompleted(object arg) {
-            if ((this.hd != null)) {
+            if ((this.t_article_2ndClassCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new t_article_2ndClassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t_article_2ndClassCompletedHandler(this, new t_article_2ndClassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_2ndClassSharedOperationCompleted(object arg) {
-            if ((this.he != null)) {
+            if ((this.t_article_2ndClassSharedCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new t_article_2ndClassSharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t_article_2ndClassSharedCompletedHandler(this, new t_article_2ndClassSharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_addRoots4thisCourseOperationCompleted(object arg) {
-            if ((this.hf != null)) {
+            if ((this.t_article_addRoots4thisCourseCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hf(this, new t_article_addRoots4thisCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t_article_addRoots4thisCourseCompletedHandler(this, new t_article_addRoots4thisCourseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_addRootsForSharedOperationCompleted(object arg) {
-            if ((this.hg != null)) {
+            if ((this.t_article_addRootsForSharedCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hg(this, new t_article_addRootsForSharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t_article_addRootsForSharedCompletedHandler(this, new t_article_addRootsForSharedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_article_addRootsForSharedUpdateOperationCompleted(object arg) {
-            if ((this.hh != null)) {
+            if ((this.t_article_addRootsForSharedUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hh(this, new t_article_addRootsForSharedUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t_article_addRootsForSharedUpdateCompletedHandler(this, new t_article_addRootsForSharedUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_articleOperationCompleted(object arg) {
-            if ((this.hi != null)) {
+            if ((this.t_articleCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new t_articleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t_articleCompletedHandler(this, new t_articleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnArticle_hitOperationCompleted(object arg) {
-            if ((this.hj != null)) {
+            if ((this.Article_hitCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new Article_hitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Article_hitCompletedHandler(this, new Article_hitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,9 +538,9 @@ namespace MelneTia.WebReference {
         }
         
         private void OnArticle_hitUpdateOperationCompleted(object arg) {
-            if ((this.hk != null)) {
+            if ((this.Article_hitUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new Article_hitUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Article_hitUpdateCompletedHandler(this, new Article_hitUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -565,9 +565,9 @@ namespace MelneTia.WebReference {
         }
         
         private void Ont_articleNullOperationCompleted(object arg) {
-            if ((this.hl != null)) {
+            if ((this.t_articleNullCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new t_articleNullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t_articleNullCompletedHandler(this, new t_articleNullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

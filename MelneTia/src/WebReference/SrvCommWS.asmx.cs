@@ -175,10 +175,10 @@ namespace MelneTia.WebReference
 
         private void OndeanTeachersOperationCompleted(object arg)
         {
-            if (this.aep != null)
+            if (this.deanTeachersCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aep(this, new deanTeachersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deanTeachersCompletedHandler(this, new deanTeachersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         #endregion
@@ -205,10 +205,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_ViewAllOperationCompleted(object arg)
         {
-            if (this.aeq != null)
+            if (this.UserInfo_ViewAllCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aeq(this, new UserInfo_ViewAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_ViewAllCompletedHandler(this, new UserInfo_ViewAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -233,10 +233,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_PostOperationCompleted(object arg)
         {
-            if (this.aer != null)
+            if (this.UserInfo_PostCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aer(this, new UserInfo_PostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_PostCompletedHandler(this, new UserInfo_PostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -261,10 +261,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_allOperationCompleted(object arg)
         {
-            if (this.aes != null)
+            if (this.UserInfo_allCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aes(this, new UserInfo_allCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_allCompletedHandler(this, new UserInfo_allCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -289,10 +289,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_all_updateOperationCompleted(object arg)
         {
-            if (this.aet != null)
+            if (this.UserInfo_all_updateCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aet(this, new UserInfo_all_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_all_updateCompletedHandler(this, new UserInfo_all_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -317,10 +317,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_IDOperationCompleted(object arg)
         {
-            if (this.aeu != null)
+            if (this.UserInfo_IDCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aeu(this, new UserInfo_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_IDCompletedHandler(this, new UserInfo_IDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -345,10 +345,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_emailOperationCompleted(object arg)
         {
-            if (this.aev != null)
+            if (this.UserInfo_emailCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aev(this, new UserInfo_emailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_emailCompletedHandler(this, new UserInfo_emailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -373,10 +373,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_emailUpdateOperationCompleted(object arg)
         {
-            if (this.aew != null)
+            if (this.UserInfo_emailUpdateCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aew(this, new UserInfo_emailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_emailUpdateCompletedHandler(this, new UserInfo_emailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -401,10 +401,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_qqOperationCompleted(object arg)
         {
-            if (this.aex != null)
+            if (this.UserInfo_qqCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aex(this, new UserInfo_qqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_qqCompletedHandler(this, new UserInfo_qqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -429,10 +429,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_qqUpdateOperationCompleted(object arg)
         {
-            if (this.aey != null)
+            if (this.UserInfo_qqUpdateCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aey(this, new UserInfo_qqUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_qqUpdateCompletedHandler(this, new UserInfo_qqUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -457,10 +457,10 @@ namespace MelneTia.WebReference
 
         private void OnverifyemailOperationCompleted(object arg)
         {
-            if (this.aez != null)
+            if (this.verifyemailCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.aez(this, new verifyemailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.verifyemailCompletedHandler(this, new verifyemailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -485,10 +485,10 @@ namespace MelneTia.WebReference
 
         private void OnverifyemailUpdateOperationCompleted(object arg)
         {
-            if (this.afa != null)
+            if (this.verifyemailUpdateCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.afa(this, new verifyemailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.verifyemailUpdateCompletedHandler(this, new verifyemailUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -513,10 +513,10 @@ namespace MelneTia.WebReference
 
         private void OnUserInfo_ID_updateOperationCompleted(object arg)
         {
-            if (this.afb != null)
+            if (this.UserInfo_ID_updateCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.afb(this, new UserInfo_ID_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfo_ID_updateCompletedHandler(this, new UserInfo_ID_updateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         #endregion
