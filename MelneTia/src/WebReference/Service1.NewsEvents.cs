@@ -5,8 +5,8 @@ namespace MelneTia.WebReference {
 	
 	
 	public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private fcaeaTypesCompletedEventHandler cj;
-        private fcaeaTypesByIDCompletedEventHandler ck;
+        private fcaeaTypesCompletedEventHandler fcaeaTypesCompletedHandler;
+        private fcaeaTypesByIDCompletedEventHandler fcaeaTypesByIDCompletedHandler;
 		
 		/// <summary>
 		/// Each event below keeps its handlers through explicit add and remove accessors, so every
@@ -109,13 +109,13 @@ namespace MelneTia.WebReference {
 		}
 		
 		public event fcaeaTypesCompletedEventHandler fcaeaTypesCompleted {
-			add { cj += value; }
-			remove { cj -= value; }
+			add { fcaeaTypesCompletedHandler += value; }
+			remove { fcaeaTypesCompletedHandler -= value; }
 		}
 		
 		public event fcaeaTypesByIDCompletedEventHandler fcaeaTypesByIDCompleted {
-			add { ck += value; }
-			remove { ck -= value; }
+			add { fcaeaTypesByIDCompletedHandler += value; }
+			remove { fcaeaTypesByIDCompletedHandler -= value; }
 		}
 		
 		public event fcaeanewsGuidCompletedEventHandler fcaeanewsGuidCompleted {

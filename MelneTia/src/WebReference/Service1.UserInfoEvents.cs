@@ -10,7 +10,7 @@ namespace MelneTia.WebReference {
     
     /// <remarks/>
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private UserInfo_isTDataPub4HitmsCompletedEventHandler afj;
+        private UserInfo_isTDataPub4HitmsCompletedEventHandler UserInfo_isTDataPub4HitmsCompletedHandler;
 
         /// <remarks/>
         public event deanTeachersCompletedEventHandler deanTeachersCompleted {
@@ -134,8 +134,8 @@ namespace MelneTia.WebReference {
 
         /// <remarks/>
         public event UserInfo_isTDataPub4HitmsCompletedEventHandler UserInfo_isTDataPub4HitmsCompleted {
-            add { afj += value; }
-            remove { afj -= value; }
+            add { UserInfo_isTDataPub4HitmsCompletedHandler += value; }
+            remove { UserInfo_isTDataPub4HitmsCompletedHandler -= value; }
         }
 
         /// <remarks/>

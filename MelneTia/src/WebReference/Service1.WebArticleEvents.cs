@@ -7,7 +7,7 @@ namespace MelneTia.WebReference {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private UserInfo_search4HitmsCompletedEventHandler afu;
+        private UserInfo_search4HitmsCompletedEventHandler UserInfo_search4HitmsCompletedHandler;
 
         /// <remarks/>
         public event UserCourseInfo_searchCompletedEventHandler UserCourseInfo_searchCompleted {
@@ -38,8 +38,8 @@ namespace MelneTia.WebReference {
 
         /// <remarks/>
         public event UserInfo_search4HitmsCompletedEventHandler UserInfo_search4HitmsCompleted {
-            add { this.afu += value; }
-            remove { this.afu -= value; }
+            add { this.UserInfo_search4HitmsCompletedHandler += value; }
+            remove { this.UserInfo_search4HitmsCompletedHandler -= value; }
         }
 
         /// <remarks/>
