@@ -52,7 +52,7 @@ namespace MelneTia
         #region "text message sending and receiving logic..."
         private void richTextBox_send_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 this.button_Send_Click(this, null);
@@ -64,7 +64,7 @@ namespace MelneTia
         #region "P2P text message sending and receiving logic..."
         private void exRichTextBoxTSend_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 this.buttonX_TSend_Click(this, null);

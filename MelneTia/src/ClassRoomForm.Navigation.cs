@@ -480,9 +480,9 @@ namespace MelneTia
 
 		private void toolStripComboBox_Url_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{//输入网址并回车后，页面立即更新
-			// Key value 13 is Enter; marking it handled keeps the combo box from also processing
+			// Marking Enter handled keeps the combo box from also processing
 			// the key, and the box is cleared after navigation.
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				e.Handled = true;                
 				toolStripButton_goto_Click(this,null);

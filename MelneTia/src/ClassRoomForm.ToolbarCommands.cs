@@ -851,7 +851,7 @@ namespace MelneTia
         }
         private void toolStripTextBox2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 toolStripButton58_Click(this, null);

@@ -258,7 +258,7 @@ namespace MelneTia
 
         private void textBoxX2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 buttonX6_Click(sender, e);

@@ -618,7 +618,7 @@ namespace MelneTia
 
         private void textBoxX1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 this.buttonX3_Click(sender, e);

@@ -218,7 +218,7 @@ namespace MelneTia
 
         private void richTextBox_send_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;//not pressing enter anymore :)
                 this.button_Send_Click(this, null);

@@ -562,7 +562,7 @@ namespace MelneTia
         private void richTextBox_send_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //Enter Key is pressed.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
 

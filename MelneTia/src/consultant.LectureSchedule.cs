@@ -184,7 +184,7 @@ namespace MelneTia
         /// <param name="e"></param>
         private void richTextBox_send_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((int)e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 button_Send_Click(this, null);

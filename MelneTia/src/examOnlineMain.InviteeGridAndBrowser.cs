@@ -429,7 +429,7 @@ namespace MelneTia
         }
         void toolStripComboBox_Url_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 toolStripButton_goto_Click(this, null);
@@ -625,7 +625,7 @@ namespace MelneTia
         }
         void toolStripTextBox1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 toolStripButton2_Click(this, null);
