@@ -404,11 +404,11 @@ namespace MelneTia
 						// everyone else changes only their own picture box.
 						if (creater || roleNameWho=="True")
 						{  //是创建者或者任课教师的话直接发送图片
-							pictureBox_video1.Image=(Image)(theResultImg);
+							pictureBox_video1.Image=theResultImg;
 							clientCon.SendPhotoMSG(theResultImg);
 						}else
 						{  //否则此次判断将页面更新为该老师
-							pictureBox_video1.Image=(Image)(theResultImg);
+							pictureBox_video1.Image=theResultImg;
 						}
 					}
 					else
@@ -428,13 +428,13 @@ namespace MelneTia
 						GC.Collect();
 						if (creater || roleNameWho=="True")
 						{  //是创建者或者任课教师的话直接发送图片
-							pictureBox_video1.Image=(Image)(MelneTia.Properties.Resources.inviteyourteacherhome);
+							pictureBox_video1.Image=MelneTia.Properties.Resources.inviteyourteacherhome;
 							// The picture shown locally and the one sent to the room are
 							// deliberately different resources here.
 							clientCon.SendPhotoMSG(MelneTia.Properties.Resources.V2011);
 						}else
 						{  //否则此次判断将页面更新为该老师
-							pictureBox_video1.Image=(Image)(MelneTia.Properties.Resources.inviteyourteacherhome);
+							pictureBox_video1.Image=MelneTia.Properties.Resources.inviteyourteacherhome;
 						}
 					}
 				}
@@ -467,11 +467,11 @@ namespace MelneTia
 					
 				if (creater || roleNameWho=="True")
 				{  //是创建者或者任课教师的话直接发送图片
-					pictureBox_video1.Image=(Image)(MelneTia.Properties.Resources.inviteyourteacherhome);
+					pictureBox_video1.Image=MelneTia.Properties.Resources.inviteyourteacherhome;
 					clientCon.SendPhotoMSG(MelneTia.Properties.Resources.V2011);
 				}else
 				{  //否则此次判断将页面更新为该老师
-					pictureBox_video1.Image=(Image)(MelneTia.Properties.Resources.inviteyourteacherhome);
+					pictureBox_video1.Image=MelneTia.Properties.Resources.inviteyourteacherhome;
 				}
 				toolStripButton78.Text="关闭图片";
 			}
@@ -684,7 +684,7 @@ namespace MelneTia
 			tabControl6.SelectedTab=tabItem25;
             // The button caption again holds the state: "开启视频" starts capture, "关闭视频" stops it and
             // falls back to the owner's photo.
-            if ((String)toolStripButton_vopen.Text == "开启视频")
+            if (toolStripButton_vopen.Text == "开启视频")
             {
                 // The video object is created only once; if initialisation throws, vc may stay
                 // null and the next click tries again, while the checkboxes below are set
@@ -708,7 +708,7 @@ namespace MelneTia
                 this.buttonItem113.Enabled = true;
 
             }
-            else if ((String)toolStripButton_vopen.Text == "关闭视频")
+            else if (toolStripButton_vopen.Text == "关闭视频")
             {
                 if (vc != null)
                 {
@@ -742,13 +742,13 @@ namespace MelneTia
                         #region 切换
 
                         Bitmap theResultImg = (Bitmap)Image.FromStream(theUserImgePath);
-                        pictureBox_video1.Image = (Image)(theResultImg);
+                        pictureBox_video1.Image = theResultImg;
                         clientCon.SendPhotoMSG(theResultImg);
                     }
                     else
                     {
                         //否则此次判断将页面更新为该老师
-                        pictureBox_video1.Image = (Image)(ResourcePic.noteacher23);
+                        pictureBox_video1.Image = ResourcePic.noteacher23;
                         clientCon.SendPhotoMSG(ResourcePic.noteacher23);
                     }
                     userTable.Dispose();
@@ -795,12 +795,12 @@ namespace MelneTia
 
 						Bitmap theResultImg=(Bitmap)Image.FromStream(theUserImgePath);
 						
-						pictureBox_video1.Image=(Image)(theResultImg);
+						pictureBox_video1.Image=theResultImg;
 						clientCon.SendPhotoMSG(theResultImg);
 					}else
 					{
 						//否则此次判断将页面更新为该老师
-						pictureBox_video1.Image=(Image)(ResourcePic.noteacher23);
+						pictureBox_video1.Image=ResourcePic.noteacher23;
 						clientCon.SendPhotoMSG(ResourcePic.noteacher23);
 					}
 					userTable.Dispose();

@@ -129,7 +129,7 @@ namespace MelneTia
 
                             bmp = FrameBitmap(outData);
                             cloneMap = (Bitmap)bmp.Clone();
-                            pictureBox_video2.Image = (Image)bmp;
+                            pictureBox_video2.Image = bmp;
                             if (bigVideo[1] != null)
                             {
                                 bigVideo[1].SetPicture(cloneMap);

@@ -31,7 +31,7 @@ namespace MelneTia
                 string text1 = row1["lecturetime"].ToString();
                 DateTime time1 = Convert.ToDateTime(text1);
                 DateTime time2 = DateTime.Now;
-                TimeSpan span1 = (TimeSpan) (time1 - time2);
+                TimeSpan span1 = time1 - time2;
                 int num3 = span1.Days;
                 int num4 = span1.Hours;
                 int num5 = span1.Minutes;
