@@ -197,9 +197,9 @@ namespace MelneTia
         // 解码出的一帧（160×120，每行 480 字节）复制进 Bitmap 自己的内存：libgdiplus 把外来内存上的 24 位 Bitmap 按每像素 4 字节读
         internal static Bitmap FrameBitmap(IntPtr data)
         {
-            Bitmap bmp = new Bitmap(160, 120, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            System.Drawing.Imaging.BitmapData bits = bmp.LockBits(new Rectangle(0, 0, 160, 120), System.Drawing.Imaging.ImageLockMode.WriteOnly, bmp.PixelFormat);
-            byte[] frame = new byte[480 * 120];
+            Bitmap bmp = new Bitmap(VideoEncoder.Width, VideoEncoder.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            System.Drawing.Imaging.BitmapData bits = bmp.LockBits(new Rectangle(0, 0, VideoEncoder.Width, VideoEncoder.Height), System.Drawing.Imaging.ImageLockMode.WriteOnly, bmp.PixelFormat);
+            byte[] frame = new byte[VideoEncoder.Width * 3 * VideoEncoder.Height];
             System.Runtime.InteropServices.Marshal.Copy(data, frame, 0, frame.Length);
             System.Runtime.InteropServices.Marshal.Copy(frame, 0, bits.Scan0, frame.Length);
             bmp.UnlockBits(bits);

@@ -837,7 +837,7 @@ namespace MelneTia
                             // The decoder output is taken as 160x120 at 24 bits, so the stride is
                             // 160 * 3 = 480. The wrapper over the native buffer is copied at once,
                             // because the decoder writes its next frame into that buffer.
-                            using (Bitmap raw = new Bitmap(160, 120, 480, PixelFormat.Format24bppRgb, pIntPtr))
+                            using (Bitmap raw = new Bitmap(VideoEncoder.Width, VideoEncoder.Height, VideoEncoder.Width * 3, PixelFormat.Format24bppRgb, pIntPtr))
                                 bitmap1 = new Bitmap(raw);
                             // The clone copies the pixels, giving the full-screen view its own
                             // copy.
