@@ -108,7 +108,6 @@ namespace MelneTia
                            string Download_Fpath = "http://www.smartclass-portal.example/AVDownload/" + STDir + "/" + strFileName.Replace("'", "");
 
                            string strLocal = sPath + "\\temp\\temp\\" + strFileName;
-                           string SP60Path = sPath + "media";
 
                            if (File.Exists(strLocal))
                            {
@@ -148,7 +147,6 @@ namespace MelneTia
             if (fontDialog1.ShowDialog() != DialogResult.Cancel)
             {
                 exRichTextBox_AVCExp.SelectionFont = fontDialog1.Font;
-                Font Temp = exRichTextBox_AVCExp.SelectionFont;
             }
         }
 

@@ -733,7 +733,6 @@ namespace MelneTia
             if (f.ShowDialog() != DialogResult.Cancel)
             {
                 rtbox_PreScript.SelectionFont = f.Font;
-                Font FontArgs = rtbox_PreScript.SelectionFont;
             }
         }
         private void tsBtn_PreFontColor_Click(object sender, EventArgs e)

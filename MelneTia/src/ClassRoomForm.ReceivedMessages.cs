@@ -362,8 +362,6 @@ namespace MelneTia
                     ui.isApply = false;
                     userInClassRoom.Add(ui);
                     #endregion
-                    string appLoc = Application.StartupPath;
-                    string appDir = Application.StartupPath;
                     #region 显示状态
                     string uiPost = clientCon.user.userName.Trim();
                     

@@ -860,7 +860,6 @@ namespace MelneTia
             if (FD.ShowDialog() != System.Windows.Forms.DialogResult.Cancel)
             {
                 exRichTextBoxTSend.SelectionFont = FD.Font;
-                Font font = exRichTextBoxTSend.SelectionFont;
             }
         }
 

@@ -202,7 +202,6 @@ namespace MelneTia
         {
             WebReference.Service1 service = new WebReference.Service1();
             DataSet ds = service.Advertisement_all(this.textBox_authorizeto.Text.ToString());
-            DataTable table = ds.Tables[0];
             this.dataGridView3.DataSource = ds.Tables[0];
             this.dataGridView3.AutoGenerateColumns = false;
             this.dataGridView3.Columns["AdContent"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -420,8 +419,6 @@ namespace MelneTia
         {
             Process currentProcess = Process.GetCurrentProcess();
             string str = currentProcess.PrivateMemorySize64.ToString();
-            Process[] processesByName = Process.GetProcessesByName(currentProcess.ProcessName);
-            string str2 = processesByName[0].ToString();
             string processName = currentProcess.ProcessName;
             MessageBox.Show(processName + "占用内存：" + str);
         }

@@ -834,7 +834,7 @@ namespace MelneTia
 
         private void toolStripButton16_Click(object sender, EventArgs e)
         {
-            if (!int.TryParse(toolStripTextBox_ID.Text.Trim(), out int number))
+            if (!int.TryParse(toolStripTextBox_ID.Text.Trim(), out _))
             {
                 MessageBox.Show("输入题号才能查答案!");
                 return;

@@ -128,8 +128,6 @@ namespace MelneTia
             // get the private memory usage in bytes 
             string PHYSICALMEMORY = proc.PrivateMemorySize64.ToString();
 
-            Process[] procs = Process.GetProcessesByName(proc.ProcessName);
-            string NAME = procs[0].ToString();
             string APP_NAME = proc.ProcessName;
             MessageBox.Show(APP_NAME + "占用内存：" + PHYSICALMEMORY);
 

@@ -265,7 +265,6 @@ namespace MelneTia
         }
         private void ToolStripMenuItem_AVRec_Click(object sender, EventArgs e)
         {
-            string appPath = System.Windows.Forms.Application.StartupPath;
             System.Diagnostics.Process.Start("ScreenRecord.exe", "fenvafen");
         }
         private void ToolStripMenuItem_WXTK_Click(object sender, EventArgs e)

@@ -755,8 +755,6 @@ namespace MelneTia
         {
                 Process p = Process.GetCurrentProcess();
                 string strMemory = p.PrivateMemorySize64.ToString();
-                System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName(p.ProcessName);
-                string sm = processes[0].ToString();
                 string ModuleName = p.ProcessName;
 
                 MessageBox.Show(ModuleName + "占用内存：" + strMemory);

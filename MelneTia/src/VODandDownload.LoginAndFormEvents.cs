@@ -785,7 +785,7 @@ namespace MelneTia
         //显示答案
         private void toolStripButton16_Click(object sender, EventArgs e)
         {
-            if (!int.TryParse(toolStripTextBox_ID.Text.Trim(), out int number))
+            if (!int.TryParse(toolStripTextBox_ID.Text.Trim(), out _))
             {
                 MessageBox.Show("输入题号才能查答案!");
             }

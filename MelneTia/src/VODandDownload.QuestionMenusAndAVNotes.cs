@@ -31,7 +31,6 @@ namespace MelneTia
 
         private void ToolStripMenuItem_AVRec_Click(object sender, EventArgs e)
         {
-            string appPath = Application.StartupPath;
             Process.Start("ScreenRecord.exe", "fenvafen");
         }
 

@@ -126,10 +126,6 @@ namespace MelneTia {
             System.Diagnostics.Process MyProcess = System.Diagnostics.Process.GetCurrentProcess();
 
             string memory = MyProcess.PrivateMemorySize64.ToString();
-            System.Diagnostics.Process[] processList = System.Diagnostics.Process.GetProcessesByName(MyProcess.ProcessName);
-
-            string va = processList[0].ToString();
-
             string pro = MyProcess.ProcessName;
             MessageBox.Show(pro + "占用内存：" + memory);
 

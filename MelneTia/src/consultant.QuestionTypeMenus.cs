@@ -287,7 +287,6 @@ namespace MelneTia
 
         private void ToolStripMenuItem_AVRec_Click(object sender, EventArgs e)
         {
-            string strPath = Application.StartupPath;            
             System.Diagnostics.Process.Start("ScreenRecord.exe", "fenvafen");
         }
 

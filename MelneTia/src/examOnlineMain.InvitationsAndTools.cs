@@ -693,9 +693,6 @@ namespace MelneTia
             System.Diagnostics.Process currentProcess = System.Diagnostics.Process.GetCurrentProcess();
             string memoryPrivate =  currentProcess.PrivateMemorySize64.ToString();
 
-            System.Diagnostics.Process[] processAll = System.Diagnostics.Process.GetProcessesByName(currentProcess.ProcessName);
-            string processAll1 = processAll[0].ToString();
-
             string processName = currentProcess.ProcessName;
             MessageBox.Show(processName+"占用内存："+memoryPrivate);
 

@@ -607,7 +607,6 @@ namespace MelneTia
                 }
                 else
                 {
-                    string courseCode = textBox_courseCode.Text.Trim();
                     string teacher = toolStripTextBox1.Text.Trim();
                     int qa = Convert.ToInt32(teacher);
                     DataSet ds = new DataSet();
