@@ -264,9 +264,7 @@ namespace MelneTia
                 downloadPlugins plugins = new downloadPlugins();
                 plugins.Show();
             }
-            string str = this.webBrowser5.Size.Height.ToString();
-            int num = Convert.ToInt32(str);
-            int num2 = num - 100;
+            int num2 = this.webBrowser5.Size.Height - 100;
             this.tabControl_Office.SelectedTab = this.tabItem24;
             string url = "http://www.telletro.example/ICRTC1.aspx?height='" + num2.ToString() + "'";
             this.webBrowser5.Navigate(new Uri(url));

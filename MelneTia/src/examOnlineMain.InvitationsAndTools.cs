@@ -657,9 +657,7 @@ namespace MelneTia
                 f.Show();
             }
 
-            string hh = webBrowser5.Size.Height.ToString();
-            int iHeight = Convert.ToInt32(hh);
-            int intHeight = iHeight - 100;
+            int intHeight = webBrowser5.Size.Height - 100;
 
 
             string address = "http://www.examportal.example/ICRTC1.aspx?height='"

@@ -607,8 +607,7 @@ namespace MelneTia
                 }
                 else
                 {
-                    string teacher = toolStripTextBox1.Text.Trim();
-                    int qa = Convert.ToInt32(teacher);
+                    int qa = Convert.ToInt32(toolStripTextBox1.Text.Trim());
                     DataSet ds = new DataSet();
                     DataTable dt = new DataTable();
                     WebReference.Service1 ws = new MelneTia.WebReference.Service1();
