@@ -69,8 +69,8 @@ namespace MelneTia
         }
         private void ToolStripMenuItem_sizeForTeacher_Click(object sender, EventArgs e)
         {
-            string md5Mesage = "文件大小：" + textBox_sizeAV.Text.Trim() + "字节";
-            System.Windows.Forms.MessageBox.Show(md5Mesage, "提示信息", MessageBoxButtons.OK);
+            string sizeMessage = "文件大小：" + textBox_sizeAV.Text.Trim() + "字节";
+            System.Windows.Forms.MessageBox.Show(sizeMessage, "提示信息", MessageBoxButtons.OK);
         }
         private void dataGridView4_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -534,9 +534,9 @@ namespace MelneTia
 
         private void buttonItem22_Click(object sender, EventArgs e)
         {
-            string schoolName = textBox_saveTeacher.Text.Trim();
+            string teacherName = textBox_saveTeacher.Text.Trim();
             string courseName = textBox_roomName.Text.Trim();
-            scoreMng myForm = new scoreMng(schoolName, courseName, textBox_authorizeto.Text.Trim());
+            scoreMng myForm = new scoreMng(teacherName, courseName, textBox_authorizeto.Text.Trim());
             myForm.ShowDialog();
         }
 

@@ -108,8 +108,8 @@ namespace MelneTia
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
-            string courseCode = textBox_saveTeacher.Text.Trim();
-            Form_addNewScorelist frm = new Form_addNewScorelist(courseCode, textBox_authorizeto.Text.Trim());
+            string teacherName = textBox_saveTeacher.Text.Trim();
+            Form_addNewScorelist frm = new Form_addNewScorelist(teacherName, textBox_authorizeto.Text.Trim());
             frm.ShowDialog();
         }
 

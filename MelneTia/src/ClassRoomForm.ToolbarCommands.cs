@@ -24,18 +24,18 @@ namespace MelneTia
         //设置答疑标题
         private void toolStripButton108_Click(object sender, EventArgs e)
         {
-            string authorizeto = textBox_saveTeacher.Text.Trim();
-            string CourseName = textBox_roomName.Text.Trim();
-            TeacherAd ta = new TeacherAd(authorizeto, CourseName);
+            string teacherName = textBox_saveTeacher.Text.Trim();
+            string courseCode = textBox_roomName.Text.Trim();
+            TeacherAd ta = new TeacherAd(teacherName, courseCode);
             ta.ShowDialog();
         }
 
         //教工开放
         private void buttonItem183_Click(object sender, EventArgs e)
         {
-            string authorizeto = textBox_saveTeacher.Text.Trim();
-            string CourseName = textBox_roomName.Text.Trim();
-            TeacherAd ta = new TeacherAd(authorizeto, CourseName);
+            string teacherName = textBox_saveTeacher.Text.Trim();
+            string courseCode = textBox_roomName.Text.Trim();
+            TeacherAd ta = new TeacherAd(teacherName, courseCode);
             ta.ShowDialog(this);
         }
 
@@ -887,13 +887,13 @@ namespace MelneTia
         private void toolStripButton49_Click(object sender, EventArgs e)
         {
             
-            string userName = textBox_roomName.Text.Trim();
-            string authorizeto = textBox_saveTeacher.Text.Trim();
+            string courseCode = textBox_roomName.Text.Trim();
+            string teacherName = textBox_saveTeacher.Text.Trim();
             string typeName = "OpenCourse";
-            string saveTeacher = textBox_userName.Text.Trim();
+            string userName = textBox_userName.Text.Trim();
 
             uploadOpenCourses uff;
-            uff = new uploadOpenCourses(userName, authorizeto, typeName, saveTeacher, textBox_authorizeto.Text.Trim());
+            uff = new uploadOpenCourses(courseCode, teacherName, typeName, userName, textBox_authorizeto.Text.Trim());
             uff.Show();
 
         }
