@@ -258,7 +258,7 @@ namespace MelneTia
 
         private void tabItem24_Click(object sender, EventArgs e)
         {
-            if (!this.checkAdobeReader())
+            if (!this.checkFlashPlayer())
             {
                 MessageBox.Show("没有安裝Flash Player 10 ActiveX!");
                 downloadPlugins plugins = new downloadPlugins();
@@ -271,7 +271,7 @@ namespace MelneTia
             this.webBrowser5.ResumeLayout();
         }
 
-        private bool checkAdobeReader()
+        private bool checkFlashPlayer()
         {
             Microsoft.Win32.RegistryKey flash = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("ShockwaveFlash.ShockwaveFlash");
             if (flash == null)

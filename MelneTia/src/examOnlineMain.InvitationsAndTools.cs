@@ -650,7 +650,7 @@ namespace MelneTia
 
         private void tabItem24_Click(object sender, System.EventArgs e)
         {
-            if (checkAdobeReader() == false)
+            if (checkFlashPlayer() == false)
             {
                 System.Windows.Forms.MessageBox.Show("没有安裝Flash Player 10 ActiveX!");
                 downloadPlugins f = new downloadPlugins();

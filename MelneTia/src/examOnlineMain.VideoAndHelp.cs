@@ -236,7 +236,7 @@ namespace MelneTia
 		}
 
 		//是否装有 Flash Player ActiveX（没有时提示下载插件）
-		private bool checkAdobeReader()
+		private bool checkFlashPlayer()
 		{
 			Microsoft.Win32.RegistryKey flash = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("ShockwaveFlash.ShockwaveFlash");
 			if (flash == null)
