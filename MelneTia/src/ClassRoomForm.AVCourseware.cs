@@ -69,8 +69,8 @@ namespace MelneTia
         }
         private void ToolStripMenuItem_sizeForTeacher_Click(object sender, EventArgs e)
         {
-            string md5Mesage = "文件大小：" + textBox_sizeAV.Text.Trim() + "字节";
-            System.Windows.Forms.MessageBox.Show(md5Mesage, "提示信息", MessageBoxButtons.OK);
+            string sizeMessage = "文件大小：" + textBox_sizeAV.Text.Trim() + "字节";
+            System.Windows.Forms.MessageBox.Show(sizeMessage, "提示信息", MessageBoxButtons.OK);
         }
         private void dataGridView4_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -108,7 +108,6 @@ namespace MelneTia
                            string Download_Fpath = "http://www.smartclass-portal.example/AVDownload/" + STDir + "/" + strFileName.Replace("'", "");
 
                            string strLocal = sPath + "\\temp\\temp\\" + strFileName;
-                           string SP60Path = sPath + "media";
 
                            if (File.Exists(strLocal))
                            {
@@ -148,7 +147,6 @@ namespace MelneTia
             if (fontDialog1.ShowDialog() != DialogResult.Cancel)
             {
                 exRichTextBox_AVCExp.SelectionFont = fontDialog1.Font;
-                Font Temp = exRichTextBox_AVCExp.SelectionFont;
             }
         }
 

@@ -52,7 +52,7 @@ namespace MelneTia
         #region "text message sending and receiving logic..."
         private void richTextBox_send_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 this.button_Send_Click(this, null);
@@ -64,7 +64,7 @@ namespace MelneTia
         #region "P2P text message sending and receiving logic..."
         private void exRichTextBoxTSend_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 this.buttonX_TSend_Click(this, null);
@@ -108,8 +108,8 @@ namespace MelneTia
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
-            string courseCode = textBox_saveTeacher.Text.Trim();
-            Form_addNewScorelist frm = new Form_addNewScorelist(courseCode, textBox_authorizeto.Text.Trim());
+            string teacherName = textBox_saveTeacher.Text.Trim();
+            Form_addNewScorelist frm = new Form_addNewScorelist(teacherName, textBox_authorizeto.Text.Trim());
             frm.ShowDialog();
         }
 

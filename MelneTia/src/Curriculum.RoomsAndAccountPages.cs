@@ -202,7 +202,6 @@ namespace MelneTia
         {
             WebReference.Service1 service = new WebReference.Service1();
             DataSet ds = service.Advertisement_all(this.textBox_authorizeto.Text.ToString());
-            DataTable table = ds.Tables[0];
             this.dataGridView3.DataSource = ds.Tables[0];
             this.dataGridView3.AutoGenerateColumns = false;
             this.dataGridView3.Columns["AdContent"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -259,22 +258,20 @@ namespace MelneTia
 
         private void tabItem24_Click(object sender, EventArgs e)
         {
-            if (!this.checkAdobeReader())
+            if (!this.checkFlashPlayer())
             {
                 MessageBox.Show("没有安裝Flash Player 10 ActiveX!");
                 downloadPlugins plugins = new downloadPlugins();
                 plugins.Show();
             }
-            string str = this.webBrowser5.Size.Height.ToString();
-            int num = Convert.ToInt32(str);
-            int num2 = num - 100;
+            int num2 = this.webBrowser5.Size.Height - 100;
             this.tabControl_Office.SelectedTab = this.tabItem24;
             string url = "http://www.telletro.example/ICRTC1.aspx?height='" + num2.ToString() + "'";
             this.webBrowser5.Navigate(new Uri(url));
             this.webBrowser5.ResumeLayout();
         }
 
-        private bool checkAdobeReader()
+        private bool checkFlashPlayer()
         {
             Microsoft.Win32.RegistryKey flash = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("ShockwaveFlash.ShockwaveFlash");
             if (flash == null)
@@ -420,8 +417,6 @@ namespace MelneTia
         {
             Process currentProcess = Process.GetCurrentProcess();
             string str = currentProcess.PrivateMemorySize64.ToString();
-            Process[] processesByName = Process.GetProcessesByName(currentProcess.ProcessName);
-            string str2 = processesByName[0].ToString();
             string processName = currentProcess.ProcessName;
             MessageBox.Show(processName + "占用内存：" + str);
         }
@@ -618,7 +613,7 @@ namespace MelneTia
 
         private void textBoxX1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 this.buttonX3_Click(sender, e);

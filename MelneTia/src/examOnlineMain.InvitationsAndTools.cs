@@ -650,16 +650,14 @@ namespace MelneTia
 
         private void tabItem24_Click(object sender, System.EventArgs e)
         {
-            if (checkAdobeReader() == false)
+            if (checkFlashPlayer() == false)
             {
                 System.Windows.Forms.MessageBox.Show("没有安裝Flash Player 10 ActiveX!");
                 downloadPlugins f = new downloadPlugins();
                 f.Show();
             }
 
-            string hh = webBrowser5.Size.Height.ToString();
-            int iHeight = Convert.ToInt32(hh);
-            int intHeight = iHeight - 100;
+            int intHeight = webBrowser5.Size.Height - 100;
 
 
             string address = "http://www.examportal.example/ICRTC1.aspx?height='"
@@ -692,9 +690,6 @@ namespace MelneTia
         {
             System.Diagnostics.Process currentProcess = System.Diagnostics.Process.GetCurrentProcess();
             string memoryPrivate =  currentProcess.PrivateMemorySize64.ToString();
-
-            System.Diagnostics.Process[] processAll = System.Diagnostics.Process.GetProcessesByName(currentProcess.ProcessName);
-            string processAll1 = processAll[0].ToString();
 
             string processName = currentProcess.ProcessName;
             MessageBox.Show(processName+"占用内存："+memoryPrivate);

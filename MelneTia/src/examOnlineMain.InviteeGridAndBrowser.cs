@@ -429,7 +429,7 @@ namespace MelneTia
         }
         void toolStripComboBox_Url_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 toolStripButton_goto_Click(this, null);
@@ -607,9 +607,7 @@ namespace MelneTia
                 }
                 else
                 {
-                    string courseCode = textBox_courseCode.Text.Trim();
-                    string teacher = toolStripTextBox1.Text.Trim();
-                    int qa = Convert.ToInt32(teacher);
+                    int qa = Convert.ToInt32(toolStripTextBox1.Text.Trim());
                     DataSet ds = new DataSet();
                     DataTable dt = new DataTable();
                     WebReference.Service1 ws = new MelneTia.WebReference.Service1();
@@ -625,7 +623,7 @@ namespace MelneTia
         }
         void toolStripTextBox1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 toolStripButton2_Click(this, null);
