@@ -948,7 +948,7 @@ namespace MelneTia
         #region 文本框ENTER事件
         private void TextBox_searchString_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 toolStripButton9_Search_Click(sender, e);

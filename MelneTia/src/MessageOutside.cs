@@ -1049,7 +1049,7 @@ namespace MelneTia
 
         private void exRichTextBox_send_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 button_send_Click(this, null);

@@ -605,7 +605,7 @@ namespace MelneTia
             {
                 // Key code 13 is Enter. Suppressing it keeps the newline out of the message before
                 // it is sent.
-                if (e.KeyValue == 13)
+                if (e.KeyCode == Keys.Enter)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;

@@ -359,7 +359,7 @@ namespace MelneTia
 
         private void textBoxX1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 button1_Click(this, null);
@@ -369,7 +369,7 @@ namespace MelneTia
 
         private void textBoxX2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 button1_Click(this, null);
@@ -379,7 +379,7 @@ namespace MelneTia
 
         private void textBoxX3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 e.Handled = true;
                 button1_Click(this, null);
