@@ -640,7 +640,6 @@ namespace MelneTia
 
         private void ToolStripMenuItem_AVRec_Click(object sender, EventArgs e)
         {
-            string pPath = System.Windows.Forms.Application.StartupPath;
             String param = "fenvafen";
             Process.Start("ScreenRecord.exe", param);
         }

@@ -339,9 +339,6 @@ namespace MelneTia
 		{
 			Process p=Process.GetCurrentProcess();
 			string mySize=p.PrivateMemorySize64.ToString();
-			Process[] allProcess=Process.GetProcessesByName(p.ProcessName);
-			// GetProcessesByName always includes the current process, so index 0 exists.
-			string all=allProcess[0].ToString();
 			string myName=p.ProcessName;
 			MessageBox.Show(myName+"占用内存："+mySize);
 			return;
