@@ -19,7 +19,7 @@ namespace MelneTia.Tests
         readonly StandIns fixture;
         public ClassRoomDataTests(StandIns fixture) { this.fixture = fixture; }
 
-        // Curriculum.2.cs: Login (Loginykt's user), Connect, LoginclassRoom, then the room form
+        // Curriculum.Login (Loginykt's user), Connect, LoginclassRoom, then the room form
         ClassRoomForm Open(string name, int userID, int room, string password = "123456")
         {
             var user = new User { userName = name, userPWD = password, userID = userID };

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace MelneTia.Tests
 {
-    // The Q&A room (QAMailBox) as the main window opens it for the "qamailbox" course (Curriculum.2.cs:636-650):
+    // The Q&A room (QAMailBox) as the main window opens it for the "qamailbox" course (Curriculum.clientCon_LoginclassRoomSuccessful):
     // the teacher who owns the course gets (clientCon, classRoom, user), anyone else (clientCon, classRoom).
     public class QAMailBoxTests : IClassFixture<StandIns>
     {
@@ -33,7 +33,7 @@ namespace MelneTia.Tests
             public readonly BlockingCollection<bool> kicked = new BlockingCollection<bool>();
         }
 
-        // The connection the main window makes at login (Curriculum.2.cs:852-873), one a user for the class.
+        // The connection the main window makes at login (Curriculum.Login), one a user for the class.
         Member Login(string name, int id)
         {
             if (loggedInTo != fixture) { members.Clear(); loggedInTo = fixture; }
@@ -79,7 +79,7 @@ namespace MelneTia.Tests
             return dialog;
         }
 
-        // As the main window closes a room it is told to leave (Curriculum.3.cs:117-120).
+        // As the main window closes a room it is told to leave (Curriculum.clientCon_OutContrl).
         static void Leave(params QAMailBox[] forms)
         {
             Ui.Dispose(dialogs.ToArray());

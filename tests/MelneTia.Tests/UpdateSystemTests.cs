@@ -29,7 +29,7 @@ namespace MelneTia.Tests
             return port;
         }
 
-        // Opens the form as the main window does (Curriculum.7.cs), clicks 确认下载 and waits until it
+        // Opens the form as the main window does (Curriculum.toolStripButton52_Click), clicks 确认下载 and waits until it
         // says it is done or shows a MessageBox, which is read and closed.
         static (string label, string close, int progress, string box) Download(string url, string localPath)
         {

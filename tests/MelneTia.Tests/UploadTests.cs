@@ -80,7 +80,7 @@ namespace MelneTia.Tests
         [Fact]
         public void CourseMaterialsAreUploadedToTheTeachersFolder()
         {
-            // VODandDownload.8.cs:704 (添加课程资料), the course's teacher
+            // VODandDownload.toolStripButton92_Click (添加课程资料), the course's teacher
             string file = Sample(".rar");
             var form = Ui.Run(() => new uploadMaterials("teacher1", "VOD101", "teacher1", "外国语学院", "语言", "school.example"));
             try
@@ -99,7 +99,7 @@ namespace MelneTia.Tests
         [Fact]
         public void SharedFilesAreUploadedToTheSharedFolder()
         {
-            // VODandDownload.8.cs:721 (添加共享资料)
+            // VODandDownload.toolStripButton91_Click (添加共享资料)
             string file = Sample(".swf");
             var form = Ui.Run(() => new uploadSharedFiles("teacher1", "VOD101", "teacher1", "外国语学院", "语言", "school.example"));
             try
@@ -117,7 +117,7 @@ namespace MelneTia.Tests
         [Fact]
         public void AdvertisingVideoIsUploadedAsASharedFile()
         {
-            // VODandDownload.12.cs:675 (视频广告上传), category VideoADOnMainpage
+            // VODandDownload.toolStripButton38_Click (视频广告上传), category VideoADOnMainpage
             string file = Sample(".flv");
             var form = Ui.Run(() => new uploadADVideoFiles("teacher1", "", "teacher1", "", "VideoADOnMainpage", "school.example"));
             try
@@ -151,7 +151,7 @@ namespace MelneTia.Tests
         [Fact]
         public void AudioLessonIsUploadedAndCataloguedOnceItHasArrived()
         {
-            // VODandDownload.12.cs:757 (音频课件上传), shown modeless
+            // VODandDownload.toolStripButton80_Click (音频课件上传), shown modeless
             string file = Sample(".mp3");
             var form = Ui.Run(() => new uploadAudioFiles("teacher1", "VOD101", "teacher1", "school.example"));
             try
@@ -170,7 +170,7 @@ namespace MelneTia.Tests
         [Fact]
         public void SharedCoursewareIsUploadedIntoTheChosenUnit()
         {
-            // VODandDownload.11.cs:385 (分享资源文件), uploadFiles' job with the shared mark
+            // VODandDownload.toolStripButton106_Click (分享资源文件), uploadFiles' job with the shared mark
             string file = Sample(".wmv");
             var form = Ui.Run(() => new uploadFiles4AVCenter("VOD101", "teacher1", "shared", "teacher1", "school.example"));
             try
@@ -189,7 +189,7 @@ namespace MelneTia.Tests
         [Fact]
         public void OpenCourseVideoIsUploaded()
         {
-            // VODandDownload.12.cs:733 (普通视频课件上传), shown modeless
+            // VODandDownload.toolStripButton49_Click (普通视频课件上传), shown modeless
             string file = Sample(".mp4");
             var form = Ui.Run(() => new uploadOpenCourses("VOD101", "teacher1", "OpenCourse", "teacher1", "school.example"));
             try

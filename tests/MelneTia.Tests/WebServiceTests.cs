@@ -27,7 +27,7 @@ namespace MelneTia.Tests
         [Fact]
         public void DiscountCodeAddedThroughItsUpdateIsListedNext()
         {
-            // as Curriculum.8 adds one: a row on the template read, then the update
+            // as Curriculum.toolStripButton58_Click adds one: a row on the template read, then the update
             Service1 s = Service();
             DataSet ds = s.AddDiscountCode("school.example");
             DataRow row = ds.Tables[0].NewRow();
@@ -44,7 +44,7 @@ namespace MelneTia.Tests
         [Fact]
         public void TaskDeletedThroughItsUpdateIsGoneNext()
         {
-            // as Curriculum.8 deletes one: the row read by ID, Delete(), then the update
+            // as Curriculum.dataGridView11_CellDoubleClick deletes one: the row read by ID, Delete(), then the update
             Service1 s = Service();
             DataSet ds = s.taskmanagementEdit(1);
             ds.Tables[0].Rows[0].Delete();
