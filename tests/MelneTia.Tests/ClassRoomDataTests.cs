@@ -61,7 +61,7 @@ namespace MelneTia.Tests
             Field<System.Net.Sockets.Socket>(Field<ClientConnection>(f, "clientCon"), "sock").Close();
         }
 
-        static void Click(object o, string name) => Ui.Run(() => ((ToolStripItem)Field<object>(o, name)).PerformClick());
+        static void Click(object o, string name) => Ui.Run(() => Field<ToolStripItem>(o, name).PerformClick());
 
         // a user's click on a tab of the form's tab controls
         static void Tab(object frm, string name) => Ui.Run(() =>
@@ -168,7 +168,7 @@ namespace MelneTia.Tests
                     items.CurrentCell = items.Rows[items.NewRowIndex].Cells["question"];   // the user's click into the new row
                     TypeInto(items, "She ___ a teacher.\tis\t");
                 });
-                Ui.Post(() => ((ToolStripItem)Field<object>(mng, "toolStripButton_save")).PerformClick());
+                Ui.Post(() => Field<ToolStripItem>(mng, "toolStripButton_save").PerformClick());
                 Assert.Equal("题库已保存！", Ui.CloseMessageBox().Split('|').First(t => t.Contains("题库")));
                 Done(mng);
                 DataRow saved = Table(s => s.examDatabase_thisSubject("ENG101")).Rows.Cast<DataRow>().Single(r => r["question"].ToString() == "She ___ a teacher.");
@@ -235,7 +235,7 @@ namespace MelneTia.Tests
                 Ui.Post(() => DoubleClick(f, "dataGridView10", 0, "dataGridViewLinkColumn10"));
                 var mark = Opened<EditHomeView>();
                 Ui.Type(Field<ToolStripTextBox>(mark, "toolStripTextBox_status"), "已批改");
-                Ui.Post(() => ((ToolStripItem)Field<object>(mark, "toolStripButton_save")).PerformClick());
+                Ui.Post(() => Field<ToolStripItem>(mark, "toolStripButton_save").PerformClick());
                 Assert.Contains("保存成功", Ui.CloseMessageBox());
                 Done(mark);
                 Assert.Equal("已批改", Table(s => s.examResultPapers_ID(int.Parse(id))).Rows[0]["Status"]);
@@ -248,7 +248,7 @@ namespace MelneTia.Tests
                 var mng = Opened<scoreMng>();
                 Assert.Equal(new[] { "ENG101" }, Ui.Run(() => ((DataTable)Field<DataGridView>(mng, "dataGridView_scores").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["courseCode"]).Distinct().ToArray()));
                 Ui.Run(() => ((DataTable)Field<DataGridView>(mng, "dataGridView_scores").DataSource).Rows[0]["Score_hm1"] = "95");
-                Ui.Post(() => ((ToolStripItem)Field<object>(mng, "toolStripButton_save")).PerformClick());
+                Ui.Post(() => Field<ToolStripItem>(mng, "toolStripButton_save").PerformClick());
                 Assert.Contains("已保存1条", Ui.CloseMessageBox());
                 Done(mng);
 
@@ -427,7 +427,7 @@ namespace MelneTia.Tests
                     row["UnitPrice"] = "20";
                     table.Rows.Add(row);
                 });
-                Ui.Post(() => ((ToolStripItem)Field<object>(prices, "toolStripButton_save")).PerformClick());
+                Ui.Post(() => Field<ToolStripItem>(prices, "toolStripButton_save").PerformClick());
                 Assert.Contains("价格已保存", Ui.CloseMessageBox());
                 Done(prices);
                 DataTable saved = Table(s => s.ICPriceListDisplay_courseCode("ENG101", "teacher1", "school.example"));
@@ -450,7 +450,7 @@ namespace MelneTia.Tests
                 var prices = Opened<ICPriceList>();
                 Assert.False(Ui.Run(() => Field<ToolStripItem>(prices, "toolStripButton_save").Visible));
                 Assert.Contains("等待充值", Ui.Run(() => Field<ToolStripItem>(prices, "toolStripLabel_account").Text));
-                Ui.Post(() => ((ToolStripItem)Field<object>(prices, "toolStripButton_pay")).PerformClick());
+                Ui.Post(() => Field<ToolStripItem>(prices, "toolStripButton_pay").PerformClick());
                 var pay = Opened<tozhifubao_days>();
                 Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());
                 Assert.Contains("支付未成功", Ui.CloseMessageBox());
@@ -693,7 +693,7 @@ namespace MelneTia.Tests
             var screen = Ui.Run(() => { var h = new htmlFullScreen("http://www.classroom-portal.example/classicPaper_danxuanti.aspx?userName='student1'", "student1", "teacher1", "ENG101"); h.Show(); return h; });
             try
             {
-                Ui.Post(() => ((ToolStripItem)Field<object>(screen, "toolStripButton1")).PerformClick());
+                Ui.Post(() => Field<ToolStripItem>(screen, "toolStripButton1").PerformClick());
                 Assert.Contains("您尚未获得VIP权限", Answer("OK"));
                 var pay = Opened<tozhifubao_days>();
                 Ui.Post(() => Field<Button>(pay, "button_pay").PerformClick());

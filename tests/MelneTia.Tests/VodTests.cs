@@ -123,7 +123,7 @@ namespace MelneTia.Tests
         static string[] Texts(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().Select(n => n.Text + "(" + string.Join(",", Texts(n.Nodes)) + ")").ToArray();
 
         // a click on a ribbon or menu item (the DotNetBar stand-in's items are menu items)
-        static void Click(Side s, string item) => ((ToolStripItem)s.Get<object>(item)).PerformClick();
+        static void Click(Side s, string item) => s.Get<ToolStripItem>(item).PerformClick();
 
         static object Prop(object o, string name) => o.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).GetValue(o);
 
@@ -223,7 +223,7 @@ namespace MelneTia.Tests
                 Assert.Equal("wmv data", File.ReadAllText(local));
                 Assert.Equal(1, Row("ICAVCenter", 62)["hits"]);
                 // 目录管理: a new class for the course
-                Ui.Post(() => ((ToolStripItem)t.Get<object>("toolStripButton102")).PerformClick());
+                Ui.Post(() => t.Get<ToolStripItem>("toolStripButton102").PerformClick());
                 Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<AVCenterMNG>().Any()));
                 Ui.Run(() =>
                 {
