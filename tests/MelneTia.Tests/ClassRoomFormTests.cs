@@ -115,14 +115,14 @@ namespace MelneTia.Tests
                 for (int x = 0; x < bmp.Width; x += 4)
                 {
                     Color c = bmp.GetPixel(x, y);
-                    if (Math.Abs(c.R - 70) < 20 && Math.Abs(c.G - 130) < 20 && Math.Abs(c.B - 180) < 20) near++;
+                    if (Math.Abs(c.R - Color.SteelBlue.R) < 20 && Math.Abs(c.G - Color.SteelBlue.G) < 20 && Math.Abs(c.B - Color.SteelBlue.B) < 20) near++;
                 }
             return near / (double)((bmp.Height + 3) / 4 * ((bmp.Width + 3) / 4));
         }
 
         static Image Picture(Side s, string box) => Ui.Run(() => { var i = s.Get<PictureBox>(box).Image; return i == null ? null : (Image)i.Clone(); });
 
-        static bool IsVideo(Image i) => i != null && i.Width == 160 && i.Height == 120 && SteelBlue(i) > 0.6;
+        static bool IsVideo(Image i) => i != null && i.Width == VideoEncoder.Width && i.Height == VideoEncoder.Height && SteelBlue(i) > 0.6;
 
         // The shared-document table of the 共享文档 tab; a row is activated as by a double click
         static ListView Docs(Side s) => Ui.Run(() => s.Get<WebBrowser>("webBrowser1").Parent.Controls.OfType<ListView>().Single());

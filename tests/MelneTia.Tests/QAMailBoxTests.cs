@@ -232,13 +232,13 @@ namespace MelneTia.Tests
         static bool IsCameraFrame(System.Drawing.Image image)
         {
             var b = image as System.Drawing.Bitmap;
-            if (b == null || b.Width != 160 || b.Height != 120) return false;
+            if (b == null || b.Width != VideoEncoder.Width || b.Height != VideoEncoder.Height) return false;
             int blue = 0;
             for (int y = 5; y < 120; y += 10)
                 for (int x = 5; x < 160; x += 10)
                 {
                     System.Drawing.Color c = b.GetPixel(x, y);
-                    if (Math.Abs(c.R - 70) + Math.Abs(c.G - 130) + Math.Abs(c.B - 180) < 40) blue++;
+                    if (Math.Abs(c.R - System.Drawing.Color.SteelBlue.R) + Math.Abs(c.G - System.Drawing.Color.SteelBlue.G) + Math.Abs(c.B - System.Drawing.Color.SteelBlue.B) < 40) blue++;
                 }
             return blue > 16 * 12 * 6 / 10;
         }

@@ -393,7 +393,7 @@ namespace MelneTia.Tests
                     var image = s.Get<PictureBox>("pictureBox_video1").Image as System.Drawing.Bitmap;
                     if (image == null || image.Width != 160) return false;
                     // three pixels side by side, away from the camera's moving white bar at one end or the other
-                    Func<int, bool> blue = x => Enumerable.Range(x, 3).Select(i => image.GetPixel(i, 60)).All(c => Math.Abs(c.R - 70) < 16 && Math.Abs(c.G - 130) < 16 && Math.Abs(c.B - 180) < 16);
+                    Func<int, bool> blue = x => Enumerable.Range(x, 3).Select(i => image.GetPixel(i, 60)).All(c => Math.Abs(c.R - System.Drawing.Color.SteelBlue.R) < 16 && Math.Abs(c.G - System.Drawing.Color.SteelBlue.G) < 16 && Math.Abs(c.B - System.Drawing.Color.SteelBlue.B) < 16);
                     return blue(10) || blue(147);
                 }));
                 Assert.True(Ui.WaitFor(() => s.Get<Multimedia.WaveOut[]>("waveout")[0].writeTimes > 0));
