@@ -50,12 +50,12 @@ namespace MelneTia.Tests
         public void AContactsPhotoIsShownAndAMessageMailedToThem()
         {
             int row = LoggedIn.RowOf(Grid("dataGridView16"), "dataGridViewButtonColumn1", "student1");
-            LoggedIn.ClickCell(Grid("dataGridView16"), row, "Column51");
+            LoggedIn.DoubleClickCell(Grid("dataGridView16"), row, "Column51");
             var photo = on.Open<Photo>();
             Assert.NotNull(Ui.Run(() => LoggedIn.Get<PictureBox>(photo, "pictureBox1").Image));
             LoggedIn.Close(photo);
 
-            LoggedIn.ClickCell(Grid("dataGridView16"), row, "dataGridViewLinkColumn10");
+            LoggedIn.DoubleClickCell(Grid("dataGridView16"), row, "dataGridViewLinkColumn10");
             var send = on.Open<sendtostudents>();
             Ui.Run(() => LoggedIn.Get<TextBox>(send, "textBox_body").Text = "明天交作业。");
             Ui.Post(() => LoggedIn.Get<Button>(send, "button_send").PerformClick());

@@ -164,7 +164,7 @@ namespace MelneTia.Tests
             Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Index);
 
         // a user's double-click on a grid cell (posted, as what it opens may be modal)
-        public static void ClickCell(DataGridView grid, int row, string column) => Ui.Post(() =>
+        public static void DoubleClickCell(DataGridView grid, int row, string column) => Ui.Post(() =>
         {
             grid.CurrentCell = grid.Rows[row].Cells[column];
             var e = new DataGridViewCellEventArgs(grid.Columns[column].Index, row);
@@ -216,7 +216,7 @@ namespace MelneTia.Tests
         {
             on.Click("toolStripButton42");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView1").Rows.Count > 1));
-            LoggedIn.ClickCell(Grid("dataGridView1"), LoggedIn.RowOf(Grid("dataGridView1"), "courseCode123", code), "courseDesc");
+            LoggedIn.DoubleClickCell(Grid("dataGridView1"), LoggedIn.RowOf(Grid("dataGridView1"), "courseCode123", code), "courseDesc");
             Assert.True(Ui.WaitFor(() => on.Get<ToolStripItem>("toolStripLabel_coursecode").Text == code));
         }
 
@@ -324,7 +324,7 @@ namespace MelneTia.Tests
             // the schedule again, and 修改 on the new plan
             on.Click("toolStripButton43");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView2").Rows.Count > 1));
-            LoggedIn.ClickCell(Grid("dataGridView2"), LoggedIn.RowOf(Grid("dataGridView2"), "dataGridViewTextBoxColumn79", plan["ID"].ToString()), "dataGridViewLinkColumn7");
+            LoggedIn.DoubleClickCell(Grid("dataGridView2"), LoggedIn.RowOf(Grid("dataGridView2"), "dataGridViewTextBoxColumn79", plan["ID"].ToString()), "dataGridViewLinkColumn7");
             var edit = on.Open<EditRTPlan>();
             Assert.Equal("口语实时课", Ui.Run(() => LoggedIn.Get<TextBox>(edit, "textBox_courseName").Text));
             Ui.Run(() => LoggedIn.Get<TextBox>(edit, "textBox_paytuition").Text = "150");
@@ -339,14 +339,14 @@ namespace MelneTia.Tests
             on.ClickTab("tabControl_Office", "tabItem22");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView2").Rows.Count > 0), Ui.MessageBoxText());
             int before = on.Rows("fxCashBalance", "").Length;
-            LoggedIn.ClickCell(Grid("dataGridView2"), 0, "dataGridViewLinkColumn13");
+            LoggedIn.DoubleClickCell(Grid("dataGridView2"), 0, "dataGridViewLinkColumn13");
             var pay = on.Open<tozhifubao4RTC>();
             Ui.Post(() => LoggedIn.Get<Button>(pay, "button_pay").PerformClick());
             Assert.Contains("支付未成功", Box());
             LoggedIn.Close(pay);
             Assert.Equal(before, on.Rows("fxCashBalance", "").Length);
 
-            LoggedIn.ClickCell(Grid("dataGridView2"), 0, "dataGridViewLinkColumn3");
+            LoggedIn.DoubleClickCell(Grid("dataGridView2"), 0, "dataGridViewLinkColumn3");
             var teacher = on.Open<teacherInfo>();
             Assert.Contains("张老师", Ui.Run(() => LoggedIn.Get<TextBox>(teacher, "textBox_info").Text));
             LoggedIn.Close(teacher);
@@ -376,7 +376,7 @@ namespace MelneTia.Tests
             Assert.True(Ui.WaitFor(() => Grid("dataGridView7").Rows.Count >= 4));
 
             int row = LoggedIn.RowOf(Grid("dataGridView7"), "dataGridViewLinkColumn23", "D80-0001");
-            LoggedIn.ClickCell(Grid("dataGridView7"), row, "Column48_sendyhq");
+            LoggedIn.DoubleClickCell(Grid("dataGridView7"), row, "Column48_sendyhq");
             var send = on.Open<sendyhq>();
             Ui.Run(() => LoggedIn.Get<TextBox>(send, "textBox_name").Text = "student1");
             Ui.Post(() => LoggedIn.Get<Button>(send, "button_send").PerformClick());
@@ -410,14 +410,14 @@ namespace MelneTia.Tests
             on.Click("buttonItem43");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView11").Rows.Count > 1));
             int row = LoggedIn.RowOf(Grid("dataGridView11"), "dataGridViewTextBoxColumn113", task["ID"].ToString());
-            LoggedIn.ClickCell(Grid("dataGridView11"), row, "dataGridViewLinkColumn24");
+            LoggedIn.DoubleClickCell(Grid("dataGridView11"), row, "dataGridViewLinkColumn24");
             var edit = on.Open<taskmanage>();
             Ui.Run(() => LoggedIn.Get<ComboBox>(edit, "comboBox_status").Text = "已完成");
             Ui.Post(() => LoggedIn.Get<Button>(edit, "button_save").PerformClick());
             Assert.Contains("保存成功！", Box());
             Assert.Equal("已完成", on.Rows("taskmanagement", "ID = " + task["ID"]).Single()["status"]);
 
-            LoggedIn.ClickCell(Grid("dataGridView11"), row, "dataGridViewButtonColumn6");
+            LoggedIn.DoubleClickCell(Grid("dataGridView11"), row, "dataGridViewButtonColumn6");
             Assert.Contains("确认要删除吗", LoggedIn.AnswerOK());
             Assert.Contains("删除成功！", Box());
             Assert.Empty(on.Rows("taskmanagement", "ID = " + task["ID"]));
@@ -442,14 +442,14 @@ namespace MelneTia.Tests
             Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox_search"), "student9");
             on.Click("toolStripButton14");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count > 0 && Convert.ToString(Grid("dataGridView13").Rows[0].Cells["RealName"].Value) == "赵九"));
-            LoggedIn.ClickCell(Grid("dataGridView13"), 0, "nameDataGridViewTextBoxColumn");
+            LoggedIn.DoubleClickCell(Grid("dataGridView13"), 0, "nameDataGridViewTextBoxColumn");
             var change = on.Open<updateUserinfo>();
             Ui.Run(() => LoggedIn.Get<TextBox>(change, "textBox_realName").Text = "赵玖");
             Ui.Post(() => LoggedIn.Get<Button>(change, "button_save").PerformClick());
             Assert.Contains("修改成功！", Box());
             Assert.Equal("赵玖", on.Rows("UserInfo", "userName = 'student9'").Single()["RealName"]);
 
-            LoggedIn.ClickCell(Grid("dataGridView13"), 0, "deleteuser");
+            LoggedIn.DoubleClickCell(Grid("dataGridView13"), 0, "deleteuser");
             Assert.Contains("是否确定删除此用户", LoggedIn.AnswerOK());
             Assert.Contains("删除成功！", Box());
             Assert.Empty(on.Rows("UserInfo", "userName = 'student9'"));
@@ -464,11 +464,11 @@ namespace MelneTia.Tests
             on.Click("toolStripButton14");
             int users = on.Rows("UserInfo", "").Length;
             Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
-            LoggedIn.ClickCell(Grid("dataGridView13"), LoggedIn.RowOf(Grid("dataGridView13"), "nameDataGridViewTextBoxColumn", "student1"), "topMost");
+            LoggedIn.DoubleClickCell(Grid("dataGridView13"), LoggedIn.RowOf(Grid("dataGridView13"), "nameDataGridViewTextBoxColumn", "student1"), "topMost");
             Assert.Contains("已成功置顶！", Box());
             Assert.Equal("True", on.Rows("UserInfo", "userName = 'student1'").Single()["isTopMost"].ToString());
             Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
-            LoggedIn.ClickCell(Grid("dataGridView13"), LoggedIn.RowOf(Grid("dataGridView13"), "nameDataGridViewTextBoxColumn", "student1"), "isNotTopMost");
+            LoggedIn.DoubleClickCell(Grid("dataGridView13"), LoggedIn.RowOf(Grid("dataGridView13"), "nameDataGridViewTextBoxColumn", "student1"), "isNotTopMost");
             Assert.Contains("已成功取消置顶！", Box());
             Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
         }
@@ -521,7 +521,7 @@ namespace MelneTia.Tests
             Ui.Post(() => LoggedIn.Get<Button>(search, "button1").PerformClick());
             var found = LoggedIn.Get<DataGridView>(search, "dataGridView16");
             Assert.True(Ui.WaitFor(() => found.Rows.Count > 0));
-            LoggedIn.ClickCell(found, 0, "dataGridViewButtonColumn1");
+            LoggedIn.DoubleClickCell(found, 0, "dataGridViewButtonColumn1");
             Assert.Contains("邀请成功！", Box());
             Assert.Single(on.Rows("UserInvitation", "inviter = 'superadmin' AND invitee = 'student2'"));
 
@@ -557,7 +557,7 @@ namespace MelneTia.Tests
                 s.Write(data, 0, data.Length);
             }
             int row = LoggedIn.RowOf(Grid("dataGridView6"), "dataGridViewLinkColumn22", "127.0.0.1");
-            LoggedIn.ClickCell(Grid("dataGridView6"), row, "dataGridViewLinkColumn22");
+            LoggedIn.DoubleClickCell(Grid("dataGridView6"), row, "dataGridViewLinkColumn22");
             Assert.Contains("IP数据库打开失败", LoggedIn.AnswerOK());
             var download = on.Open<updateSystem.downloadRARFiles>();
             Ui.Run(() => ((Button)download.Controls["downloadButton"]).PerformClick());
@@ -565,7 +565,7 @@ namespace MelneTia.Tests
             {
                 Assert.True(Ui.WaitFor(() => download.Controls["button_cancel"].Text == "关闭", 30000), Ui.MessageBoxText());
                 // unpacked beside the program: the lookup answers now
-                LoggedIn.ClickCell(Grid("dataGridView6"), row, "dataGridViewLinkColumn22");
+                LoggedIn.DoubleClickCell(Grid("dataGridView6"), row, "dataGridViewLinkColumn22");
                 string answer = Box();
                 Assert.Contains("127.0.0.0 - 127.255.255.255", answer);
                 Assert.Contains("本机地址", answer);
