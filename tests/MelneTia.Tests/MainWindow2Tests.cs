@@ -24,7 +24,7 @@ namespace MelneTia.Tests
         public void Dispose() => on.Tidy();
 
         DataGridView Grid(string name) => on.Get<DataGridView>(name);
-        static string Box() => Ui.CloseMessageBox();
+        static string CloseMessageBox() => Ui.CloseMessageBox();
 
         [Fact]
         public void MyCoursesAndMyAccountAreListed()
@@ -59,8 +59,8 @@ namespace MelneTia.Tests
             var send = on.Open<sendtostudents>();
             Ui.Run(() => LoggedIn.Get<TextBox>(send, "textBox_body").Text = "明天交作业。");
             Ui.Post(() => LoggedIn.Get<Button>(send, "button_send").PerformClick());
-            Assert.Contains("短消息已发到", Box());
-            Assert.True(Ui.WaitFor(() => on.S.Mails().Any(m => m.Contains("student1@school.example"))));
+            Assert.Contains("短消息已发到", CloseMessageBox());
+            Assert.True(Ui.WaitFor(() => on.Servers.Mails().Any(m => m.Contains("student1@school.example"))));
         }
 
         // the student on another client: logged in to the classroom server, chatting from there
@@ -109,7 +109,7 @@ namespace MelneTia.Tests
         [Fact]
         public void ChatOutsideAClassroomCarriesTextAnEmoticonAndAScreenshot()
         {
-            using (var student = new Peer(on.S.ClassroomPort))
+            using (var student = new Peer(on.Servers.ClassroomPort))
             {
                 var chat = ChatWith(student);
                 var box = LoggedIn.Get<Khendys.Controls.ExRichTextBox>(chat, "exRichTextBox_send");
@@ -149,7 +149,7 @@ namespace MelneTia.Tests
         [Fact]
         public void ChatOutsideAClassroomCarriesAudioAndVideo()
         {
-            using (var student = new Peer(on.S.ClassroomPort))
+            using (var student = new Peer(on.Servers.ClassroomPort))
             {
                 var chat = ChatWith(student);
                 Ui.Run(() => LoggedIn.Get<ToolStripItem>(chat, "buttonItem_openA").PerformClick());

@@ -17,7 +17,7 @@ namespace MelneTia.Tests
     // from answer through the web-service stand-in's file serving.
     public abstract class LoggedIn : IDisposable
     {
-        public readonly StandIns S = new StandIns();
+        public readonly StandIns Servers = new StandIns();
         public Curriculum Main;
         Form login;
         readonly string remembered = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MyDataTable.xml");
@@ -32,7 +32,7 @@ namespace MelneTia.Tests
             string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/bin"));
             if (!Environment.GetEnvironmentVariable("PATH").StartsWith(bin))
                 Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
-            StandIns.Setting("MailServer", "127.0.0.1:" + S.SmtpPort);
+            StandIns.Setting("MailServer", "127.0.0.1:" + Servers.SmtpPort);
             Hosts();
             // no login remembered from before (the empty one beside the exe stops the dialog's login)
             before = File.Exists(remembered) ? File.ReadAllBytes(remembered) : null;
@@ -70,7 +70,7 @@ namespace MelneTia.Tests
                     try { c = hosts.GetContext(); } catch (Exception) { return; }
                     try
                     {
-                        var to = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + S.WebPort + c.Request.Url.PathAndQuery);
+                        var to = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Servers.WebPort + c.Request.Url.PathAndQuery);
                         to.Proxy = null;
                         to.Method = c.Request.HttpMethod;
                         if (c.Request.HasEntityBody)
@@ -103,7 +103,7 @@ namespace MelneTia.Tests
             });
             WebRequest.DefaultWebProxy = proxy;
             hosts.Close();
-            S.Dispose();
+            Servers.Dispose();
             if (before != null) File.WriteAllBytes(remembered, before);
             File.WriteAllBytes(ini, iniBefore);
         }
@@ -155,7 +155,7 @@ namespace MelneTia.Tests
         public DataRow[] Rows(string table, string filter)
         {
             var ds = new DataSet();
-            ds.ReadXml(S.Data);
+            ds.ReadXml(Servers.Data);
             return ds.Tables[table].Select(filter);
         }
 
@@ -209,7 +209,7 @@ namespace MelneTia.Tests
         public void Dispose() => on.Tidy();
 
         DataGridView Grid(string name) => on.Get<DataGridView>(name);
-        static string Box() => Ui.CloseMessageBox();
+        static string CloseMessageBox() => Ui.CloseMessageBox();
 
         // the course list (全部课程) and a double-click on the course's name, which makes it the current course
         void ChooseCourse(string code)
@@ -224,7 +224,7 @@ namespace MelneTia.Tests
         public void TestBankStatisticsCountEachCoursesQuestions()
         {
             on.Click("toolStripButton16");
-            Assert.Contains("统计完毕！", Box());
+            Assert.Contains("统计完毕！", CloseMessageBox());
             Assert.Equal(on.Rows("examDatabase", "courseCode = 'ENG101'").Length, (int)on.Rows("CourseSelectionListPub", "courseCode = 'ENG101'")[0]["testbankNum"]);
         }
 
@@ -234,20 +234,20 @@ namespace MelneTia.Tests
             ChooseCourse("ENG101");
             on.Click("buttonItem39");
             var up = on.Open<uploaddagang>();
-            string file = Path.Combine(on.S.Dir, "dagang.swf");
+            string file = Path.Combine(on.Servers.Dir, "dagang.swf");
             File.WriteAllText(file, "FWS syllabus");
             Ui.Run(() => LoggedIn.Get<TextBox>(up, "textBox_fileName").Text = "英语教学大纲");
             Ui.Post(() => LoggedIn.Get<Button>(up, "button_selectFile").PerformClick());
             LoggedIn.ChooseFile(file);
             Assert.True(Ui.WaitFor(() => LoggedIn.Get<TextBox>(up, "textBox_file").Text != ""));
             Ui.Run(() => LoggedIn.Get<Button>(up, "button_confirmupload").PerformClick());
-            Assert.Contains("上传并保存成功！", Box());
+            Assert.Contains("上传并保存成功！", CloseMessageBox());
             string link = (string)on.Rows("CourseSelectionListPub", "courseCode = 'ENG101'")[0]["kaoshidagang"];
             Assert.StartsWith("http://files.classroom.example/AVDownload/sharedFiles/", link);
-            Assert.Equal("FWS syllabus", File.ReadAllText(Path.Combine(on.S.Files, "AVDownload/sharedFiles", link.Substring(link.LastIndexOf('/') + 1))));
+            Assert.Equal("FWS syllabus", File.ReadAllText(Path.Combine(on.Servers.Files, "AVDownload/sharedFiles", link.Substring(link.LastIndexOf('/') + 1))));
 
             on.Click("buttonItem40");
-            Assert.Contains("删除成功", Box());
+            Assert.Contains("删除成功", CloseMessageBox());
             Assert.Equal("", on.Rows("CourseSelectionListPub", "courseCode = 'ENG101'")[0]["kaoshidagang"]);
         }
 
@@ -266,7 +266,7 @@ namespace MelneTia.Tests
                 LoggedIn.Get<Control>(form, "htmlEditor1_description").Text = "每周两次";
             });
             Ui.Post(() => LoggedIn.Get<Button>(form, "button10").PerformClick());
-            Assert.Contains("发布成功！", Box());
+            Assert.Contains("发布成功！", CloseMessageBox());
             LoggedIn.Close(form);
             DataRow product = on.Rows("commodityInfo", "CommodityName = '实时课堂辅导'").Single();
             Assert.Equal("RTC101", product["courseCode"]);
@@ -287,7 +287,7 @@ namespace MelneTia.Tests
             Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox1"), "9");
             on.Click("toolStripButton2");
             Assert.Contains("您确实要删除第9课程吗？", LoggedIn.AnswerOK());
-            Assert.Contains("删除成功！", Box());
+            Assert.Contains("删除成功！", CloseMessageBox());
             Assert.Empty(on.Rows("CourseSelectionListPub", "courseCode = 'SEC101'"));
             Assert.Equal(courses - 1, on.Rows("CourseSelectionListPub", "").Length);
         }
@@ -296,7 +296,7 @@ namespace MelneTia.Tests
         public void PublishAllGivesEachCourseAServiceProduct()
         {
             on.Click("buttonItem45");
-            Assert.Contains("发布成功！", Box());
+            Assert.Contains("发布成功！", CloseMessageBox());
             Assert.Equal(on.Rows("CourseSelectionListPub", "").Length, on.Rows("commodityInfo", "SortID = 9").Length);
         }
 
@@ -317,7 +317,7 @@ namespace MelneTia.Tests
                 LoggedIn.Get<DateTimePicker>(add, "dateTimePicker_lecturetime").Value = new DateTime(2031, 3, 1, 20, 0, 0);
             });
             Ui.Post(() => LoggedIn.Get<Button>(add, "button_save").PerformClick());
-            Assert.Contains("保存成功！", Box());
+            Assert.Contains("保存成功！", CloseMessageBox());
             DataRow plan = on.Rows("realtimeClassInfo", "courseName = '口语实时课'").Single();
             Assert.Equal("RTC101", plan["courseCode"]);
 
@@ -329,7 +329,7 @@ namespace MelneTia.Tests
             Assert.Equal("口语实时课", Ui.Run(() => LoggedIn.Get<TextBox>(edit, "textBox_courseName").Text));
             Ui.Run(() => LoggedIn.Get<TextBox>(edit, "textBox_paytuition").Text = "150");
             Ui.Post(() => LoggedIn.Get<Button>(edit, "button_save").PerformClick());
-            Assert.Contains("修改成功！", Box());
+            Assert.Contains("修改成功！", CloseMessageBox());
             Assert.Equal("150", on.Rows("realtimeClassInfo", "ID = " + plan["ID"]).Single()["paytuition"]);
         }
 
@@ -342,7 +342,7 @@ namespace MelneTia.Tests
             LoggedIn.DoubleClickCell(Grid("dataGridView2"), 0, "dataGridViewLinkColumn13");
             var pay = on.Open<tozhifubao4RTC>();
             Ui.Post(() => LoggedIn.Get<Button>(pay, "button_pay").PerformClick());
-            Assert.Contains("支付未成功", Box());
+            Assert.Contains("支付未成功", CloseMessageBox());
             LoggedIn.Close(pay);
             Assert.Equal(before, on.Rows("fxCashBalance", "").Length);
 
@@ -370,7 +370,7 @@ namespace MelneTia.Tests
             on.ClickTab("tabControl_Office", "tabItem36");
             Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox4"), "1");
             on.Click("toolStripButton58");
-            Assert.Contains("添加完毕！", Box());
+            Assert.Contains("添加完毕！", CloseMessageBox());
             Assert.Equal(4, on.Rows("discountCode", "isused = false").Length);
             on.Click("显示未用代码ToolStripMenuItem");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView7").Rows.Count >= 4));
@@ -380,8 +380,8 @@ namespace MelneTia.Tests
             var send = on.Open<sendyhq>();
             Ui.Run(() => LoggedIn.Get<TextBox>(send, "textBox_name").Text = "student1");
             Ui.Post(() => LoggedIn.Get<Button>(send, "button_send").PerformClick());
-            Assert.Contains("短消息已发到", Box());
-            Assert.True(Ui.WaitFor(() => on.S.Mails().Any(m => m.Contains("student1@school.example") && m.Contains("D80-0001"))));
+            Assert.Contains("短消息已发到", CloseMessageBox());
+            Assert.True(Ui.WaitFor(() => on.Servers.Mails().Any(m => m.Contains("student1@school.example") && m.Contains("D80-0001"))));
         }
 
         [Fact]
@@ -393,7 +393,7 @@ namespace MelneTia.Tests
             Assert.True(Ui.WaitFor(() => Grid("dataGridView10").Rows.Count > 0 && Convert.ToString(Grid("dataGridView10").Rows[0].Cells["schoolno"].Value) == "S001"));
             Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox4"), "S999");
             on.Click("按学号查询ToolStripMenuItem");
-            Assert.Contains("此用户不存在！", Box());
+            Assert.Contains("此用户不存在！", CloseMessageBox());
         }
 
         [Fact]
@@ -403,7 +403,7 @@ namespace MelneTia.Tests
             var add = on.Open<taskmanage>();
             Ui.Run(() => { LoggedIn.Get<TextBox>(add, "textBox_taskName").Text = "批改期中试卷"; LoggedIn.Get<TextBox>(add, "textBox_executer").Text = "teacher1"; });
             Ui.Post(() => LoggedIn.Get<Button>(add, "button_save").PerformClick());
-            Assert.Contains("保存成功！", Box());
+            Assert.Contains("保存成功！", CloseMessageBox());
             DataRow task = on.Rows("taskmanagement", "taskName = '批改期中试卷'").Single();
             Assert.Equal("superadmin", task["dispatcher"]);
 
@@ -414,12 +414,12 @@ namespace MelneTia.Tests
             var edit = on.Open<taskmanage>();
             Ui.Run(() => LoggedIn.Get<ComboBox>(edit, "comboBox_status").Text = "已完成");
             Ui.Post(() => LoggedIn.Get<Button>(edit, "button_save").PerformClick());
-            Assert.Contains("保存成功！", Box());
+            Assert.Contains("保存成功！", CloseMessageBox());
             Assert.Equal("已完成", on.Rows("taskmanagement", "ID = " + task["ID"]).Single()["status"]);
 
             LoggedIn.DoubleClickCell(Grid("dataGridView11"), row, "dataGridViewButtonColumn6");
             Assert.Contains("确认要删除吗", LoggedIn.AnswerOK());
-            Assert.Contains("删除成功！", Box());
+            Assert.Contains("删除成功！", CloseMessageBox());
             Assert.Empty(on.Rows("taskmanagement", "ID = " + task["ID"]));
         }
 
@@ -436,7 +436,7 @@ namespace MelneTia.Tests
                 LoggedIn.Get<TextBox>(add, "textBox_realName").Text = "赵九";
             });
             Ui.Post(() => LoggedIn.Get<Button>(add, "button_save").PerformClick());
-            Assert.Contains("添加成功！", Box());
+            Assert.Contains("添加成功！", CloseMessageBox());
             Assert.Equal("school.example", on.Rows("UserInfo", "userName = 'student9'").Single()["authorizeto"]);
 
             Ui.Type(on.Get<ToolStripTextBox>("toolStripTextBox_search"), "student9");
@@ -446,12 +446,12 @@ namespace MelneTia.Tests
             var change = on.Open<updateUserinfo>();
             Ui.Run(() => LoggedIn.Get<TextBox>(change, "textBox_realName").Text = "赵玖");
             Ui.Post(() => LoggedIn.Get<Button>(change, "button_save").PerformClick());
-            Assert.Contains("修改成功！", Box());
+            Assert.Contains("修改成功！", CloseMessageBox());
             Assert.Equal("赵玖", on.Rows("UserInfo", "userName = 'student9'").Single()["RealName"]);
 
             LoggedIn.DoubleClickCell(Grid("dataGridView13"), 0, "deleteuser");
             Assert.Contains("是否确定删除此用户", LoggedIn.AnswerOK());
-            Assert.Contains("删除成功！", Box());
+            Assert.Contains("删除成功！", CloseMessageBox());
             Assert.Empty(on.Rows("UserInfo", "userName = 'student9'"));
         }
 
@@ -465,11 +465,11 @@ namespace MelneTia.Tests
             int users = on.Rows("UserInfo", "").Length;
             Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
             LoggedIn.DoubleClickCell(Grid("dataGridView13"), LoggedIn.RowOf(Grid("dataGridView13"), "nameDataGridViewTextBoxColumn", "student1"), "topMost");
-            Assert.Contains("已成功置顶！", Box());
+            Assert.Contains("已成功置顶！", CloseMessageBox());
             Assert.Equal("True", on.Rows("UserInfo", "userName = 'student1'").Single()["isTopMost"].ToString());
             Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
             LoggedIn.DoubleClickCell(Grid("dataGridView13"), LoggedIn.RowOf(Grid("dataGridView13"), "nameDataGridViewTextBoxColumn", "student1"), "isNotTopMost");
-            Assert.Contains("已成功取消置顶！", Box());
+            Assert.Contains("已成功取消置顶！", CloseMessageBox());
             Assert.True(Ui.WaitFor(() => Grid("dataGridView13").Rows.Count == users));
         }
 
@@ -482,7 +482,7 @@ namespace MelneTia.Tests
             var ad = on.Open<AdvertiseNew>();
             Ui.Run(() => LoggedIn.Get<TextBox>(ad, "textBox_content").Text = "暑期英语班招生");
             Ui.Post(() => LoggedIn.Get<Button>(ad, "button_save").PerformClick());
-            Assert.Contains("添加成功！", Box());
+            Assert.Contains("添加成功！", CloseMessageBox());
             Assert.Single(on.Rows("Advertisement", "AdContent = '暑期英语班招生'"));
 
             on.Click("toolStripButton_send");
@@ -493,9 +493,9 @@ namespace MelneTia.Tests
                 LoggedIn.Get<TextBox>(news, "textBox_content").Text = "九月一日开学。";
             });
             Ui.Post(() => LoggedIn.Get<Button>(news, "button_publish").PerformClick());
-            Assert.Contains("新闻已发布！", Box());
+            Assert.Contains("新闻已发布！", CloseMessageBox());
             DataRow article = on.Rows("webarticle", "Article_title = '开学通知'").Single();
-            Assert.Contains("九月一日开学。", WebUtility.HtmlDecode(File.ReadAllText(Path.Combine(on.S.Files, "AVDownload/webarticles", (string)article["fileName"]))));
+            Assert.Contains("九月一日开学。", WebUtility.HtmlDecode(File.ReadAllText(Path.Combine(on.Servers.Files, "AVDownload/webarticles", (string)article["fileName"]))));
         }
 
         [Fact]
@@ -507,7 +507,7 @@ namespace MelneTia.Tests
             Assert.Equal("管理员", Ui.Run(() => grid.Rows[0].Cells[1].Value));
             Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Tag == "Mobile").Cells[1].Value = "13800000000");
             Ui.Post(() => LoggedIn.Get<Button>(info, "button_save").PerformClick());
-            Assert.Contains("保存成功！", Box());
+            Assert.Contains("保存成功！", CloseMessageBox());
             LoggedIn.Close(info);
             Assert.Equal("13800000000", on.Rows("UserInfo", "userName = 'superadmin'").Single()["Mobile"]);
         }
@@ -522,7 +522,7 @@ namespace MelneTia.Tests
             var found = LoggedIn.Get<DataGridView>(search, "dataGridView16");
             Assert.True(Ui.WaitFor(() => found.Rows.Count > 0));
             LoggedIn.DoubleClickCell(found, 0, "dataGridViewButtonColumn1");
-            Assert.Contains("邀请成功！", Box());
+            Assert.Contains("邀请成功！", CloseMessageBox());
             Assert.Single(on.Rows("UserInvitation", "inviter = 'superadmin' AND invitee = 'student2'"));
 
             // someone not registered (back on the search tab): asked to invite, by mail
@@ -532,8 +532,8 @@ namespace MelneTia.Tests
             Assert.Contains("是否邀请其加入", LoggedIn.AnswerOK());
             var invite = on.Open<sendtoFENVAFENcon>();
             Ui.Post(() => LoggedIn.Get<Button>(invite, "button_send").PerformClick());
-            Assert.Contains("通知已发到该用户的信箱里！", Box());
-            Assert.True(Ui.WaitFor(() => on.S.Mails().Any(m => m.Contains("friend@mail.example"))));
+            Assert.Contains("通知已发到该用户的信箱里！", CloseMessageBox());
+            Assert.True(Ui.WaitFor(() => on.Servers.Mails().Any(m => m.Contains("friend@mail.example"))));
             LoggedIn.Close(search);
         }
 
@@ -544,13 +544,13 @@ namespace MelneTia.Tests
             on.ClickTab("tabControl_Office", "tabItem35");
             Assert.True(Ui.WaitFor(() => Grid("dataGridView6").Rows.Count == on.Rows("webcounter", "").Length && Grid("dataGridView6").Rows.Count > 2));
             on.Click("toolStripButton54");
-            Assert.Contains("累计访问", Box());
+            Assert.Contains("累计访问", CloseMessageBox());
 
             // no IP database here yet: a double-click on a visitor's IP offers to download it from the file host
             string app = Application.StartupPath;
             File.Delete(Path.Combine(app, "CoralWry.Dat"));
-            Directory.CreateDirectory(Path.Combine(on.S.Files, "download"));
-            using (var zip = new System.IO.Compression.ZipArchive(File.Create(Path.Combine(on.S.Files, "download/CoralWry.rar")), System.IO.Compression.ZipArchiveMode.Create))
+            Directory.CreateDirectory(Path.Combine(on.Servers.Files, "download"));
+            using (var zip = new System.IO.Compression.ZipArchive(File.Create(Path.Combine(on.Servers.Files, "download/CoralWry.rar")), System.IO.Compression.ZipArchiveMode.Create))
             using (var s = zip.CreateEntry("CoralWry.Dat").Open())
             {
                 byte[] data = IpData();
@@ -566,7 +566,7 @@ namespace MelneTia.Tests
                 Assert.True(Ui.WaitFor(() => download.Controls["button_cancel"].Text == "关闭", 30000), Ui.MessageBoxText());
                 // unpacked beside the program: the lookup answers now
                 LoggedIn.DoubleClickCell(Grid("dataGridView6"), row, "dataGridViewLinkColumn22");
-                string answer = Box();
+                string answer = CloseMessageBox();
                 Assert.Contains("127.0.0.0 - 127.255.255.255", answer);
                 Assert.Contains("本机地址", answer);
             }
@@ -598,7 +598,7 @@ namespace MelneTia.Tests
             var picture = on.Get<PictureBox>("pictureBox1");
             Assert.True(Ui.WaitFor(() => on.Get<ToolStripItem>("buttonItem5").Text == "关闭视频"), Ui.MessageBoxText());
             Assert.True(Ui.WaitFor(() => picture.Image != null && picture.Image.Width == 160));
-            string file = Path.Combine(on.S.Dir, "snapshot.bmp");
+            string file = Path.Combine(on.Servers.Dir, "snapshot.bmp");
             on.Click("buttonItem8");
             LoggedIn.ChooseFile(file);
             Assert.True(Ui.WaitFor(() => File.Exists(file) && new FileInfo(file).Length > 0));

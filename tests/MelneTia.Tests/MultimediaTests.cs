@@ -124,7 +124,7 @@ namespace MelneTia.Tests
             var options = new CompilerParameters(new[] { "System.dll", "System.Drawing.dll", "System.Windows.Forms.dll", Path.Combine(dir, "Multimedia.dll") }, exe) { GenerateExecutable = true };
             var built = CodeDomProvider.CreateProvider("CSharp").CompileAssemblyFromSource(options, @"
                 using System.Threading; using System.Windows.Forms; using Multimedia;
-                static class P
+                static class Program
                 {
                     static void Main()
                     {

@@ -39,15 +39,15 @@ namespace MelneTia.Tests
             // as root it also answers the file hosts of the upload and download forms on port 80, as the start
             // command runs it (tests/run points those host names at this machine in the hosts file)
             string fileHosts = Environment.UserName == "root" && Free(80) ? " 80" : "";
-            Start("mono", Q(Path.Combine(bin, "WebService.exe")) + " " + WebPort + " " + Q(Data) + " " + Q(Files) + fileHosts, WebPort);
-            Start("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + FtpPort + " -w -d " + Q(Path.Combine(Files, "shared")) + " -u melnetia -P melnetia", FtpPort);
+            Start("mono", Quote(Path.Combine(bin, "WebService.exe")) + " " + WebPort + " " + Quote(Data) + " " + Quote(Files) + fileHosts, WebPort);
+            Start("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + FtpPort + " -w -d " + Quote(Path.Combine(Files, "shared")) + " -u melnetia -P melnetia", FtpPort);
             // the courseware the room lists is the program's own folder of it (ClassRoomForm plays <startup>\temp\temp\<file>)
             Directory.CreateDirectory(Path.Combine(bin, "temp", "temp"));
-            Start("mono", Q(Path.Combine(bin, "ClassroomServer.exe")) + " --port " + ClassroomPort + " --data " + Q(Data)
+            Start("mono", Quote(Path.Combine(bin, "ClassroomServer.exe")) + " --port " + ClassroomPort + " --data " + Quote(Data)
                 + " --ftp 127.0.0.1:" + FtpPort + " --ftp-user melnetia --ftp-pwd melnetia --http http://127.0.0.1:" + WebPort + "/shared"
-                + " --media " + Q(Path.Combine(bin, "temp", "temp")), ClassroomPort);
+                + " --media " + Quote(Path.Combine(bin, "temp", "temp")), ClassroomPort);
             Environment.SetEnvironmentVariable("MELNETIA_SMTP", "127.0.0.1:" + SmtpPort);
-            Start(Path.GetFullPath(Path.Combine(bin, "../../../../stubs/mailsink/mailsink")), Q(MailDir), SmtpPort);
+            Start(Path.GetFullPath(Path.Combine(bin, "../../../../stubs/mailsink/mailsink")), Quote(MailDir), SmtpPort);
 
             Environment.SetEnvironmentVariable("MELNETIA_BROWSER_LOG", BrowserLog);
             Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit"); // the page engine stand-in (stubs/MonoWebKit) logs there too
@@ -79,7 +79,7 @@ namespace MelneTia.Tests
             try { Directory.Delete(Dir, true); } catch { }
         }
 
-        static string Q(string s) => "\"" + s + "\"";
+        static string Quote(string s) => "\"" + s + "\"";
 
         public static int FreePort()
         {

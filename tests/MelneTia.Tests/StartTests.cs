@@ -16,8 +16,8 @@ namespace MelneTia.Tests
     // main window) and the jobs of Curriculum's course list, against the stand-ins.
     public class StartTests : IClassFixture<StandIns>
     {
-        readonly StandIns fx;
-        public StartTests(StandIns fx) { this.fx = fx; }
+        readonly StandIns fixture;
+        public StartTests(StandIns fixture) { this.fixture = fixture; }
 
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
@@ -361,7 +361,7 @@ namespace MelneTia.Tests
                 Ui.Run(() => Click(Get(main, "tabItem34")));
                 Ui.Run(() => DoubleClick(Get<DataGridView>(main, "dataGridView1"), "OnlineTesting", "TEST101"));
                 string url = "http://www.school.example/onlinetesting.aspx?courseCode=TEST101";
-                Assert.True(Ui.WaitFor(() => fx.BrowserUrls().Contains(url)), string.Join(" ", fx.BrowserUrls()));
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Contains(url)), string.Join(" ", fixture.BrowserUrls()));
             }
             finally { Close(main, dialog); }
         }
@@ -474,7 +474,7 @@ namespace MelneTia.Tests
                 Ui.Post(() => Get<Button>(add, "button1").PerformClick());
                 Assert.Contains("添加成功！", Ui.CloseMessageBox());
                 var data = new DataSet();
-                data.ReadXml(fx.Data);
+                data.ReadXml(fixture.Data);
                 Assert.Single(data.Tables["courses"].Select("courseName = '英语写作'"));
                 Assert.Single(data.Tables["teachers"].Select("courseCodeforteacher = 'WRITING201' AND teacherID = 'teacher1'"));
             }
@@ -491,7 +491,7 @@ namespace MelneTia.Tests
             {
                 main = Session(false, "student1", out dialog);
                 Ui.Run(() => Click(Get(main, "buttonItem20")));   // 自助平台
-                Assert.True(Ui.WaitFor(() => fx.BrowserUrls().Contains("http://www.telletro.example/login_SelfAssistant.aspx")));
+                Assert.True(Ui.WaitFor(() => fixture.BrowserUrls().Contains("http://www.telletro.example/login_SelfAssistant.aspx")));
                 Ui.Run(() => Click(Get(main, "buttonItem10")));   // 公共信箱
                 object tabs = Get(main, "tabControl_Office"), forum = Get(main, "tabItem30");
                 Assert.Same(forum, Ui.Run(() => Selected(tabs).GetValue(tabs)));
