@@ -72,25 +72,25 @@ namespace System.Management
         internal static ManagementObjectCollection Of(string className)
         {
             ManagementObjectCollection result = new ManagementObjectCollection();
-            Dictionary<string, object> p = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, object> properties = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             switch (className.ToLowerInvariant())
             {
                 case "win32_processor":
-                    p["AddressWidth"] = (ushort)(IntPtr.Size * 8);
+                    properties["AddressWidth"] = (ushort)(IntPtr.Size * 8);
                     break;
                 case "win32_computersystem":
-                    p["UserName"] = Environment.UserDomainName + "\\" + Environment.UserName;
+                    properties["UserName"] = Environment.UserDomainName + "\\" + Environment.UserName;
                     break;
                 case "win32_operatingsystem":
-                    p["Caption"] = OsName();
+                    properties["Caption"] = OsName();
                     break;
                 case "win32_systemoperatingsystem":
-                    p["PartComponent"] = "\\\\" + Environment.MachineName + "\\root\\cimv2:Win32_OperatingSystem=@";
+                    properties["PartComponent"] = "\\\\" + Environment.MachineName + "\\root\\cimv2:Win32_OperatingSystem=@";
                     break;
                 default:
                     return result;
             }
-            result.objects.Add(new ManagementObject(p));
+            result.objects.Add(new ManagementObject(properties));
             return result;
         }
 

@@ -222,9 +222,9 @@ namespace WebService
 
         static DataSet Select(string op, Dictionary<string, string> values)
         {
-            string[] r = Route(op);
+            string[] route = Route(op);
             var result = new DataSet();
-            var table = store.Tables[r[0]];
+            var table = store.Tables[route[0]];
             if (table == null)
             {
                 Console.Error.WriteLine("no table for " + op);
@@ -232,22 +232,22 @@ namespace WebService
                 return result;
             }
             var named = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            string filter = Regex.Replace(r[1], @"\{(\w+)\}", m =>
+            string filter = Regex.Replace(route[1], @"\{(\w+)\}", m =>
             {
                 named.Add(m.Groups[1].Value);
                 string v;
                 return values.TryGetValue(m.Groups[1].Value, out v) ? v.Replace("'", "''") : "";
             });
-            IEnumerable<DataRow> rows = filter == "0" ? new DataRow[0] : table.Select(filter, r[2]);
+            IEnumerable<DataRow> rows = filter == "0" ? new DataRow[0] : table.Select(filter, route[2]);
             foreach (var v in values.Where(v => !named.Contains(v.Key) && table.Columns.Contains(v.Key)).ToList())
                 rows = rows.Where(row => string.Equals(Convert.ToString(row[v.Key]), v.Value, StringComparison.OrdinalIgnoreCase));
-            if (r[3] != "")
-                rows = rows.Take(int.Parse(r[3]));
+            if (route[3] != "")
+                rows = rows.Take(int.Parse(route[3]));
             var copy = table.Clone();
             foreach (var row in rows)
                 copy.ImportRow(row);
             copy.AcceptChanges();
-            result.Tables.Add(r[4] == "" ? copy : new DataView(copy).ToTable(table.TableName, true, r[4]));
+            result.Tables.Add(route[4] == "" ? copy : new DataView(copy).ToTable(table.TableName, true, route[4]));
             return result;
         }
 
