@@ -43,7 +43,7 @@ namespace AxWMPLib
 
         public AxWindowsMediaPlayer()
         {
-            Ctlcontrols = new Controls(this);
+            Ctlcontrols = new PlayerControls(this);
             network = new Network();
             bar.Controls.Add(BarButton("播放", Ctlcontrols.play));
             bar.Controls.Add(BarButton("暂停", Ctlcontrols.pause));
@@ -96,10 +96,10 @@ namespace AxWMPLib
             PlayStateChange?.Invoke(this, new _WMPOCXEvents_PlayStateChangeEvent((int)newState));
         }
 
-        private class Controls : IWMPControls
+        private class PlayerControls : IWMPControls
         {
             private readonly AxWindowsMediaPlayer player;
-            public Controls(AxWindowsMediaPlayer player) { this.player = player; }
+            public PlayerControls(AxWindowsMediaPlayer player) { this.player = player; }
 
             public void play()
             {

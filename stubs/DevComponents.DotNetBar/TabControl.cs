@@ -196,7 +196,7 @@ namespace DevComponents.DotNetBar
             set
             {
                 attachedControl = value;
-                Show();
+                UpdatePage();
             }
         }
 
@@ -206,7 +206,7 @@ namespace DevComponents.DotNetBar
             set
             {
                 text = value;
-                Show();
+                UpdatePage();
             }
         }
 
@@ -216,7 +216,7 @@ namespace DevComponents.DotNetBar
             set
             {
                 tooltip = value;
-                Show();
+                UpdatePage();
             }
         }
 
@@ -226,11 +226,11 @@ namespace DevComponents.DotNetBar
             set
             {
                 visible = value;
-                Show();
+                UpdatePage();
             }
         }
 
-        private void Show()
+        private void UpdatePage()
         {
             TabPage page = attachedControl as TabPage;
             if (page != null)
