@@ -16,16 +16,16 @@ namespace DrawToolsCommon
         private DrawArea drawArea;
 
         public delegate void DrawToolsEventHandler(DrawObjectMsg msg);
-        private DrawToolsEventHandler d;
+        private DrawToolsEventHandler sendHandler;
         public event DrawToolsEventHandler Send
         {
             add
             {
-                d += value;
+                sendHandler += value;
             }
             remove
             {
-                d -= value;
+                sendHandler -= value;
             }
         }
 
@@ -54,9 +54,9 @@ namespace DrawToolsCommon
 
         private void drawArea_DrawToolsSend(DrawObjectMsg msg)
         {
-            if (d != null)
+            if (sendHandler != null)
             {
-                d(msg);
+                sendHandler(msg);
             }
         }
 
