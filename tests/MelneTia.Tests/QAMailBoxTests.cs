@@ -11,7 +11,7 @@ using Xunit;
 
 namespace MelneTia.Tests
 {
-    // The Q&A room (QAMailBox) as the main window opens it for the "qamailbox" course (Curriculum.2.cs:636-650):
+    // The Q&A room (QAMailBox) as the main window opens it for the "qamailbox" course (Curriculum.clientCon_LoginclassRoomSuccessful):
     // the teacher who owns the course gets (clientCon, classRoom, user), anyone else (clientCon, classRoom).
     public class QAMailBoxTests : IClassFixture<StandIns>
     {
@@ -33,7 +33,7 @@ namespace MelneTia.Tests
             public readonly BlockingCollection<bool> kicked = new BlockingCollection<bool>();
         }
 
-        // The connection the main window makes at login (Curriculum.2.cs:852-873), one a user for the class.
+        // The connection the main window makes at login (Curriculum.Login), one a user for the class.
         Member Login(string name, int id)
         {
             if (loggedInTo != fixture) { members.Clear(); loggedInTo = fixture; }
@@ -79,7 +79,7 @@ namespace MelneTia.Tests
             return dialog;
         }
 
-        // As the main window closes a room it is told to leave (Curriculum.3.cs:117-120).
+        // As the main window closes a room it is told to leave (Curriculum.clientCon_OutContrl).
         static void Leave(params QAMailBox[] forms)
         {
             Ui.Dispose(dialogs.ToArray());
@@ -232,13 +232,13 @@ namespace MelneTia.Tests
         static bool IsCameraFrame(System.Drawing.Image image)
         {
             var b = image as System.Drawing.Bitmap;
-            if (b == null || b.Width != 160 || b.Height != 120) return false;
+            if (b == null || b.Width != VideoEncoder.Width || b.Height != VideoEncoder.Height) return false;
             int blue = 0;
             for (int y = 5; y < 120; y += 10)
                 for (int x = 5; x < 160; x += 10)
                 {
                     System.Drawing.Color c = b.GetPixel(x, y);
-                    if (Math.Abs(c.R - 70) + Math.Abs(c.G - 130) + Math.Abs(c.B - 180) < 40) blue++;
+                    if (Math.Abs(c.R - System.Drawing.Color.SteelBlue.R) + Math.Abs(c.G - System.Drawing.Color.SteelBlue.G) + Math.Abs(c.B - System.Drawing.Color.SteelBlue.B) < 40) blue++;
                 }
             return blue > 16 * 12 * 6 / 10;
         }

@@ -123,7 +123,7 @@ namespace MelneTia.Tests
         static string[] Texts(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().Select(n => n.Text + "(" + string.Join(",", Texts(n.Nodes)) + ")").ToArray();
 
         // a click on a ribbon or menu item (the DotNetBar stand-in's items are menu items)
-        static void Click(Side s, string item) => ((ToolStripItem)s.Get<object>(item)).PerformClick();
+        static void Click(Side s, string item) => s.Get<ToolStripItem>(item).PerformClick();
 
         static object Prop(object o, string name) => o.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).GetValue(o);
 
@@ -223,7 +223,7 @@ namespace MelneTia.Tests
                 Assert.Equal("wmv data", File.ReadAllText(local));
                 Assert.Equal(1, Row("ICAVCenter", 62)["hits"]);
                 // 目录管理: a new class for the course
-                Ui.Post(() => ((ToolStripItem)t.Get<object>("toolStripButton102")).PerformClick());
+                Ui.Post(() => t.Get<ToolStripItem>("toolStripButton102").PerformClick());
                 Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<AVCenterMNG>().Any()));
                 Ui.Run(() =>
                 {
@@ -393,7 +393,7 @@ namespace MelneTia.Tests
                     var image = s.Get<PictureBox>("pictureBox_video1").Image as System.Drawing.Bitmap;
                     if (image == null || image.Width != 160) return false;
                     // three pixels side by side, away from the camera's moving white bar at one end or the other
-                    Func<int, bool> blue = x => Enumerable.Range(x, 3).Select(i => image.GetPixel(i, 60)).All(c => Math.Abs(c.R - 70) < 16 && Math.Abs(c.G - 130) < 16 && Math.Abs(c.B - 180) < 16);
+                    Func<int, bool> blue = x => Enumerable.Range(x, 3).Select(i => image.GetPixel(i, 60)).All(c => Math.Abs(c.R - System.Drawing.Color.SteelBlue.R) < 16 && Math.Abs(c.G - System.Drawing.Color.SteelBlue.G) < 16 && Math.Abs(c.B - System.Drawing.Color.SteelBlue.B) < 16);
                     return blue(10) || blue(147);
                 }));
                 Assert.True(Ui.WaitFor(() => s.Get<Multimedia.WaveOut[]>("waveout")[0].writeTimes > 0));
