@@ -29,6 +29,16 @@ namespace MelneTia.Tests
             return port;
         }
 
+        // A zip archive (what the rar.exe stand-in unpacks) holding one entry.
+        static byte[] Archive(string entry, byte[] content)
+        {
+            var zip = new MemoryStream();
+            using (var a = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            using (var s = a.CreateEntry(entry).Open())
+                s.Write(content, 0, content.Length);
+            return zip.ToArray();
+        }
+
         // Opens the form as the main window does (Curriculum.toolStripButton52_Click), clicks 确认下载 and waits until it
         // says it is done or shows a MessageBox, which is read and closed.
         static (string label, string close, int progress, string box) Download(string url, string localPath)
@@ -53,11 +63,7 @@ namespace MelneTia.Tests
         {
             var content = new byte[300000];
             new Random(5).NextBytes(content);
-            var zip = new MemoryStream();
-            using (var a = new ZipArchive(zip, ZipArchiveMode.Create, true))
-            using (var s = a.CreateEntry("ipdata_test.Dat").Open())
-                s.Write(content, 0, content.Length);
-            byte[] archive = zip.ToArray();
+            byte[] archive = Archive("ipdata_test.Dat", content);
 
             int port = FreePort();
             var http = new HttpListener();
@@ -102,15 +108,9 @@ namespace MelneTia.Tests
         [Fact]
         public void CancelDuringTheDownloadStopsItAndNothingIsUnpacked()
         {
-            var zip = new MemoryStream();
-            using (var a = new ZipArchive(zip, ZipArchiveMode.Create, true))
-            using (var s = a.CreateEntry("ipdata_cancel.Dat").Open())
-            {
-                var content = new byte[300000];
-                new Random(5).NextBytes(content);
-                s.Write(content, 0, content.Length);
-            }
-            byte[] archive = zip.ToArray();
+            var content = new byte[300000];
+            new Random(5).NextBytes(content);
+            byte[] archive = Archive("ipdata_cancel.Dat", content);
 
             int port = FreePort();
             var http = new HttpListener();
