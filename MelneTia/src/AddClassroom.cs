@@ -391,19 +391,10 @@ namespace MelneTia
                 GC.Collect();
             }
 
-            // This is the same course-name lookup as the step above, made after it may have
-            // inserted the course. A teacher row is added only when the step above found no
-            // course with the chosen name, so a teacher record is written together with a new course.
-            MelneTia.WebReference.Service1 webService8 = new MelneTia.WebReference.Service1();
-            DataSet ds8 = new DataSet();
-            DataTable dt8 = new DataTable(); //内存表
-            ds8 = webService8.courses_courseName(comboBox_coursesDesc.Text.Trim());
-            dt8 = ds8.Tables[0];
+            // A teacher row is added only when the course-name lookup above found no course with
+            // the chosen name, so a teacher record is written together with a new course.
             if (dt5.Rows.Count < 1)
             {
-                webService8.Dispose();
-                GC.Collect();
-
                 MelneTia.WebReference.Service1 webService9 = new MelneTia.WebReference.Service1();
                 DataSet ds9 = new DataSet();
                 DataTable dt9 = new DataTable(); //内存表

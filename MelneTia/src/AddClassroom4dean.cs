@@ -397,20 +397,11 @@ namespace MelneTia
                     }
 
 
-                    WebReference.Service1 myService9 = new MelneTia.WebReference.Service1();
-                    DataSet ds9 = new DataSet();
-                    DataTable dt9 = new DataTable();
-                    // The course table is queried a second time after the course step. The teacher
-                    // row is added only when the lookup made before the course step found no
-                    // course with the chosen name, so a teacher record is written together with a
-                    // new course.
-                    ds9 = myService9.courses_courseName(this.comboBox_coursesDesc.Text.Trim());
-                    dt9 = ds9.Tables[0];
+                    // The teacher row is added only when the lookup made before the course step
+                    // found no course with the chosen name, so a teacher record is written together
+                    // with a new course.
                     if (dt6.Rows.Count < 1)
                     {
-                        myService9.Dispose();
-                        GC.Collect();
-
                         WebReference.Service1 myService10 = new MelneTia.WebReference.Service1();
                         DataSet ds10 = new DataSet();
                         DataTable dt10 = new DataTable();
