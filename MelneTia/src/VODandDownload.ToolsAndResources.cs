@@ -426,7 +426,6 @@ namespace MelneTia
 
             if (OpenFile.ShowDialog(this) == DialogResult.OK)
             {
-                byte[] picByte = new byte[OpenFile.FileName.Length + 3];
                 if (new FileInfo(OpenFile.FileName).Length > 1024000)
                 {
                     MessageBox.Show("数据包太大将不进行发送!");
