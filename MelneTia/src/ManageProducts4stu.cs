@@ -1765,6 +1765,7 @@ namespace MelneTia
                 dr["Description"] = htmlEditor2.Text;
                 dr["isPublished"] = "False";
                 dr["FileType"] = "学生习作";
+                wss.commodityInfoIDUpdate(ds, Id);
                 dt.Dispose();
                 ds.Dispose();
                 GC.Collect();

@@ -274,6 +274,18 @@ namespace MelneTia.Tests
         }
 
         [Fact]
+        public void AStudentsProductEditIsSavedInTheWebService()
+        {
+            // ManageProducts4stu in edit mode on product 1; 确定 on the edit tab
+            Ui.Post(() => new ManageProducts4stu(1, "student1", "修改产品", "外国语学院", "teacher1", "ENG101", "superadmin", "示范学校", "school.example").Show());
+            var form = on.Open<ManageProducts4stu>();
+            Ui.Run(() => LoggedIn.Get<TextBox>(form, "textBox_productName").Text = "英语听力习作");
+            Ui.Post(() => LoggedIn.Get<Button>(form, "button6").PerformClick());
+            Assert.Contains("更新成功！", CloseMessageBox());
+            Assert.Equal("英语听力习作", on.Rows("commodityInfo", "CommodityID = 1").Single()["CommodityName"]);
+        }
+
+        [Fact]
         public void ACourseIsDeletedByItsID()
         {
             // 删除课程 shows the ID box; an ID that is no course changes nothing, then 加密教室 (SEC101, ID 9) goes
