@@ -556,6 +556,7 @@ namespace MelneTia
                 System.Windows.Forms.TreeNode tn = new System.Windows.Forms.TreeNode();
                 tn.Tag = dr["ID"];
                 tn.Text = dr["className"].ToString();
+                this.treeView4.Nodes.Add(tn);
                 tn.ImageIndex = 0;
                 tn.SelectedImageIndex = 0;
                 string careerType = "Type=1 and class=" + Convert.ToInt32(dr["ID"].ToString());
