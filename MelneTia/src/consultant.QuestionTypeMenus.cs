@@ -604,6 +604,7 @@ namespace MelneTia
                 TreeNode tnLV1 = new TreeNode();
                 tnLV1.Tag = rowLV1["ID"];
                 tnLV1.Text = rowLV1["className"].ToString();
+                this.treeView4.Nodes.Add(tnLV1);
                 tnLV1.ImageIndex = 0;
                 tnLV1.SelectedImageIndex = 0;
 
