@@ -50,7 +50,7 @@ namespace MelneTia
                 string html = "<html><head><meta http-equiv='Content-Type' content='text/html; charset=utf-8'><title>" + title + "</title></head><body><h3>" + title + "</h3><p>"
                     + WebUtility.HtmlEncode(textBox_content.Text.Trim()).Replace("\r\n", "<br>") + "</p><p>" + DateTime.Now.ToString() + "</p></body></html>";
                 WebClient client = new WebClient();
-                client.Credentials = new NetworkCredential("webclient", "<password>");
+                client.Credentials = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                 client.UploadData("http://www.media-host.example/AVDownload/webarticles/" + fileName, "PUT", Encoding.UTF8.GetBytes(html));
                 client.Dispose();
 

@@ -91,8 +91,8 @@ namespace MelneTia
 				msgMessage.From = "admin@school.example";
 			    msgMessage.FromName = strSender+"推荐您使用授课系统";				
 				msgMessage.Subject = textBox_subject.Text;
-				msgMessage.MailServerUserName = "MAIL_SERVER_USER";
-				msgMessage.MailServerPassWord = "MAIL_SERVER_PASSWORD";
+				msgMessage.MailServerUserName = Properties.Settings.Default.MailServerUserName;
+				msgMessage.MailServerPassWord = Properties.Settings.Default.MailServerPassWord;
 				// The carbon-copy box is added untrimmed and even when empty, so a blank entry is
 				// passed to AddRecipient.
 				msgMessage.AddRecipient(textBox_recipient.Text.Trim(),"","");

@@ -154,7 +154,7 @@ namespace MelneTia
                             toolStripProgressBar1.Visible = true;
                             toolStripProgressBar1.Value = 0;
 
-                            NetworkCredential authCredential = new System.Net.NetworkCredential("webclient", "<UPLOAD_PASSWORD>");
+                            NetworkCredential authCredential = new System.Net.NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                             client.Credentials = authCredential;
 
                             // The remote name is the local file name, so two local files with the

@@ -195,7 +195,7 @@ namespace MelneTia
                     //-----------------------------End -------------------------------
                     toolStripProgressBar1.Visible = true;
                     toolStripProgressBar1.Value = 0;
-                    NetworkCredential theUserInfo = new NetworkCredential("webclient", "YOUR_PASSWORD");
+                    NetworkCredential theUserInfo = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                     client.Credentials = theUserInfo;
                     Uri theUri = new Uri(URI + strFileName);
                     string sMethod = "PUT";

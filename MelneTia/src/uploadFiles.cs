@@ -60,7 +60,7 @@ namespace MelneTia
             button_selectFile.Enabled = false;
             button_confirmupload.Enabled = false;
             toolStripProgressBar1.Value = 0;
-            client.Credentials = new NetworkCredential("webclient", "UPLOAD_PASSWORD");
+            client.Credentials = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
             client.UploadFileAsync(new Uri("http://www.examcenter.example/AVDownload/" + teacherName + "/" + fileName), "PUT", textBox_uploadedFile.Text);
         }
 

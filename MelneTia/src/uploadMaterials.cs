@@ -132,7 +132,7 @@ namespace MelneTia
                         MessageBox.Show("现在开始上传压缩文件,上传成功后再上传源文件！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.toolStripProgressBar1.Visible = true;
                         this.toolStripProgressBar1.Value = 0;
-                        client.Credentials = new NetworkCredential("webclient", "UPLOAD_PASSWORD");
+                        client.Credentials = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                         client.UploadFileAsync(new Uri(ftpServer + rarTextFileName), "PUT", rarTextFileName);
                         this.isBusy = true;
                     }
@@ -146,7 +146,7 @@ namespace MelneTia
                             MessageBox.Show("现在开始上传压缩文件,上传成功后再上传源文件！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.toolStripProgressBar1.Visible = true;
                             this.toolStripProgressBar1.Value = 0;
-                            client.Credentials = new NetworkCredential("webclient", "UPLOAD_PASSWORD");
+                            client.Credentials = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                             client.UploadFileAsync(new Uri(ftpServer + rarTextFileName), "PUT", rarTextFileName);
                             this.isBusy = true;
                         }
@@ -159,7 +159,7 @@ namespace MelneTia
                             MessageBox.Show("现在开始上传压缩文件,上传成功后再上传源文件！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.toolStripProgressBar1.Visible = true;
                             this.toolStripProgressBar1.Value = 0;
-                            client.Credentials = new NetworkCredential("webclient", "UPLOAD_PASSWORD");
+                            client.Credentials = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                             client.UploadFileAsync(new Uri(ftpServer + rarTextFileName), "PUT", rarTextFileName);
                             this.isBusy = true;
                         }
@@ -210,7 +210,7 @@ namespace MelneTia
                             {
                                 this.toolStripProgressBar1.Visible = true;
                                 this.toolStripProgressBar1.Value = 0;
-                                client.Credentials = new NetworkCredential("webclient", "UPLOAD_PASSWORD");
+                                client.Credentials = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                                 // The server-side name is only the file name, placed in the shared
                                 // folder.
                                 client.UploadFileAsync(new Uri(ftpServer + textFileName), "PUT", filePath);
@@ -320,7 +320,7 @@ namespace MelneTia
                         {
                             this.toolStripProgressBar1.Visible = true;
                             this.toolStripProgressBar1.Value = 0;
-                            client.Credentials = new NetworkCredential("webclient", "UPLOAD_PASSWORD");
+                            client.Credentials = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                             client.UploadFileAsync(new Uri(ftpServer + textFileName), "PUT", fileFullPath);
                             isBusy = true;
                             this.button_confirmupload.Visible = false;

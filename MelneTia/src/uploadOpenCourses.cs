@@ -52,7 +52,7 @@ namespace MelneTia
             button_selectFile.Enabled = false;
             button_confirmupload.Enabled = false;
             toolStripProgressBar1.Value = 0;
-            client.Credentials = new NetworkCredential("webclient", "UPLOAD_PASSWORD");
+            client.Credentials = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
             client.UploadFileAsync(new Uri("http://media.example/AVDownload/" + Path.GetFileName(textBox_uploadedFile.Text)), "PUT", textBox_uploadedFile.Text);
         }
 

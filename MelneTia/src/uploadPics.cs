@@ -87,8 +87,8 @@ namespace MelneTia
             {
                 try
                 {
-                    string text = "YOUR_USERNAME";
-                    string str2 = "YOUR_PASSWORD";
+                    string text = Properties.Settings.Default.UploadUserName;
+                    string str2 = Properties.Settings.Default.UploadPassword;
                     string teacherName = this.textBox_teacher.Text.Trim();
                     // The teacher name goes into the path as typed (after Trim), so it must
                     // contain only characters valid in a URI segment.

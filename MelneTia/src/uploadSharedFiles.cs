@@ -137,7 +137,7 @@ namespace MelneTia
                         MessageBox.Show("现在开始上传压缩文件,上传成功后再上传源文件！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.toolStripProgressBar1.Visible = true;
                         this.toolStripProgressBar1.Value = 0;
-                        NetworkCredential myNetworkCredential = new NetworkCredential("webclient", "PASSWORD_PLACEHOLDER");//用户名，密码；
+                        NetworkCredential myNetworkCredential = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);//用户名，密码；
                         client.Credentials = myNetworkCredential;
                         Uri myUri = new Uri(uploadpath + filename);
                         string postData = "PUT";
@@ -153,7 +153,7 @@ namespace MelneTia
                         MessageBox.Show("现在开始上传压缩文件,上传成功后再上传源文件！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.toolStripProgressBar1.Visible = true;
                         this.toolStripProgressBar1.Value = 0;
-                        NetworkCredential myNetworkCredential = new NetworkCredential("webclient", "PASSWORD_PLACEHOLDER");//用户名，密码；
+                        NetworkCredential myNetworkCredential = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);//用户名，密码；
                         client.Credentials = myNetworkCredential;
                         Uri myUri = new Uri(uploadpath + filename);
                         string postData = "PUT";
@@ -170,7 +170,7 @@ namespace MelneTia
                         MessageBox.Show("现在开始上传压缩文件,上传成功后再上传源文件！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.toolStripProgressBar1.Visible = true;
                         this.toolStripProgressBar1.Value = 0;
-                        NetworkCredential myNetworkCredential = new NetworkCredential("webclient", "PASSWORD_PLACEHOLDER");//用户名，密码；
+                        NetworkCredential myNetworkCredential = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);//用户名，密码；
                         client.Credentials = myNetworkCredential;
                         Uri myUri = new Uri(uploadpath + filename);
                         string postData = "PUT";
@@ -218,7 +218,7 @@ namespace MelneTia
                         {
                             this.toolStripProgressBar1.Visible = true;
                             this.toolStripProgressBar1.Value = 0;
-                            NetworkCredential myNetworkCredential = new NetworkCredential("webclient", "PASSWORD_PLACEHOLDER");//用户名，密码；
+                            NetworkCredential myNetworkCredential = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);//用户名，密码；
                             client.Credentials = myNetworkCredential;
                             Uri myUri = new Uri(uploadpath + filename);
                             string postData = "PUT";

@@ -174,7 +174,7 @@ namespace MelneTia
                             this.toolStripProgressBar1.Visible = true;
                             toolStripProgressBar1.Value = 0;
 
-                            NetworkCredential MyCredential = new NetworkCredential("webclient", "<password>");
+                            NetworkCredential MyCredential = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                             client.Credentials = MyCredential;
                             Uri uri = new System.Uri(webDirectory + attrName);
                             string method = "PUT";

@@ -243,7 +243,7 @@ namespace MelneTia
                         toolStripProgressBar1.Value = 0;
 
 
-                        NetworkCredential myCred = new NetworkCredential("webclient", "<password>");
+                        NetworkCredential myCred = new NetworkCredential(Properties.Settings.Default.UploadUserName, Properties.Settings.Default.UploadPassword);
                         client.Credentials = myCred;
 
 

@@ -52,5 +52,41 @@ namespace MelneTia.Properties {
                 return ((string)(this["UploadedFiles4stuUrl"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("webclient")]
+        public string UploadUserName {
+            get {
+                return ((string)(this["UploadUserName"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<password>")]
+        public string UploadPassword {
+            get {
+                return ((string)(this["UploadPassword"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("MAIL_SERVER_USER")]
+        public string MailServerUserName {
+            get {
+                return ((string)(this["MailServerUserName"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("MAIL_SERVER_PASSWORD")]
+        public string MailServerPassWord {
+            get {
+                return ((string)(this["MailServerPassWord"]));
+            }
+        }
     }
 }
