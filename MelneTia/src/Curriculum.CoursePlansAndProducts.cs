@@ -18,7 +18,7 @@ namespace MelneTia
             string curUserPwd = textBox_userpwd.Text.Trim();
             tabControl_Office.SelectedTab = tabItem39;
             tabControl2.SelectedTab = tabItem38;
-            string url = "http://www.courseportal.example/courseShoppingCar.aspx?userName='" + curUserName + "'&password='" + curUserPwd + "'";
+            string url = "http://www.courseportal.example/courseShoppingCar.aspx?userName='" + Uri.EscapeDataString(curUserName) + "'&password='" + Uri.EscapeDataString(curUserPwd) + "'";
             tabItem38.Text = "推车购物";
             webBrowser6.Navigate(url);
 
@@ -29,7 +29,7 @@ namespace MelneTia
             string curUserPwd = textBox_userpwd.Text.Trim();
             tabControl_Office.SelectedTab = tabItem39;
             tabControl2.SelectedTab = tabItem38;
-            string url = "http://www.courseportal.example/courseOrderQuery.aspx?userName='" + curUserName + "'&password='" + curUserPwd + "'";
+            string url = "http://www.courseportal.example/courseOrderQuery.aspx?userName='" + Uri.EscapeDataString(curUserName) + "'&password='" + Uri.EscapeDataString(curUserPwd) + "'";
             tabItem38.Text = "订单处理";
             webBrowser6.Navigate(url);
 

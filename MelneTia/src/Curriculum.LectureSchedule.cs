@@ -293,7 +293,7 @@ namespace MelneTia
            string userPass = textBox_userpwd.Text.Trim();
            this.tabControl_Office.SelectedTab = this.tabItem39;
            this.tabControl2.SelectedTab = this.tabItem38;
-           string opengroup = "http://www.coursehub.example/courseOrderAccount_web.aspx?userName='" + userName + "'&password='" + userPass + "'";
+           string opengroup = "http://www.coursehub.example/courseOrderAccount_web.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(userPass) + "'";
            this.tabItem38.Text = "账单明细";
            this.webBrowser6.Navigate(opengroup);
        }
@@ -304,7 +304,7 @@ namespace MelneTia
            string userPass = textBox_userpwd.Text.Trim();
            this.tabControl_Office.SelectedTab = this.tabItem39;
            this.tabControl2.SelectedTab = this.tabItem38;
-           string opengroup = "http://www.coursehub.example/courseOrderAccount_web.aspx?userName='" + userName + "'&password='" + userPass + "'";
+           string opengroup = "http://www.coursehub.example/courseOrderAccount_web.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(userPass) + "'";
            this.tabItem38.Text = "充值/兑换";
            this.webBrowser6.Navigate(opengroup);
        }

@@ -634,7 +634,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/courseList4Teacher.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/courseList4Teacher.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "产品与服务清单";
             this.webBrowser6.Navigate(url);
         }
@@ -700,7 +700,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/courseList4Teacher.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/courseList4Teacher.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "产品与服务清单";
             this.webBrowser6.Navigate(url);
         }
@@ -743,7 +743,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/courseList4Teacher.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/courseList4Teacher.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "产品与服务清单";
             this.webBrowser6.Navigate(url);
         }
@@ -754,7 +754,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/datadownload4RTC.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/datadownload4RTC.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "资料下载";
             this.webBrowser6.Navigate(url);
         }
@@ -765,7 +765,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/courseOrderAccount_web.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/courseOrderAccount_web.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "账单明细";
             this.webBrowser6.Navigate(url);
         }
@@ -776,7 +776,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/paperreviewing.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/paperreviewing.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "资料下载";
             this.webBrowser6.Navigate(url);
         }
@@ -794,7 +794,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/courseOrderAccount_web.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/courseOrderAccount_web.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "账单明细";
             this.webBrowser6.Navigate(url);
         }
@@ -805,7 +805,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/courseOrderAccount_web.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/courseOrderAccount_web.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "充值/兑换";
             this.webBrowser6.Navigate(url);
         }
@@ -816,7 +816,7 @@ namespace MelneTia
             string str2 = this.textBox_userpwd.Text.Trim();
             this.tabControl_Office.SelectedTab = this.tabItem39;
             this.tabControl2.SelectedTab = this.tabItem38;
-            string url = "http://www.telletro.example/courseOrderAccount_web.aspx?userName='" + userName + "'&password='" + str2 + "'";
+            string url = "http://www.telletro.example/courseOrderAccount_web.aspx?userName='" + Uri.EscapeDataString(userName) + "'&password='" + Uri.EscapeDataString(str2) + "'";
             this.tabItem38.Text = "充值/兑换";
             this.webBrowser6.Navigate(url);
         }

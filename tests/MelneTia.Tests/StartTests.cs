@@ -500,6 +500,37 @@ namespace MelneTia.Tests
             finally { Close(main, dialog); }
         }
 
+        // 在线课程列表 opens the course shop with the login in its query: a password holding '&' comes back whole.
+        [Fact]
+        public void TheOnlineCourseListPageGetsThePasswordWhole()
+        {
+            Service1 ws = new Service1();
+            DataSet ds = ws.UserInfo_userName("student1");
+            ds.Tables[0].Rows[0]["Password"] = "12&34";
+            ws.UserInfo_userName_update(ds, "student1");
+            Form dialog = null;
+            Curriculum main = null;
+            try
+            {
+                main = Start(() => new Curriculum());
+                dialog = Open("Loginykt");
+                LogIn(dialog, false, "student1", "12&34");
+                Assert.True(Ui.WaitFor(() => Get<Label>(main, "labelX1").Text == "student1同学, 你好！"), Ui.MessageBoxText());
+                Ui.Run(() => Click(Get(main, "toolStripButton25")));
+                Uri page = null;
+                Assert.True(Ui.WaitFor(() => (page = Ui.Run(() => Get<WebBrowser>(main, "webBrowser6").Url)) != null));
+                string[] password = page.Query.TrimStart('?').Split('&').Where(p => p.StartsWith("password=")).ToArray();
+                Assert.Equal(new[] { "'12&34'" }, password.Select(p => Uri.UnescapeDataString(p.Substring("password=".Length))));
+            }
+            finally
+            {
+                ds = ws.UserInfo_userName("student1");
+                ds.Tables[0].Rows[0]["Password"] = "123456";
+                ws.UserInfo_userName_update(ds, "student1");
+                Close(main, dialog);
+            }
+        }
+
         [Fact]
         public void AboutShowsTheVersion()
         {
