@@ -203,6 +203,7 @@ namespace Net
                     ms.Position = 0;
                     //反序列化MemoryStream中的数据，生成对象
                     IFormatter bf = new BinaryFormatter();
+                    bf.Binder = new MessageBinder();
                     try
                     {
                         obj = bf.Deserialize(ms);
@@ -229,5 +230,41 @@ namespace Net
             }
         }
         #endregion
+
+        // Restricts the types that may be created from a received frame to those the program's messages hold.
+        private sealed class MessageBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                if (t == null || !IsAllowedType(t))
+                    throw new SerializationException("Unexpected type in message: " + typeName);
+                return t;
+            }
+
+            private static bool IsAllowedType(Type t)
+            {
+                if (t.HasElementType)
+                    return IsAllowedType(t.GetElementType());
+                if (t.IsGenericType && !t.IsGenericTypeDefinition)
+                {
+                    foreach (Type arg in t.GetGenericArguments())
+                        if (!IsAllowedType(arg))
+                            return false;
+                    t = t.GetGenericTypeDefinition();
+                }
+                if (typeof(Delegate).IsAssignableFrom(t))
+                    return false;
+                string name = t.Assembly.GetName().Name;
+                if (name == "MSG" || name == "DrawTools" || t.Assembly == typeof(System.Drawing.Bitmap).Assembly
+                    || t == typeof(System.Net.IPEndPoint) || t == typeof(System.Net.IPAddress) || t == typeof(AddressFamily))
+                    return true;
+                if (t.Assembly != typeof(object).Assembly)
+                    return false;
+                if (t.Namespace == "System")
+                    return t.IsPublic;
+                return t.Namespace == "System.Collections" || t.Namespace == "System.Collections.Generic";
+            }
+        }
     }
 }
