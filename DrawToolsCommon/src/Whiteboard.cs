@@ -385,6 +385,7 @@ namespace DrawToolsCommon
                     try
                     {
                         IFormatter formatter = new BinaryFormatter();
+                        formatter.Binder = new WhiteboardFileBinder();
                         Stream stream = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read, FileShare.Read);
                         ArrayList list = (ArrayList)formatter.Deserialize(stream);
                         stream.Close();
@@ -403,6 +404,41 @@ namespace DrawToolsCommon
                 }
             }
 
+        }
+
+        // Restricts the types that may be created when reading a whiteboard file.
+        private sealed class WhiteboardFileBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                if (t == null || !IsAllowedType(t))
+                    throw new SerializationException("Unexpected type in whiteboard file: " + typeName);
+                return t;
+            }
+
+            private static bool IsAllowedType(Type t)
+            {
+                if (t.HasElementType)
+                    return IsAllowedType(t.GetElementType());
+                if (t.IsGenericType && !t.IsGenericTypeDefinition)
+                {
+                    foreach (Type arg in t.GetGenericArguments())
+                        if (!IsAllowedType(arg))
+                            return false;
+                    t = t.GetGenericTypeDefinition();
+                }
+                if (typeof(Delegate).IsAssignableFrom(t))
+                    return false;
+                if (t.Assembly == typeof(Whiteboard).Assembly || t.Assembly == typeof(DrawObjectMsg).Assembly
+                    || t.Assembly == typeof(DrawObject).Assembly || t.Assembly == typeof(Bitmap).Assembly)
+                    return true;
+                if (t.Assembly != typeof(object).Assembly)
+                    return false;
+                if (t.Namespace == "System")
+                    return t.IsPublic;
+                return t.Namespace == "System.Collections" || t.Namespace == "System.Collections.Generic";
+            }
         }
 
         private void toolStripButtonImage_Click(object sender, EventArgs e)
