@@ -503,8 +503,8 @@ namespace MelneTia
             else
             {
                 string key = this.textBoxX1.Text.Trim();
-                double result = 0.0;
-                if (double.TryParse(key, NumberStyles.Float, NumberFormatInfo.CurrentInfo, out result))
+                int result = 0;
+                if (int.TryParse(key, NumberStyles.Integer, NumberFormatInfo.CurrentInfo, out result))
                 {
                     string s = this.textBoxX1.Text.Trim();
                     int num2 = Convert.ToInt32(s);

@@ -306,6 +306,9 @@ namespace MelneTia.Tests
                 Assert.Equal(new[] { "ENG101" }, Codes(list));
                 Ui.Run(() => { words.Text = "6"; Get<Button>(main, "buttonX3").PerformClick(); });
                 Assert.Equal(new[] { "VOD101" }, Codes(list));
+                // a decimal number is no ID: it is looked for as a word
+                Ui.Post(() => { words.Text = "1.5"; Get<Button>(main, "buttonX3").PerformClick(); });
+                Assert.Contains("没有您要查询的信息！", Ui.CloseMessageBox());
             }
             finally { Close(main, dialog); }
         }
