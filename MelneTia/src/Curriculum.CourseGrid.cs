@@ -212,7 +212,7 @@ namespace MelneTia
                                 if (MessageBox.Show("是否确定删除此教室?", "系统提示:", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
                                 {
                                     row.Delete();
-                                    service.CourseSelectionListPub_all_update(courseSet, "school.example");
+                                    service.CourseSelectionListPub_all_update(courseSet, this.textBox_authorizeto.Text.ToString());
                                     courseTable.Dispose();
                                     courseSet.Dispose();
                                     service.Dispose();
