@@ -565,7 +565,7 @@ namespace MelneTia.Tests
                 Ui.Run(() => Get<Button>(ask, "button_tray").PerformClick());
                 Assert.True(Ui.WaitFor(() => !main.Visible));
                 NotifyIcon tray = Ui.Run(() => Get<NotifyIcon>(main, "notifyIcon"));
-                Assert.True(Ui.Run(() => tray.Visible));
+                Assert.True(Ui.Run(() => tray.Visible && tray.Icon != null));
                 MenuItem show = Ui.Run(() => tray.ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "显示主窗口"));
                 Ui.Run(() => show.PerformClick());
                 Assert.True(Ui.WaitFor(() => main.Visible));
