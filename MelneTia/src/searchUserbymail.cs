@@ -259,6 +259,10 @@ namespace MelneTia
         private void dataGridView16_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             string my = textBox_userName.Text.Trim();//邀请者
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
             #region 邀请搜索到的联系人
             if (dataGridView16.Columns[e.ColumnIndex].Name == "dataGridViewButtonColumn1")//添加好友
             {

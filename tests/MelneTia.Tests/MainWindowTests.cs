@@ -533,6 +533,11 @@ namespace MelneTia.Tests
             Ui.Post(() => LoggedIn.Get<Button>(search, "button1").PerformClick());
             var found = LoggedIn.Get<DataGridView>(search, "dataGridView16");
             Assert.True(Ui.WaitFor(() => found.Rows.Count > 0));
+            // a double-click on the result's row header or column header (as WinForms reports them) invites nobody and throws nothing
+            var handler = typeof(searchUserbymail).GetMethod("dataGridView16_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui.Run(() => handler.Invoke(search, new object[] { found, new DataGridViewCellEventArgs(-1, 0) }));
+            Ui.Run(() => handler.Invoke(search, new object[] { found, new DataGridViewCellEventArgs(found.Columns["dataGridViewButtonColumn1"].Index, -1) }));
+            Assert.Empty(on.Rows("UserInvitation", "inviter = 'superadmin' AND invitee = 'student2'"));
             LoggedIn.DoubleClickCell(found, 0, "dataGridViewButtonColumn1");
             Assert.Contains("邀请成功！", CloseMessageBox());
             Assert.Single(on.Rows("UserInvitation", "inviter = 'superadmin' AND invitee = 'student2'"));
