@@ -589,8 +589,8 @@ namespace MelneTia
             else
             {
                 string toolString = toolStripTextBox1.Text.Trim();
-                double kk = 0;
-                if (!double.TryParse(toolString, System.Globalization.NumberStyles.Float, System.Globalization.NumberFormatInfo.CurrentInfo, out kk))
+                int kk = 0;
+                if (!int.TryParse(toolString, out kk))
                 {
                     string teacher = textBox_teacher.Text.Trim();
                     string keyword = "%" + toolStripTextBox1.Text + "%";

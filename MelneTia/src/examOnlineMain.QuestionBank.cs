@@ -19,8 +19,8 @@ namespace MelneTia
         {
             if (toolStripTextBox2.Text == "") { return; }
             string q_text = toolStripTextBox2.Text.Trim();
-            double dbValue = 0;
-            if (!double.TryParse(q_text,System.Globalization.NumberStyles.Float, System.Globalization.NumberFormatInfo.CurrentInfo, out dbValue))
+            int dbValue = 0;
+            if (!int.TryParse(q_text, out dbValue))
             {
                 string teacher_ = this.textBox_teacher.Text.Trim();
                 string texeWhere_ = "%" + toolStripTextBox2.Text + "%";
