@@ -806,9 +806,8 @@ namespace MelneTia
             else
             {
                 string input = toolStripTextBox2.Text.Trim();
-                double docValue = 0;
-                if (!double.TryParse(input, System.Globalization.NumberStyles.Float,
-          System.Globalization.NumberFormatInfo.CurrentInfo, out docValue))
+                int docValue = 0;
+                if (!int.TryParse(input, out docValue))
                 {
                     //以课程名搜索
 

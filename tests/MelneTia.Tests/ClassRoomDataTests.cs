@@ -176,6 +176,11 @@ namespace MelneTia.Tests
                 Assert.Equal("is", saved["answer"]);
                 Click(f, "toolStripButton2");
                 Assert.Equal(3, Rows(g));
+                // 搜索: a number that is not a whole item number (1.5) is looked for as text, not ended with an exception
+                Ui.Type(Field<ToolStripTextBox>(f, "toolStripTextBox2"), "1.5");
+                Click(f, "toolStripButton58");
+                Assert.Equal(0, Rows(g));
+                Click(f, "toolStripButton2");
                 Click(f, "buttonItem177");   // 考试数据 is for data managers only
                 Assert.False(Ui.Run(() => Application.OpenForms.OfType<examData>().Any()));
 
