@@ -271,7 +271,7 @@ namespace MelneTia
 
         private void dataGridView15_CellDoubleClick_1(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
             {
                 return;
             }
