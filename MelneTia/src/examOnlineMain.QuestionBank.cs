@@ -593,11 +593,11 @@ namespace MelneTia
                 this.label_mingtizuowen.Text = "作文题     " + mingtizuowen_.ToString();
                 if (mingtizuowen_ > 2)
                 {
-                    this.buttonItem36.Enabled = false;
+                    this.buttonItem36.Enabled = true;
                 }
                 else
                 {
-                    this.buttonItem36.Enabled = true;
+                    this.buttonItem36.Enabled = false;
                 }
 
 
@@ -605,11 +605,11 @@ namespace MelneTia
                 this.label_tinglilijie.Text = "听力题     " + tinglilijie_.ToString();
                 if (tinglilijie_ > 2)
                 {
-                    this.buttonItem37.Enabled = false;
+                    this.buttonItem37.Enabled = true;
                 }
                 else
                 {
-                    this.buttonItem37.Enabled = true;
+                    this.buttonItem37.Enabled = false;
                 }
                 int yuyinti_ = Convert.ToInt32(dr["yuyinti"].ToString());
                 this.label_yuyinti.Text = "语音题     " + yuyinti_.ToString();
