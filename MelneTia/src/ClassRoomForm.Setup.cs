@@ -529,7 +529,6 @@ namespace MelneTia
             string str = Application.StartupPath + "\\temp\\temp\\";
 
 
-            axWindowsMediaPlayer.network.bufferingTime = 60;
             if (InvokeRequired)
             {
                 MediaControlDelegate d = new MediaControlDelegate(clientCon_MediaControl);
@@ -537,6 +536,7 @@ namespace MelneTia
             }
             else
             {
+                axWindowsMediaPlayer.network.bufferingTime = 60;
                 switch (media.mediaControlType)
                 {
                     case MediaControlType.Open:
