@@ -631,7 +631,6 @@ namespace MelneTia
         {
             TreeNode tn = new TreeNode();
             tn.Text = "default";
-            tn.BeginEdit();
             treeView1.SelectedNode.Nodes.Add(tn);
             treeView1.SelectedNode.Expand();
             int nodeIndex = Convert.ToInt32(treeView1.SelectedNode.Tag);
@@ -659,10 +658,14 @@ namespace MelneTia
             mynewRow["courseCode"] = textBox_roomName.Text.Trim();
             dt1.Rows.Add(mynewRow);
             ws1.ICAVCenter_CourseCodeNewUpdate(result, textBox_roomName.Text.Trim(), textBox_authorizeto.Text.Trim());
+            //新节点的ID：本课程中该父节点下最新保存的一行
+            tn.Tag = ws1.ICAVCenter_CourseCode(textBox_roomName.Text.Trim(), textBox_authorizeto.Text.Trim()).Tables[0].Compute("MAX(ID)", "class=" + nodeIndex);
             dt1.Dispose();
             result.Dispose();
             ws1.Dispose();
             GC.Collect();
+            treeView1.SelectedNode = tn;
+            tn.BeginEdit();
         }
 
         private void toolStripMenuItem8_Click(object sender, EventArgs e)

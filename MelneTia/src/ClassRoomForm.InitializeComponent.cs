@@ -2814,6 +2814,7 @@ namespace MelneTia
 
             this.treeView3.ContextMenuStrip = this.contextMenuStrip6;
             this.treeView3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.treeView3.LabelEdit = true;
             this.treeView3.Name = "treeView3";
             this.treeView3.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.treeView3_AfterLabelEdit);
             this.treeView3.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView3_AfterSelect);

@@ -640,7 +640,6 @@ namespace MelneTia
             string str = this.textBox_saveTeacher.Text.Trim();
             TreeNode node = new TreeNode();
             node.Text = "default";
-            node.BeginEdit();
             this.treeView3.SelectedNode.Nodes.Add(node);
             this.treeView3.SelectedNode.Expand();
             int iD = Convert.ToInt32(this.treeView3.SelectedNode.Tag);
@@ -674,10 +673,13 @@ namespace MelneTia
             row2["courseCode"] = this.textBox_roomName.Text.Trim();
             table2.Rows.Add(row2);
             service2.t_article_addRootsUpdate(set2, this.textBox_roomName.Text.Trim(), this.textBox_authorizeto.Text.Trim());
+            node.Tag = service2.ICArticles_ThisCourse(num2, iD, this.textBox_roomName.Text.Trim(), this.textBox_authorizeto.Text.Trim()).Tables[0].Compute("MAX(ID)", "Article_id='" + str3 + "'");
             table2.Dispose();
             set2.Dispose();
             service2.Dispose();
             GC.Collect();
+            this.treeView3.SelectedNode = node;
+            node.BeginEdit();
         }
 
         private void toolStripMenuItem19_Click(object sender, EventArgs e)

@@ -93,6 +93,13 @@ namespace MelneTia.Tests
             }
         }
 
+        // the user types a name into the node's edit box and leaves it
+        static void Rename(TreeView tree, TreeNode node, string name) => Ui.Run(() =>
+        {
+            tree.Controls.OfType<TextBox>().Single().Text = name;
+            node.EndEdit(false);
+        });
+
         static DataGridView Grid(object frm, string name) => Ui.Run(() => Field<DataGridView>(frm, name));
         static int Rows(DataGridView g) => Ui.Run(() => g.Rows.Count);
         static string Cell(DataGridView g, int row, string column) => Ui.Run(() => Convert.ToString(g.Rows[row].Cells[column].Value));
@@ -373,15 +380,12 @@ namespace MelneTia.Tests
                 Click(f, "toolStripButton163");
                 Ui.Run(() => tree.SelectedNode = tree.Nodes[0]);
                 Click(f, "toolStripMenuItem7");
-                Click(f, "toolStripButtonRfsh");
+                // the new node is selected, holds its saved row's ID and waits for its name
                 TreeNode added = Ui.Run(() => tree.Nodes[0].Nodes.Cast<TreeNode>().Single());
-                Assert.Equal("default", Ui.Run(() => added.Text));
+                Assert.True(Ui.Run(() => added.IsEditing && tree.SelectedNode == added));
                 int id = Convert.ToInt32(Ui.Run(() => added.Tag));
-                Ui.Run(() =>
-                {
-                    tree.SelectedNode = added;
-                    typeof(TreeView).GetMethod("OnAfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { new NodeLabelEditEventArgs(added, "听力") });
-                });
+                Assert.Equal("default", Table(s => s.ICAVCenter_ID(id)).Rows[0]["className"]);
+                Rename(tree, added, "听力");
                 DataRow row = Table(s => s.ICAVCenter_ID(id)).Rows[0];
                 Assert.Equal("听力", row["className"]);
                 Assert.Equal("1", row["Type"].ToString());
@@ -520,15 +524,10 @@ namespace MelneTia.Tests
                 Assert.Equal(new[] { "第一节" }, Ui.Run(() => chapter.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
                 Ui.Run(() => tree.SelectedNode = chapter);
                 Click(f, "toolStripMenuItem17");
-                Tab(f, "tabItem60");
-                chapter = Ui.Run(() => tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "第一章"));
                 TreeNode added = Ui.Run(() => chapter.Nodes.Cast<TreeNode>().Single(n => n.Text != "第一节"));
+                Assert.True(Ui.Run(() => added.IsEditing && tree.SelectedNode == added));
                 int id = Convert.ToInt32(Ui.Run(() => added.Tag));
-                Ui.Run(() =>
-                {
-                    tree.SelectedNode = added;
-                    typeof(TreeView).GetMethod("OnAfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { new NodeLabelEditEventArgs(added, "第二节") });
-                });
+                Rename(tree, added, "第二节");
                 DataRow row = Table(s => s.t_article_ID(id)).Rows[0];
                 Assert.Equal("第二节", row["nodeName"]);
                 Assert.Equal("2", row["categoryRank"].ToString());
