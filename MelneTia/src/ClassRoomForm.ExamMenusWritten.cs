@@ -658,12 +658,9 @@ namespace MelneTia
                     DataTable dt = new DataTable();
                     MelneTia.WebReference.Service1 webService = new MelneTia.WebReference.Service1();
 
-                    // This service call is outside the try block. An exception it throws is not
-                    // handled in this method.
-                    ds = webService.upImage_userName(name);
-
                     try
                     {
+                        ds = webService.upImage_userName(name);
                         // Tables[0] is read inside the try. If the service returns no tables, the
                         // exception goes to the catch and its message is shown.
                         dt = ds.Tables[0];

@@ -243,6 +243,31 @@ namespace MelneTia.Tests
             }
         }
 
+        // 邀请发言 while the web service can't be reached: the room tells so, and the click does not fail
+        [Fact]
+        public void InvitingWhileTheWebServiceIsDownShowsTheError()
+        {
+            using (Side t = Enter("teacher1", 1))
+            using (Side s = Enter("student1", 2))
+            {
+                Assert.True(Ui.WaitFor(() => Members(t).Contains("student1:1")));
+                foreach (Side x in new[] { t, s })
+                    Assert.True(Ui.WaitFor(() => !x.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker1").IsBusy));
+                Select(t, "student1");
+                Exception escaped = null;
+                string box;
+                StandIns.Setting("MelneTia_WebReference_Service1", "http://127.0.0.1:" + StandIns.FreePort() + "/Service1.asmx");
+                try
+                {
+                    Ui.Post(() => { try { t.Get<ToolStripItem>("toolStripMenuItem_invite").PerformClick(); } catch (Exception e) { escaped = e; } });
+                    box = Ui.CloseMessageBox(5000);
+                }
+                finally { StandIns.Setting("MelneTia_WebReference_Service1", fixture.Url); }
+                Assert.Null(escaped);
+                Assert.NotNull(box);
+            }
+        }
+
         [Fact]
         public void PrivateChatOpensAWindowOnTheOtherSide()
         {
