@@ -582,7 +582,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/classicPaper_danxuanti.aspx?userName='" + userName +
-                          "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                          "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -598,7 +598,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName +
-                          "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                          "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -614,7 +614,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/classicPaper_danxuanti.aspx?userName='" + userName +
-                          "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                          "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -630,7 +630,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName +
-                          "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                          "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -646,7 +646,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/classicPaper_danxuanti.aspx?userName='" + userName +
-                          "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+                          "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -662,7 +662,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName +
-                          "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+                          "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -678,7 +678,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName +
-                          "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='100'";
+                          "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='100'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -694,7 +694,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName +
-                         "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                         "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -710,7 +710,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string strurl = "http://www.classroom-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName +
-                          "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                          "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(strurl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);

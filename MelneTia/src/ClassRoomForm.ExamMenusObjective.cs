@@ -74,7 +74,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -91,7 +91,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -108,7 +108,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='20'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -123,7 +123,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='20'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -139,7 +139,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='50'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -154,7 +154,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='50'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -170,7 +170,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='100'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='100'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -185,7 +185,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='100'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='100'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -203,7 +203,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -218,7 +218,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -234,7 +234,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='20'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -249,7 +249,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='20'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -265,7 +265,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='50'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -280,7 +280,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='50'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -297,7 +297,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -312,7 +312,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -328,7 +328,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='20'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -343,7 +343,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='20'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -359,7 +359,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='50'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -374,7 +374,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='50'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -392,7 +392,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -407,7 +407,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -423,7 +423,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='20'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -438,7 +438,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='20'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -454,7 +454,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='50'";
+            String htmlAdd = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -469,7 +469,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String teacherName = textBox_saveTeacher.Text.Trim();
             String sub = this.classRoom.classRoomName.Trim();
-            String htmlAdd = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='50'";
+            String htmlAdd = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(htmlAdd));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -488,7 +488,7 @@ namespace MelneTia
                 String userName = textBox_userName.Text.Trim();
                 String teacherName = textBox_saveTeacher.Text.Trim();
                 String sub = this.classRoom.classRoomName.Trim();
-                String htmlAdd = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+                String htmlAdd = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(htmlAdd));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -503,7 +503,7 @@ namespace MelneTia
                 String userName = textBox_userName.Text.Trim();
                 String teacherName = textBox_saveTeacher.Text.Trim();
                 String sub = this.classRoom.classRoomName.Trim();
-                String htmlAdd = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "&items='10'";
+                String htmlAdd = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + sub + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(htmlAdd));
                 panelEx2.Size = new System.Drawing.Size(860, 450);

@@ -53,7 +53,7 @@ namespace MelneTia
                 // The query string is built by plain concatenation with no URL encoding. Values
                 // typed into the text boxes therefore go into the request exactly as they stand.
                 // The items value is what sets the paper size, here 10.
-                string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 // Navigate returns before the page loads. Load progress is reported afterwards
                 // through webBrowser2_ProgressChanged.
@@ -74,7 +74,7 @@ namespace MelneTia
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
 
-                string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new Size(860, 450);
@@ -98,7 +98,7 @@ namespace MelneTia
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
 
-                string url = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string url = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new Size(860, 450);
@@ -114,7 +114,7 @@ namespace MelneTia
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
 
-                string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new Size(860, 450);
@@ -138,7 +138,7 @@ namespace MelneTia
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
 
-                string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new Size(860, 450);
@@ -154,7 +154,7 @@ namespace MelneTia
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
 
-                string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new Size(860, 450);
@@ -178,7 +178,7 @@ namespace MelneTia
             string teacherName_biancuoti = textBox_saveTeacher.Text.Trim();
             string subject_biancuoti = classRoom.classRoomName.Trim();
 
-            string url_biancuoti = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName_biancuoti + "'&teacherName='" + teacherName_biancuoti + "'&subject='" + subject_biancuoti + "&items='50'";
+            string url_biancuoti = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName_biancuoti + "'&teacherName='" + teacherName_biancuoti + "'&subject='" + subject_biancuoti + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url_biancuoti));
             this.panelEx2.Size = new Size(860, 450);
@@ -199,7 +199,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='"+teacherName+"'&subject='"+subject+"&items='50'";
+            string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='"+teacherName+"'&subject='"+subject+"'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);
@@ -221,7 +221,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"&items='5'";
+            string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);
@@ -238,7 +238,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName+"'&subject='"+subject+"&items='5'";
+            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName+"'&subject='"+subject+"'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);
@@ -255,7 +255,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);
@@ -272,7 +272,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"&items='10'";
+            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);
@@ -293,7 +293,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"&items='5'";
+            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);
@@ -310,7 +310,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"&items='5'";
+            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);
@@ -327,7 +327,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName +"'&subject='"+subject+"'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);
@@ -344,7 +344,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName+"'&subject='"+subject+"&items='10'";
+            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName+"'&subject='"+subject+"'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new Size(860, 450);

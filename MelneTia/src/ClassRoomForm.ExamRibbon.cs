@@ -33,7 +33,7 @@ namespace MelneTia
             string classRoomName = classRoom.classRoomName.Trim();
             // Classic multiple-choice paper with 20 items. The item count is the only part that
             // differs from the sibling handlers for the same page.
-            string url = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+            string url = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
             webBrowser2.Visible = true;
             // new Uri throws UriFormatException if the concatenated string is not a valid absolute
             // URI. In that case navigation never starts and the panel keeps its old size.
@@ -57,7 +57,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+            string url = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -80,7 +80,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='50'";
+            string url = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -99,7 +99,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -118,7 +118,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+            string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -135,7 +135,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+            string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -153,7 +153,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+            string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -170,7 +170,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='50'";
+            string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -189,7 +189,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='50'";
+            string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -209,7 +209,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -227,7 +227,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+            string url = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -245,7 +245,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+            string url = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -263,7 +263,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+            string url = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -288,7 +288,7 @@ namespace MelneTia
                 string userName = textBox_userName.Text.Trim();
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string classRoomName = classRoom.classRoomName.Trim();
-                string url = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+                string url = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(url));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -302,7 +302,7 @@ namespace MelneTia
                 string userName = textBox_userName.Text.Trim();
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string classRoomName = classRoom.classRoomName.Trim();
-                string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+                string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(url));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -326,7 +326,7 @@ namespace MelneTia
                 string userName = textBox_userName.Text.Trim();
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string classRoomName = classRoom.classRoomName.Trim();
-                string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+                string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(url));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -340,7 +340,7 @@ namespace MelneTia
                 string userName = textBox_userName.Text.Trim();
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string classRoomName = classRoom.classRoomName.Trim();
-                string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+                string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(url));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -364,7 +364,7 @@ namespace MelneTia
                 string userName = textBox_userName.Text.Trim();
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string classRoomName = classRoom.classRoomName.Trim();
-                string url = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+                string url = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(url));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -378,7 +378,7 @@ namespace MelneTia
                 string userName = textBox_userName.Text.Trim();
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string classRoomName = classRoom.classRoomName.Trim();
-                string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+                string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(url));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -402,7 +402,7 @@ namespace MelneTia
                 string userName = textBox_userName.Text.Trim();
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string classRoomName = classRoom.classRoomName.Trim();
-                string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+                string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(url));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -416,7 +416,7 @@ namespace MelneTia
                 string userName = textBox_userName.Text.Trim();
                 string teacherName = textBox_saveTeacher.Text.Trim();
                 string classRoomName = classRoom.classRoomName.Trim();
-                string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='20'";
+                string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new System.Uri(url));
                 panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -438,7 +438,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='50'";
+            string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -456,7 +456,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='50'";
+            string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -532,7 +532,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='5'";
+            string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -550,7 +550,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='5'";
+            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -569,7 +569,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -587,7 +587,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -606,7 +606,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='5'";
+            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -624,7 +624,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='5'";
+            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -643,7 +643,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -661,7 +661,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string classRoomName = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "&items='10'";
+            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + classRoomName + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new System.Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);

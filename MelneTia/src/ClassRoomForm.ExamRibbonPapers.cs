@@ -513,7 +513,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-cloud.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-cloud.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
 
@@ -537,7 +537,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-cloud.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-cloud.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
 
@@ -561,7 +561,7 @@ namespace MelneTia
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            string url = "http://www.exam-cloud.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string url = "http://www.exam-cloud.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
 

@@ -22,7 +22,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.coursehost.example" + "/" + "classicPaper_ECTransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.coursehost.example" + "/" + "classicPaper_ECTransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -39,7 +39,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.coursehost.example" + "/" + "classicPaper_WordsMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.coursehost.example" + "/" + "classicPaper_WordsMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
@@ -56,7 +56,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.coursehost.example" + "/" + "classicPaper_WordsMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string url = "http://www.coursehost.example" + "/" + "classicPaper_WordsMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
 
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));

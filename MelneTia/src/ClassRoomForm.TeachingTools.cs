@@ -774,8 +774,8 @@ namespace MelneTia
             string teacher = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
 
-            // Here subject gets only an opening quote, and items carries the question count, 10.
-            string url = "http://www.classroom-portal.example/classicPaper_yuyinti.aspx?userName='" + user + "'&teacherName='" + teacher + "'&subject='" + subject + "&items='10'";
+            // Here subject is quoted like the names, and items carries the question count, 10.
+            string url = "http://www.classroom-portal.example/classicPaper_yuyinti.aspx?userName='" + user + "'&teacherName='" + teacher + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -795,7 +795,7 @@ namespace MelneTia
             string subject = classRoom.classRoomName.Trim();
 
             // Same page as the ten-question item, asking for 20 items.
-            string url = "http://www.classroom-portal.example/classicPaper_yuyinti.aspx?userName='" + user + "'&teacherName='" + teacher + "'&subject='" + subject + "&items='20'";
+            string url = "http://www.classroom-portal.example/classicPaper_yuyinti.aspx?userName='" + user + "'&teacherName='" + teacher + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);

@@ -211,6 +211,21 @@ namespace MelneTia.Tests
             finally { Close(f); }
         }
 
+        // 模拟考试 › 多选题 › 20题 › 经典试题: the exam page gets the course as its subject, quoted like the other values
+        [Fact]
+        public void ExamPageGetsTheCourseAsSubject()
+        {
+            var f = Open("teacher1", 1, 1);
+            try
+            {
+                Click(f, "buttonItem56");
+                string url = null;
+                Assert.True(Ui.WaitFor(() => (url = fixture.BrowserUrls().LastOrDefault(u => u.Contains("classicPaper_duoxuanti.aspx"))) != null));
+                Assert.EndsWith("&subject='ENG101'&items='20'", url);
+            }
+            finally { Close(f); }
+        }
+
         // 求助 on the exam page: a question number the bank does not hold, or a mistyped one, is told to
         // the student instead of ending the handler with an exception
         [Fact]
