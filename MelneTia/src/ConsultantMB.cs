@@ -26,7 +26,7 @@ namespace MelneTia
                 String userName = textBox_userName.Text.Trim();
                 String userTeacher = textBox_saveTeacher.Text.Trim();
                 String subject = classRoom.classRoomName.Trim();
-                String url = "http://www.examhost.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='20'";
+                String url = "http://www.examhost.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 panelEx2.Size = new Size(860, 450);
@@ -41,7 +41,7 @@ namespace MelneTia
                 String userName = textBox_userName.Text.Trim();
                 String userTeacher = textBox_saveTeacher.Text.Trim();
                 String subject = classRoom.classRoomName.Trim();
-                String url = "http://www.examhost.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='20'";
+                String url = "http://www.examhost.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 panelEx2.Size = new Size(860, 450);
@@ -59,7 +59,7 @@ namespace MelneTia
                 String userName = textBox_userName.Text.Trim();
                 String userTeacher = textBox_saveTeacher.Text.Trim();
                 String subject = classRoom.classRoomName.Trim();
-                String url = "http://www.examhost.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='20'";
+                String url = "http://www.examhost.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 panelEx2.Size = new Size(860, 450);
@@ -74,7 +74,7 @@ namespace MelneTia
                 String userName = textBox_userName.Text.Trim();
                 String userTeacher = textBox_saveTeacher.Text.Trim();
                 String subject = classRoom.classRoomName.Trim();
-                String url = "http://www.examhost.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='20'";
+                String url = "http://www.examhost.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(url));
                 panelEx2.Size = new Size(860, 450);
@@ -89,7 +89,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='50'";
+            String url = "http://www.examhost.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -103,7 +103,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='50'";
+            String url = "http://www.examhost.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -117,7 +117,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='5'";
+            String url = "http://www.examhost.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -131,7 +131,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='5'";
+            String url = "http://www.examhost.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -145,7 +145,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='10'";
+            String url = "http://www.examhost.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -159,7 +159,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='10'";
+            String url = "http://www.examhost.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -173,7 +173,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='5'";
+            String url = "http://www.examhost.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -187,7 +187,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='5'";
+            String url = "http://www.examhost.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -201,7 +201,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='10'";
+            String url = "http://www.examhost.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);
@@ -215,7 +215,7 @@ namespace MelneTia
             String userName = textBox_userName.Text.Trim();
             String userTeacher = textBox_saveTeacher.Text.Trim();
             String subject = classRoom.classRoomName.Trim();
-            String url = "http://www.examhost.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "&items='10'";
+            String url = "http://www.examhost.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + userTeacher + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new Size(860, 450);

@@ -118,7 +118,7 @@ namespace MelneTia
             String Subject = classRoom.classRoomName.Trim();
             // The item count in this literal must match the menu entry and region title, here 10.
             // Changing the count means editing only this string.
-            String webUrl = "http://www.telletro.cn/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             // The second assignment sets the same size again and has no further effect.
@@ -140,7 +140,7 @@ namespace MelneTia
             String Subject = classRoom.classRoomName.Trim();
             // Classic single-choice page, 10 items. It uses the same parameter layout as the
             // simulated page.
-            String webUrl = "http://www.telletro.cn/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+            String webUrl = "http://www.telletro.cn/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -162,7 +162,7 @@ namespace MelneTia
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
             // The items value is 20 here. Keep it in step with the region title.
-            String webUrl = "http://www.telletro.cn/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='20'";
+            String webUrl = "http://www.telletro.cn/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -180,7 +180,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='20'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -199,7 +199,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='50'";
+            String webUrl = "http://www.telletro.cn/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -218,7 +218,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='50'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -238,7 +238,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='100'";
+            String webUrl = "http://www.telletro.cn/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='100'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -257,7 +257,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='100'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='100'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -279,7 +279,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+            String webUrl = "http://www.telletro.cn/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -297,7 +297,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -316,7 +316,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='20'";
+            String webUrl = "http://www.telletro.cn/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -334,7 +334,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='20'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -353,7 +353,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='50'";
+            String webUrl = "http://www.telletro.cn/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -371,7 +371,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='50'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -393,7 +393,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+            String webUrl = "http://www.telletro.cn/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -411,7 +411,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -430,7 +430,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='20'";
+            String webUrl = "http://www.telletro.cn/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -448,7 +448,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='20'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -467,7 +467,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='50'";
+            String webUrl = "http://www.telletro.cn/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -485,7 +485,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='50'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -507,7 +507,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+            String webUrl = "http://www.telletro.cn/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -525,7 +525,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -544,7 +544,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='20'";
+            String webUrl = "http://www.telletro.cn/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -562,7 +562,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='20'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -581,7 +581,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='50'";
+            String webUrl = "http://www.telletro.cn/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -600,7 +600,7 @@ namespace MelneTia
             String userName = this.textBox_userName.Text.Trim();
             String teacherName = this.textBox_saveTeacher.Text.Trim();
             String Subject = classRoom.classRoomName.Trim();
-            String webUrl = "http://www.telletro.cn/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='50'";
+            String webUrl = "http://www.telletro.cn/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(webUrl));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -634,7 +634,7 @@ namespace MelneTia
                 teacherName = this.textBox_saveTeacher.Text.Trim();
                 Subject = classRoom.classRoomName.Trim();
                 // Classic calculation page, chosen when the description contains the subject text.
-                webUrl = "http://www.telletro.cn/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+                webUrl = "http://www.telletro.cn/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(webUrl));
                 this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -650,7 +650,7 @@ namespace MelneTia
                 teacherName = this.textBox_saveTeacher.Text.Trim();
                 Subject = classRoom.classRoomName.Trim();
                 // Classic error-spotting page, 10 items.
-                webUrl = "http://www.telletro.cn/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+                webUrl = "http://www.telletro.cn/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(webUrl));
                 this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -680,7 +680,7 @@ namespace MelneTia
                 teacherName = this.textBox_saveTeacher.Text.Trim();
                 Subject = classRoom.classRoomName.Trim();
                 // Simulated calculation page, 10 items.
-                webUrl = "http://www.telletro.cn/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+                webUrl = "http://www.telletro.cn/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(webUrl));
                 this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -695,7 +695,7 @@ namespace MelneTia
                 teacherName = this.textBox_saveTeacher.Text.Trim();
                 Subject = classRoom.classRoomName.Trim();
                 // Simulated error-spotting page, 10 items.
-                webUrl = "http://www.telletro.cn/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "&items='10'";
+                webUrl = "http://www.telletro.cn/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + Subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(webUrl));
                 this.panelEx2.Size = new System.Drawing.Size(860, 450);

@@ -28,7 +28,7 @@ namespace MelneTia
                 string userName = this.textBox_userName.Text.Trim();
                 string teacherName = this.textBox_saveTeacher.Text.Trim();
                 string subject = this.classRoom.classRoomName.Trim();
-                string url = "http://www.exam-site.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string url = "http://www.exam-site.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
                 this.webBrowser2.Visible = true;
                 this.webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -43,7 +43,7 @@ namespace MelneTia
                 string userName = this.textBox_userName.Text.Trim();
                 string teacherName = this.textBox_saveTeacher.Text.Trim();
                 string subject = this.classRoom.classRoomName.Trim();
-                string url = "http://www.exam-site.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string url = "http://www.exam-site.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
                 this.webBrowser2.Visible = true;
                 this.webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -68,7 +68,7 @@ namespace MelneTia
                 string userName = this.textBox_userName.Text.Trim();
                 string teacherName = this.textBox_saveTeacher.Text.Trim();
                 string subject = this.classRoom.classRoomName.Trim();
-                string url = "http://www.exam-site.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string url = "http://www.exam-site.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
                 this.webBrowser2.Visible = true;
                 this.webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -83,7 +83,7 @@ namespace MelneTia
                 string userName = this.textBox_userName.Text.Trim();
                 string teacherName = this.textBox_saveTeacher.Text.Trim();
                 string subject = this.classRoom.classRoomName.Trim();
-                string url = "http://www.exam-site.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string url = "http://www.exam-site.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
                 this.webBrowser2.Visible = true;
                 this.webBrowser2.Navigate(new Uri(url));
                 this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -106,7 +106,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string url = "http://www.exam-site.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -127,7 +127,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string url = "http://www.exam-site.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -148,7 +148,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.exam-site.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -169,7 +169,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.exam-site.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -190,7 +190,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-site.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -211,7 +211,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-site.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -232,7 +232,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.exam-site.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -253,7 +253,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.exam-site.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -274,7 +274,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-site.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -295,7 +295,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string url = "http://www.exam-site.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-site.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(url));
             this.panelEx2.Size = new System.Drawing.Size(860, 450);

@@ -214,7 +214,7 @@ namespace MelneTia
                 teacherName = textBox_saveTeacher.Text.Trim();
                 subject = classRoom.classRoomName.Trim();
 
-                string http_string = "http://www.exampaper.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string http_string = "http://www.exampaper.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
 
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(http_string));
@@ -234,7 +234,7 @@ namespace MelneTia
                 teacherName = textBox_saveTeacher.Text.Trim();
                 subject = classRoom.classRoomName.Trim();
 
-                string http_string = "http://www.exampaper.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string http_string = "http://www.exampaper.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
 
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(http_string));
@@ -259,7 +259,7 @@ namespace MelneTia
                 teacherName = textBox_saveTeacher.Text.Trim();
                 subject = classRoom.classRoomName.Trim();
 
-                string http_string = "http://www.exampaper.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string http_string = "http://www.exampaper.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
 
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(http_string));
@@ -279,7 +279,7 @@ namespace MelneTia
                 teacherName = textBox_saveTeacher.Text.Trim();
                 subject = classRoom.classRoomName.Trim();
 
-                string http_string = "http://www.exampaper.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+                string http_string = "http://www.exampaper.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
 
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(new Uri(http_string));
@@ -303,7 +303,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string http_string = "http://www.exampaper.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -326,7 +326,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string http_string = "http://www.exampaper.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -395,7 +395,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string http_string = "http://www.exampaper.example/classicPaper_CETrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -416,7 +416,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string http_string = "http://www.exampaper.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -481,7 +481,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string http_string = "http://www.exampaper.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -502,7 +502,7 @@ namespace MelneTia
             teacherName = textBox_saveTeacher.Text.Trim();
             subject = classRoom.classRoomName.Trim();
 
-            string http_string = "http://www.exampaper.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string http_string = "http://www.exampaper.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(http_string));
@@ -621,7 +621,7 @@ namespace MelneTia
                 subject = classRoom.classRoomName.Trim();
 
                 // The subject is unquoted here as in the rewrite handlers, while the
-                // error-spotting and translation handlers open a quote before it.
+                // error-spotting and translation handlers quote it.
                 string http_string = "http://www.exampaper.example/classicPaper_zhengmingti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject=" + subject + "&items='5'";
 
                 webBrowser2.Visible = true;

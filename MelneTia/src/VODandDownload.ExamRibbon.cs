@@ -32,7 +32,7 @@ namespace MelneTia
             // teacherName, subject and items form the format the page receives. Change them in
             // every handler together.
             string url = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='50'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='50'";
             // The browser is made visible before navigating so the page shows as soon as it loads.
             webBrowser2.Visible = true;
             // Navigate returns before the page has loaded, so the resize below runs while the page
@@ -59,7 +59,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='50'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -79,7 +79,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='100'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='100'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -98,7 +98,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -120,7 +120,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -139,7 +139,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -158,7 +158,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -181,7 +181,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='50'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -202,7 +202,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -221,7 +221,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -240,7 +240,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -259,7 +259,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -278,7 +278,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='50'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -297,7 +297,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='50'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -317,7 +317,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -336,7 +336,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -355,7 +355,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -374,7 +374,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -403,7 +403,7 @@ namespace MelneTia
                 string teacherOfName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
                 string url = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + name +
-                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(url);
                 panelEx2.Size = new Size(860, 450);
@@ -418,7 +418,7 @@ namespace MelneTia
                 string teacherOfName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
                 string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + name +
-                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(url);
                 panelEx2.Size = new Size(860, 450);
@@ -441,7 +441,7 @@ namespace MelneTia
                 string teacherOfName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
                 string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + name +
-                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(url);
                 panelEx2.Size = new Size(860, 450);
@@ -456,7 +456,7 @@ namespace MelneTia
                 string teacherOfName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
                 string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + name +
-                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(url);
                 panelEx2.Size = new Size(860, 450);
@@ -479,7 +479,7 @@ namespace MelneTia
                 string teacherOfName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
                 string url = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + name +
-                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(url);
                 panelEx2.Size = new Size(860, 450);
@@ -494,7 +494,7 @@ namespace MelneTia
                 string teacherOfName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
                 string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + name +
-                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(url);
                 panelEx2.Size = new Size(860, 450);
@@ -517,7 +517,7 @@ namespace MelneTia
                 string teacherOfName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
                 string url = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + name +
-                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(url);
                 panelEx2.Size = new Size(860, 450);
@@ -532,7 +532,7 @@ namespace MelneTia
                 string teacherOfName = textBox_saveTeacher.Text.Trim();
                 string subject = classRoom.classRoomName.Trim();
                 string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + name +
-                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='20'";
+                "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='20'";
                 webBrowser2.Visible = true;
                 webBrowser2.Navigate(url);
                 panelEx2.Size = new Size(860, 450);
@@ -554,7 +554,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='50'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -573,7 +573,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='50'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='50'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);
@@ -693,7 +693,7 @@ namespace MelneTia
             string teacherOfName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
             string url = "http://www.exam-portal.example/classicPaper_CETrans.aspx?userName='" + name +
-            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "&items='10'";
+            "'&teacherName='" + teacherOfName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(url);
             panelEx2.Size = new Size(860, 450);

@@ -38,7 +38,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-portal.example/simulatedExam_CETranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -55,7 +55,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -72,7 +72,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -89,7 +89,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_ECTrans.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -106,7 +106,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-portal.example/simulatedExam_ECTranslation.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -402,7 +402,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string url = "http://www.exam-portal.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -419,7 +419,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -437,7 +437,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.exam-portal.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);

@@ -503,7 +503,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.ic-classroom.example/classicPaper_ParagMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.ic-classroom.example/classicPaper_ParagMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -518,7 +518,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.ic-classroom.example/classicPaper_ParagMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.ic-classroom.example/classicPaper_ParagMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
             panelEx2.Size = new System.Drawing.Size(860, 450);
@@ -533,7 +533,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.ic-classroom.example/classicPaper_CETransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.ic-classroom.example/classicPaper_CETransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
@@ -549,7 +549,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.ic-classroom.example/classicPaper_CETransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.ic-classroom.example/classicPaper_CETransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
@@ -566,7 +566,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.ic-classroom.example/classicPaper_ECTransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='5'";
+            string url = "http://www.ic-classroom.example/classicPaper_ECTransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='5'";
 
 
             webBrowser2.Visible = true;
@@ -583,7 +583,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.ic-classroom.example/classicPaper_ECTransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.ic-classroom.example/classicPaper_ECTransMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
@@ -599,7 +599,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.ic-classroom.example/classicPaper_WordsMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string url = "http://www.ic-classroom.example/classicPaper_WordsMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
@@ -615,7 +615,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string url = "http://www.ic-classroom.example/classicPaper_WordsMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string url = "http://www.ic-classroom.example/classicPaper_WordsMultiple.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));

@@ -358,7 +358,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string teaURL = "http://www.telletro.cn/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string teaURL = "http://www.telletro.cn/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(teaURL));
@@ -377,7 +377,7 @@ namespace MelneTia
             string userName = textBox_userName.Text.Trim();
             string teacherName = textBox_saveTeacher.Text.Trim();
             string subject = classRoom.classRoomName.Trim();
-            string teaURL = "http://www.telletro.cn/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string teaURL = "http://www.telletro.cn/classicPaper_yuyinti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
 
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(teaURL));

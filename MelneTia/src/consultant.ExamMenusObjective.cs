@@ -149,7 +149,7 @@ namespace MelneTia
             string subject = this.classRoom.classRoomName.Trim();
             // The values are wrapped in single quotes here, unlike the random exam URL. The page
             // at the other end has to strip those quotes to read the plain values.
-            string str3 = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -175,7 +175,7 @@ namespace MelneTia
 
             // The classic and simulated pages share the same query layout. Only the page name and
             // the items count differ between handlers.
-            string str3 = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string str3 = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -198,7 +198,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string str3 = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -219,7 +219,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -240,7 +240,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string str3 = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -261,7 +261,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -283,7 +283,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='100'";
+            string str3 = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='100'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -303,7 +303,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='100'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_danxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='100'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -324,7 +324,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string str3 = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -344,7 +344,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -364,7 +364,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string str3 = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -386,7 +386,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -406,7 +406,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string str3 = "http://www.exam-portal.example/classicPaper_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -427,7 +427,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_duoxuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -446,7 +446,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string str3 = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -467,7 +467,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -486,7 +486,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string str3 = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -505,7 +505,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -524,7 +524,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string str3 = "http://www.exam-portal.example/classicPaper_tiankongti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -543,7 +543,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_FillInBlanks.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -564,7 +564,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string str3 = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -584,7 +584,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -604,7 +604,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string str3 = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -624,7 +624,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='20'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='20'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -644,7 +644,7 @@ namespace MelneTia
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
 
-            string str3 = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string str3 = "http://www.exam-portal.example/classicPaper_trueorfalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -664,7 +664,7 @@ namespace MelneTia
             string userName = this.textBox_userName.Text.Trim();
             string teacherName = this.textBox_saveTeacher.Text.Trim();
             string subject = this.classRoom.classRoomName.Trim();
-            string str3 = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='50'";
+            string str3 = "http://www.exam-portal.example/simulatedExam_trueOrFalse.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='50'";
             this.webBrowser2.Visible = true;
             this.webBrowser2.Navigate(new Uri(str3));
             this.panelEx2.Size = new Size(860, 450);
@@ -691,7 +691,7 @@ namespace MelneTia
 
                 // Calculation questions are served by the jisuanti page. Only the tab caption and
                 // page name differ from the other branch.
-                string str3 = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string str3 = "http://www.exam-portal.example/classicPaper_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
                 this.webBrowser2.Visible = true;
                 this.webBrowser2.Navigate(new Uri(str3));
                 this.panelEx2.Size = new Size(860, 450);
@@ -711,7 +711,7 @@ namespace MelneTia
                 string teacherName = this.textBox_saveTeacher.Text.Trim();
                 string subject = this.classRoom.classRoomName.Trim();
 
-                string str3 = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string str3 = "http://www.exam-portal.example/classicPaper_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
                 this.webBrowser2.Visible = true;
                 this.webBrowser2.Navigate(new Uri(str3));
                 this.panelEx2.Size = new Size(860, 450);
@@ -740,7 +740,7 @@ namespace MelneTia
                 string userName = this.textBox_userName.Text.Trim();
                 string teacherName = this.textBox_saveTeacher.Text.Trim();
                 string subject = this.classRoom.classRoomName.Trim();
-                string str3 = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string str3 = "http://www.exam-portal.example/simulatedExam_jisuanti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
                 this.webBrowser2.Visible = true;
                 this.webBrowser2.Navigate(new Uri(str3));
                 this.panelEx2.Size = new Size(860, 450);
@@ -758,7 +758,7 @@ namespace MelneTia
                 string userName = this.textBox_userName.Text.Trim();
                 string teacherName = this.textBox_saveTeacher.Text.Trim();
                 string subject = this.classRoom.classRoomName.Trim();
-                string str3 = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "&items='10'";
+                string str3 = "http://www.exam-portal.example/simulatedExam_biancuoti.aspx?userName='" + userName + "'&teacherName='" + teacherName + "'&subject='" + subject + "'&items='10'";
                 this.webBrowser2.Visible = true;
                 this.webBrowser2.Navigate(new Uri(str3));
                 this.panelEx2.Size = new Size(860, 450);

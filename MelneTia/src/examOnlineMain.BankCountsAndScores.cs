@@ -742,7 +742,7 @@ namespace MelneTia
             string stuName = textBox_userName.Text.Trim();
             string testerName = this.textBox_teacher.Text.Trim();
             string courseCode = textBox_courseCode.Text.ToString();
-            string url = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + stuName + "'&teacherName='" + testerName + "'&subject='" + courseCode + "&items='10'";
+            string url = "http://www.exam-portal.example/classicPaper_danxuanti.aspx?userName='" + stuName + "'&teacherName='" + testerName + "'&subject='" + courseCode + "'&items='10'";
             webBrowser2.Visible = true;
             webBrowser2.Navigate(new Uri(url));
         }
