@@ -395,10 +395,9 @@ namespace MelneTia
             string saveUser = textBox_saveTeacher.Text.Trim();
             TreeNode tn2 = new TreeNode();
             tn2.Text = "default";
-            tn2.BeginEdit();
-            this.treeView2.SelectedNode.Nodes.Add(tn2);
-            this.treeView2.SelectedNode.Expand();
-            int g3 = Convert.ToInt32(treeView2.SelectedNode.Tag);//用这个作为父节点
+            this.treeView3.SelectedNode.Nodes.Add(tn2);
+            this.treeView3.SelectedNode.Expand();
+            int g3 = Convert.ToInt32(treeView3.SelectedNode.Tag);//用这个作为父节点
             DataSet ds1 = new DataSet();
             DataTable dt1 = new DataTable();
             WebReference.Service1 ws1 = new MelneTia.WebReference.Service1();
@@ -431,10 +430,13 @@ namespace MelneTia
             dr["courseCode"] = textBox_roomName.Text.Trim();
             dt.Rows.Add(dr);
             ws.t_article_addRootsUpdate(ds, textBox_roomName.Text.Trim(), textBox_authorizeto.Text.Trim());
+            tn2.Tag = ws.ICArticles_ThisCourse(saveRank, g3, textBox_roomName.Text.Trim(), textBox_authorizeto.Text.Trim()).Tables[0].Compute("MAX(ID)", "Article_id='" + articleID + "'");
             dt.Dispose();
             ds.Dispose();
             ws.Dispose();
             GC.Collect();
+            treeView3.SelectedNode = tn2;
+            tn2.BeginEdit();
         }
 
         private void toolStripMenuItem19_Click(object sender, EventArgs e)

@@ -2312,6 +2312,7 @@
             this.treeView3.Name = "treeView3";
             this.treeView3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.treeView3.ContextMenuStrip = this.contextMenuStrip10;
+            this.treeView3.LabelEdit = true;
             this.treeView3.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.treeView3_AfterLabelEdit);
             this.treeView3.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView3_AfterSelect);
             this.treeView3.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeView3_NodeMouseDoubleClick);

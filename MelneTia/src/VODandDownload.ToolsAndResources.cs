@@ -617,7 +617,6 @@ namespace MelneTia
         {
             TreeNode newNode = new TreeNode();
             newNode.Text = "default";
-            newNode.BeginEdit();
             treeView2.SelectedNode.Nodes.Add(newNode);
             treeView2.SelectedNode.Expand();
             int parentID = Convert.ToInt32(treeView2.SelectedNode.Tag);
@@ -650,11 +649,14 @@ namespace MelneTia
             dr["isShared"] = 1;
             dt.Rows.Add(dr);
             soap.t_article_addRootsForSharedUpdate(ds, textBox_authorizeto.Text.Trim());
+            newNode.Tag = soap.t_article_RankAndParentIDShared(categoryRankNew, parentID, textBox_authorizeto.Text.Trim()).Tables[0].Compute("MAX(ID)", "Article_id='" + Article_id + "'");
 
             dt.Dispose();
             ds.Dispose();
             soap.Dispose();
             GC.Collect();
+            treeView2.SelectedNode = newNode;
+            newNode.BeginEdit();
         }
 
         //重命名目录

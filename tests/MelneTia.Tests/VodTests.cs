@@ -291,6 +291,17 @@ namespace MelneTia.Tests
                 Ui.Run(() => DoubleClickNode(course, course.Nodes[0].Nodes[0]));
                 Assert.Equal("第一单元", Ui.Run(() => Prop(t.Get<object>("tabItem56"), "Text")));
                 Assert.Equal("课文朗读", Ui.Run(() => t.Get<DataGridView>("dataGridView13").Rows[0].Cells["dataGridViewTextBoxColumn23"].Value));
+                // a section added to the shared catalogue (in edit mode) or to this course's waits for its name
+                // and saves it in its own row
+                Ui.Run(() => Click(t, "toolStripButton43"));
+                foreach (var (tree, item) in new[] { (shared, "toolStripMenuItem12"), (course, "toolStripMenuItem17") })
+                {
+                    Ui.Run(() => { tree.SelectedNode = tree.Nodes[0]; Click(t, item); });
+                    TreeNode added = Ui.Run(() => tree.Nodes[0].Nodes.Cast<TreeNode>().Last());
+                    Assert.True(Ui.Run(() => added.IsEditing && tree.SelectedNode == added), item);
+                    Ui.Run(() => { tree.Controls.OfType<TextBox>().Single().Text = "第二节"; added.EndEdit(false); });
+                    Assert.Equal("第二节", Row("t_article", Convert.ToInt32(Ui.Run(() => added.Tag)))["nodeName"]);
+                }
             }
         }
 
