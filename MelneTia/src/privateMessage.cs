@@ -154,13 +154,11 @@ namespace MelneTia
             string chatname = tabItem_chatwith.Text.Trim();
             label_from.Text = chatname;
             Service1 ws = new Service1();
-            // This call is outside the try block, so a web service failure here is not caught by
-            // the handler below.
-            DataSet ds = ws.upImage_userName(chatname);
-            DataTable dt = ds.Tables[0];
 
             try
             {
+                DataSet ds = ws.upImage_userName(chatname);
+                DataTable dt = ds.Tables[0];
 
 
                 // Only the first row is used when several are returned.
@@ -227,13 +225,12 @@ namespace MelneTia
             string username = user.userName.ToString();
 
             Service1 ws2 = new Service1();
-            // Same lookup as for the partner, keyed on the local user's name; again the call is
-            // outside the try block.
-            DataSet ds2 = ws2.upImage_userName(username);
-            DataTable dt2 = ds2.Tables[0];
 
             try
             {
+                // Same lookup as for the partner, keyed on the local user's name.
+                DataSet ds2 = ws2.upImage_userName(username);
+                DataTable dt2 = ds2.Tables[0];
 
                 if (dt2.Rows.Count != 0)
                 {

@@ -288,6 +288,37 @@ namespace MelneTia.Tests
         }
 
         [Fact]
+        public void PrivateChatStillOpensWhenTheServiceIsUnreachable()
+        {
+            // opened as the room's menu opens it; both picture lookups fail, and each is told in a box.
+            // What escapes is caught as the main window's handler catches it (without one, Mono ends the message loop).
+            var user = new User { userName = "teacher1", userID = 1, usertype = UserType.Teacher };
+            privateMessage pm = Ui.Run(() => new privateMessage(user, null, 2));
+            Ui.Run(() => pm.tabItem_chatwith.Text = "student1");
+            Exception escaped = null;
+            System.Threading.ThreadExceptionEventHandler caught = (o, e) => escaped = e.Exception;
+            Application.ThreadException += caught;
+            StandIns.Setting("MelneTia_WebReference_Service1", "http://127.0.0.1:" + StandIns.FreePort() + "/Service1.asmx");
+            try
+            {
+                Ui.Post(() => pm.Show());
+                string partner = Ui.CloseMessageBox();
+                Assert.Null(escaped);
+                Assert.NotNull(partner);
+                Assert.NotNull(Ui.CloseMessageBox());
+                Assert.True(Ui.WaitFor(() => pm.Visible));
+                Assert.Equal("student1", Ui.Run(() => Field<Label>(pm, "label_from").Text));
+            }
+            finally
+            {
+                StandIns.Setting("MelneTia_WebReference_Service1", fixture.Url);
+                Ui.CloseMessageBoxes();
+                Application.ThreadException -= caught;
+                Ui.Run(() => pm.Close());
+            }
+        }
+
+        [Fact]
         public void APushedPageOpensInTheStudentsWebTab()
         {
             using (Side t = Enter("teacher1", 1))
