@@ -172,52 +172,6 @@ namespace MelneTia
                             button_confirmupload.Visible = false;
                             button_cancel.Visible = true;
 
-                            // The catalogue row is written right after the upload starts, not
-                            // after it completes.
-                            try
-                            {
-                                Service1 rService = new Service1();
-                                // Loads the shared-file rows for this scope so that the new row
-                                // gets the table's schema before the DataSet is sent back for
-                                // update.
-                                DataSet ds = rService.materials4DownloadingShared_fileType(fileType, textBox_authorizeto.Text.Trim());
-                                DataTable dtable = ds.Tables[0];
-
-                                DataRow dr = dtable.NewRow();
-                                dr["FileName"] = textBox_fileDesc.Text.Trim();
-                                dr["FileType"] = fileType;
-                                // Apostrophes are turned into a full-width quote in these fields.
-                                // For courseCode they are removed entirely.
-                                dr["FileSize"] = textBox_size.Text.Trim().Replace("'", "’");
-                                dr["FilePath"] = textBox_filePath.Text.Trim().Replace("'", "’");
-                                // Stores only the time of day, not the date.
-                                dr["Uptime"] = DateTime.Now.ToLongTimeString().ToString();
-                                dr["uploader"] = textBox_userName.Text.Trim();
-                                dr["teacherName"] = textBox_teacher.Text.Trim().Replace("'", "’");
-                                dr["courseCode"] = textBox_course.Text.Trim().Replace("'", "");
-                                // Usage counters start at zero for a new entry.
-                                dr["browsedtimes"] = "0";
-                                dr["downloadtimes"] = "0";
-                                dr["ICScore"] = "0";
-                                dr["courseType"] = comboBox1.Text.Trim();
-                                dr["isFree"] = "False";
-                                dr["collegeName"] = texBox_collegeName.Text.Trim();
-                                dr["category"] = textBox_category.Text.Trim();
-                                dr["FileName4download"] = textBox_rarFileName.Text.Trim();
-
-                                dtable.Rows.Add(dr);
-                                rService.materials4DownloadingShared_fileTypeUpdate(ds, fileType, textBox_authorizeto.Text.Trim());
-
-                                dtable.Dispose();
-                                rService.Dispose();
-
-                                MessageBox.Show("保存成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            }
-                            catch (Exception ex)
-                            {
-                                throw (ex);
-                            }
-
                         }
                         else
                         {
@@ -250,6 +204,51 @@ namespace MelneTia
             }
             if (e.Error == null)
             {
+                // The catalogue row is written only once the file is stored.
+                string fileType = "sharedFiles";
+                try
+                {
+                    Service1 rService = new Service1();
+                    // Loads the shared-file rows for this scope so that the new row
+                    // gets the table's schema before the DataSet is sent back for
+                    // update.
+                    DataSet ds = rService.materials4DownloadingShared_fileType(fileType, textBox_authorizeto.Text.Trim());
+                    DataTable dtable = ds.Tables[0];
+
+                    DataRow dr = dtable.NewRow();
+                    dr["FileName"] = textBox_fileDesc.Text.Trim();
+                    dr["FileType"] = fileType;
+                    // Apostrophes are turned into a full-width quote in these fields.
+                    // For courseCode they are removed entirely.
+                    dr["FileSize"] = textBox_size.Text.Trim().Replace("'", "’");
+                    dr["FilePath"] = textBox_filePath.Text.Trim().Replace("'", "’");
+                    // Stores only the time of day, not the date.
+                    dr["Uptime"] = DateTime.Now.ToLongTimeString().ToString();
+                    dr["uploader"] = textBox_userName.Text.Trim();
+                    dr["teacherName"] = textBox_teacher.Text.Trim().Replace("'", "’");
+                    dr["courseCode"] = textBox_course.Text.Trim().Replace("'", "");
+                    // Usage counters start at zero for a new entry.
+                    dr["browsedtimes"] = "0";
+                    dr["downloadtimes"] = "0";
+                    dr["ICScore"] = "0";
+                    dr["courseType"] = comboBox1.Text.Trim();
+                    dr["isFree"] = "False";
+                    dr["collegeName"] = texBox_collegeName.Text.Trim();
+                    dr["category"] = textBox_category.Text.Trim();
+                    dr["FileName4download"] = textBox_rarFileName.Text.Trim();
+
+                    dtable.Rows.Add(dr);
+                    rService.materials4DownloadingShared_fileTypeUpdate(ds, fileType, textBox_authorizeto.Text.Trim());
+
+                    dtable.Dispose();
+                    rService.Dispose();
+
+                    MessageBox.Show("保存成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                catch (Exception ex)
+                {
+                    throw (ex);
+                }
                 if (textBox_uploadcount.Text != "1")
                 {
                     MessageBox.Show("上传成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

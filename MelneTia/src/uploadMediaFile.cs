@@ -123,59 +123,13 @@ namespace MelneTia
                                 Uri uri = new Uri(serverPath + rarFileName);
                                 string method = "PUT";
 
-                                // UploadFileAsync returns at once. The database row below is
-                                // written before the PUT finishes, so a record
-                                // can exist for an upload that later fails or is cancelled.
+                                // UploadFileAsync returns at once. The database row is
+                                // written by client_UploadFileCompleted once the PUT has succeeded.
                                 this.client.UploadFileAsync(uri, method, sourcePath);
                                 this.isBusy = true;
                                 button_selectFile.Visible = false;
                                 button_confirmupload.Visible = false;
                                 button_cancel.Visible = true;
-                                //Save the information to DataBase
-                                try
-                                {
-                                    Service1 ws1 = new Service1();
-                                    // Fetches the existing shared-file table only to get its
-                                    // schema for NewRow. The whole DataSet, with the new row
-                                    // added, is then sent back through the update call.
-                                    DataSet ds1 = ws1.materials4DownloadingShared_fileType("sharedFiles",textBox_authorizeto.Text.Trim());
-                                    DataTable dtable1 = ds1.Tables[0];
-                                    DataRow row = dtable1.NewRow();
-                                    row["FileName"] = textBox_fileDesc.Text.Trim();
-                                    row["FileType"] = "sharedFiles";
-                                    // Single quotes become a typographic apostrophe, but
-                                    // courseCode at 136 drops them instead. The rest of the fields
-                                    // go through unchanged.
-                                    row["FileSize"] = textBox_size.Text.Trim().Replace("'","’");
-                                    row["FilePath"] = textBox_filePath.Text.Trim().Replace("'", "’");
-                                    // Stores only the long time of day, with no date part.
-                                    row["Uptime"] = System.DateTime.Now.ToLongTimeString().ToString();
-                                    row["uploader"] = textBox_userName.Text.Trim();
-                                    row["teacherName"] = textBox_teacher.Text.Trim().Replace("'", "’");
-                                    row["courseCode"] = textBox_course.Text.Trim().Replace("'", "");
-                                    row["browsedtimes"] ="0";
-                                    row["downloadtimes"] = "0";
-                                    row["ICScore"] = "0";
-                                    row["courseType"] = comboBox1.Text.Trim();
-                                    row["isFree"] = "False";
-                                    row["collegeName"] = texBox_collegeName.Text.Trim();
-                                    row["category"] = textBox_category.Text.Trim();
-                                    // textBox_rarFileName is never filled in this form, so this
-                                    // field is stored as whatever text the hidden box holds.
-                                    row["FileName4download"] = textBox_rarFileName.Text.Trim();
-                                   
-
-                                    dtable1.Rows.Add(row);
-                                    ws1.materials4DownloadingShared_fileTypeUpdate(ds1, "sharedFiles", textBox_authorizeto.Text.Trim());
-
-                                    dtable1.Dispose();
-                                    ws1.Dispose();
-                                    MessageBox.Show("保存成功！","系统提示：",MessageBoxButtons.OK,MessageBoxIcon.Information);
-                                }
-                                catch (Exception ex)
-                                {
-                                    throw ex;
-                                }
                             }
                             else
                             {
@@ -207,6 +161,51 @@ namespace MelneTia
             }
             if (e.Error == null)
             {
+                //Save the information to DataBase
+                try
+                {
+                    Service1 ws1 = new Service1();
+                    // Fetches the existing shared-file table only to get its
+                    // schema for NewRow. The whole DataSet, with the new row
+                    // added, is then sent back through the update call.
+                    DataSet ds1 = ws1.materials4DownloadingShared_fileType("sharedFiles",textBox_authorizeto.Text.Trim());
+                    DataTable dtable1 = ds1.Tables[0];
+                    DataRow row = dtable1.NewRow();
+                    row["FileName"] = textBox_fileDesc.Text.Trim();
+                    row["FileType"] = "sharedFiles";
+                    // Single quotes become a typographic apostrophe, but
+                    // courseCode below drops them instead. The rest of the fields
+                    // go through unchanged.
+                    row["FileSize"] = textBox_size.Text.Trim().Replace("'","’");
+                    row["FilePath"] = textBox_filePath.Text.Trim().Replace("'", "’");
+                    // Stores only the long time of day, with no date part.
+                    row["Uptime"] = System.DateTime.Now.ToLongTimeString().ToString();
+                    row["uploader"] = textBox_userName.Text.Trim();
+                    row["teacherName"] = textBox_teacher.Text.Trim().Replace("'", "’");
+                    row["courseCode"] = textBox_course.Text.Trim().Replace("'", "");
+                    row["browsedtimes"] ="0";
+                    row["downloadtimes"] = "0";
+                    row["ICScore"] = "0";
+                    row["courseType"] = comboBox1.Text.Trim();
+                    row["isFree"] = "False";
+                    row["collegeName"] = texBox_collegeName.Text.Trim();
+                    row["category"] = textBox_category.Text.Trim();
+                    // textBox_rarFileName is never filled in this form, so this
+                    // field is stored as whatever text the hidden box holds.
+                    row["FileName4download"] = textBox_rarFileName.Text.Trim();
+                                   
+
+                    dtable1.Rows.Add(row);
+                    ws1.materials4DownloadingShared_fileTypeUpdate(ds1, "sharedFiles", textBox_authorizeto.Text.Trim());
+
+                    dtable1.Dispose();
+                    ws1.Dispose();
+                    MessageBox.Show("保存成功！","系统提示：",MessageBoxButtons.OK,MessageBoxIcon.Information);
+                }
+                catch (Exception ex)
+                {
+                    throw ex;
+                }
                 
                 if(textBox_uploadcount.Text!="1")
                 {

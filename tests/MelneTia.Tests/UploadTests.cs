@@ -34,7 +34,7 @@ namespace MelneTia.Tests
         }
 
         // Opens the form as its caller does, picks the file, names it where the form asks for a name, and confirms.
-        static void Upload(Form form, string file, bool modal = true, string name = null)
+        static void Upload(Form form, string file, bool modal = true, string name = null, Action beforeConfirm = null)
         {
             Ui.Post(() => { if (modal) form.ShowDialog(); else form.Show(); });
             Assert.True(Ui.WaitFor(() => form.Visible));
@@ -43,6 +43,7 @@ namespace MelneTia.Tests
             Assert.True(Ui.WaitFor(() => Field<TextBox>(form, "textBox_uploadedFile").Text == file), "the file was not taken: " + Ui.MessageBoxText());
             if (name != null)
                 Ui.Run(() => Field<TextBox>(form, "textBox_fileDesc").Text = name);
+            beforeConfirm?.Invoke();
             Ui.Post(() => Field<Button>(form, "button_confirmupload").PerformClick());
         }
 
@@ -75,6 +76,37 @@ namespace MelneTia.Tests
                 Assert.True(Ui.WaitFor(() => !box.Visible));
             }
             Assert.True(Ui.Run(() => form.Visible), "the form closed before its upload ended");
+        }
+
+        // The form saves its catalogue row (保存成功) once the upload has ended well (上传成功), and stays open.
+        void SavedOnceUploaded(Form form, string file)
+        {
+            Assert.Contains("保存成功", Answer(DialogResult.OK));
+            Uploaded(file, "AVDownload/sharedFiles");
+            Assert.Contains("上传成功", Answer(DialogResult.OK));
+            Assert.True(Ui.Run(() => form.Visible), "the form closed");
+        }
+
+        [Theory]
+        [InlineData("uploadADVideoFiles")]
+        [InlineData("uploadMediaFile")]
+        public void ASharedFileWhoseUploadFailsIsNotCatalogued(string kind)
+        {
+            // the chosen file is gone by the time the user confirms: the upload fails
+            string file = Sample(".flv");
+            Form form = Ui.Run(() => kind == "uploadMediaFile" ? (Form)new uploadMediaFile("teacher1", "VOD101", "teacher1", "外国语学院", "语言", "school.example")
+                : new uploadADVideoFiles("teacher1", "", "teacher1", "", "VideoADOnMainpage", "school.example"));
+            try
+            {
+                Upload(form, file, beforeConfirm: () => File.Delete(file));
+                Assert.Contains("上传未结束", Answer(DialogResult.OK));
+                Assert.Empty(Rows("materials4Downloading", "FilePath", Path.GetFileName(file)));
+            }
+            finally
+            {
+                while (Ui.MessageBoxText() != null) Answer(DialogResult.OK);
+                Ui.Dispose(form);
+            }
         }
 
         [Fact]
@@ -123,8 +155,7 @@ namespace MelneTia.Tests
             try
             {
                 Upload(form, file);
-                Saved(form);
-                Uploaded(file, "AVDownload/sharedFiles");
+                SavedOnceUploaded(form, file);
                 DataRow row = Rows("materials4Downloading", "FilePath", Path.GetFileName(file)).Single();
                 Assert.Equal("sharedFiles", row["FileType"]);
                 Assert.Equal("VideoADOnMainpage", row["category"]);
@@ -141,8 +172,7 @@ namespace MelneTia.Tests
             try
             {
                 Upload(form, file);
-                Saved(form);
-                Uploaded(file, "AVDownload/sharedFiles");
+                SavedOnceUploaded(form, file);
                 Assert.Equal("sharedFiles", Rows("materials4Downloading", "FilePath", Path.GetFileName(file)).Single()["FileType"]);
             }
             finally { Ui.Dispose(form); }
