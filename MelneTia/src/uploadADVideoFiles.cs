@@ -279,9 +279,8 @@ namespace MelneTia
         public static bool Exists()
         {
             Microsoft.Win32.RegistryKey win = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Applications\WinRAR.exe\Shell\Open\Command");
-            // OpenSubKey returns null when the key is absent, so the GetValue call depends on the
-            // key being present.
-            return !string.IsNullOrEmpty(win.GetValue("").ToString());
+            // OpenSubKey returns null when the key is absent; that, or no default value, is false.
+            return win != null && win.GetValue("") != null && !string.IsNullOrEmpty(win.GetValue("").ToString());
 
         }
         /// <summary>

@@ -110,6 +110,13 @@ namespace MelneTia.Tests
         }
 
         [Fact]
+        public void NoArchiverIsFoundWhereWinRarIsNotInstalled()
+        {
+            // this machine's registry has no WinRAR open command
+            Assert.False(uploadADVideoFiles.Exists());
+        }
+
+        [Fact]
         public void CourseMaterialsAreUploadedToTheTeachersFolder()
         {
             // VODandDownload.toolStripButton92_Click (添加课程资料), the course's teacher
