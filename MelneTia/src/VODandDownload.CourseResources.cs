@@ -294,7 +294,7 @@ namespace MelneTia
 
         private void treeView3_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            treeView3.ContextMenuStrip = contextMenuStrip6;
+            treeView3.ContextMenuStrip = contextMenuStrip10;
         }
 
         private void treeView3_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)

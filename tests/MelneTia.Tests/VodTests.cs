@@ -294,11 +294,12 @@ namespace MelneTia.Tests
                 // a section added to the shared catalogue (in edit mode) or to this course's waits for its name
                 // and saves it in its own row
                 Ui.Run(() => Click(t, "toolStripButton43"));
-                foreach (var (tree, item) in new[] { (shared, "toolStripMenuItem12"), (course, "toolStripMenuItem17") })
+                foreach (var (tree, tab) in new[] { (shared, "tabItem59"), (course, "tabItem60") })
                 {
-                    Ui.Run(() => { tree.SelectedNode = tree.Nodes[0]; Click(t, item); });
+                    // on the tree's tab, the first item (添加节点) of the menu the tree shows
+                    Ui.Run(() => { ClickTab(t, "tabControl9", tab); tree.SelectedNode = tree.Nodes[0]; tree.ContextMenuStrip.Items[0].PerformClick(); });
                     TreeNode added = Ui.Run(() => tree.Nodes[0].Nodes.Cast<TreeNode>().Last());
-                    Assert.True(Ui.Run(() => added.IsEditing && tree.SelectedNode == added), item);
+                    Assert.True(Ui.Run(() => added.IsEditing && tree.SelectedNode == added), tree.Name);
                     Ui.Run(() => { tree.Controls.OfType<TextBox>().Single().Text = "第二节"; added.EndEdit(false); });
                     Assert.Equal("第二节", Row("t_article", Convert.ToInt32(Ui.Run(() => added.Tag)))["nodeName"]);
                 }
