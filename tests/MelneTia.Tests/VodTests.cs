@@ -376,6 +376,8 @@ namespace MelneTia.Tests
                     Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<CaptureForm>().Any()));
                 };
                 capture("ToolStripMenuItem_current");
+                // the user sends once the picture stands in the box (the handler inserts it after the capture closes)
+                Assert.True(Ui.WaitFor(() => ((string)Prop(t.Get<RichTextBox>("richTextBox_send"), "Rtf")).Contains(@"\pngblip")));
                 Ui.Run(() => t.Get<Button>("button_Send").PerformClick());
                 // the student's box shows the 40×30 picture
                 Assert.True(Ui.WaitFor(() => ((string)Prop(s.Get<RichTextBox>("richTextBox_receive"), "Rtf")).Contains(@"\pngblip\picw40\pich30")));
